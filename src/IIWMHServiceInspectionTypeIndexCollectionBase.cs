@@ -1,0 +1,15 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+    using Welririx.Core;
+    using Welririx.Core.Data;
+    using Welririx.Core.Security;
+
+    public partial interface IIWMHServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
+    {
+		#region Methods
+		#endregion
+
+ 		#region Properties
+		#endregion
+	}
+}

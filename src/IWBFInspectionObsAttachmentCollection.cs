@@ -1,0 +1,54 @@
+using System;
+using System.CodeDom.Compiler;
+using System.ComponentModel;
+using System.Resources;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.UserInterface;
+using Welririx.Core.Data;
+using Welririx.Core.Framework;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Attachments;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	// ***************************************************************************************************
+	// CLASS: IWBFInspectionObsAttachmentCollection
+	// ***************************************************************************************************
+	//
+	// Description:
+	// The Welririx.AssetManagement.IndWaste.IWBFInspectionObsAttachmentCollection object is the
+	// Microsoft .NET collection business object for the IWBFATTCHMTINSPOBS table.
+	//
+	// ***************************************************************************************************
+	
+	[Serializable]
+	public  class IWBFInspectionObsAttachmentCollection
+		: IWBFInspectionObsAttachmentCollectionBase, IIWBFInspectionObsAttachmentCollection
+	{
+		#region Constructors
+		
+		/// <summary>
+		/// The table, key columns, OBSKEY parent linkage and defaults are all set by the base
+		/// constructor, so nothing is added here.
+		/// </summary>
+		public IWBFInspectionObsAttachmentCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// Deserialized collections go through the base constructor too, which sets up the same
+		/// keys and linkage again.
+		/// </summary>
+		public IWBFInspectionObsAttachmentCollection( SerializationInfo info, StreamingContext context )
+			: base( info, context )
+		{
+		}
+
+		#endregion Constructors
+	}
+}

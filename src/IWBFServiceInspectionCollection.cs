@@ -1,0 +1,30 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+    using System;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    using Welririx.AssetManagement.IndWaste.Properties;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+    using Welririx.Core.Exceptions;
+    using Welririx.Core.DataAccess;
+
+    /// <summary>
+    /// Concrete collection type used for serialization and binding.
+    /// </summary>
+    [Serializable]
+    public class IWBFServiceInspectionCollection : IWBFServiceInspectionCollectionBase, IIWBFServiceInspectionCollection
+    {
+        public IWBFServiceInspectionCollection()
+        {
+        }
+
+        /// <summary>
+        /// Deserialization constructor; the runtime calls it to rebuild the collection from
+        /// serialized data, and the base class restores the stored state.
+        /// </summary>
+        public IWBFServiceInspectionCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

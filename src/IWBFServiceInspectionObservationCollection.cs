@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Localization;
+using Welririx.Core.Attributes;
+using Welririx.Core.Collections;
+using Welririx.Core.Conversion;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Security;
+using Welririx.Core.SchemaManagement;
+using Welririx.Core.Utilities;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Implementation for IWBFServiceInspectionObservationCollection BOC
+	/// </summary>
+	[Serializable]
+	public class IWBFServiceInspectionObservationCollection
+		: IWBFServiceInspectionObservationCollectionBase
+	{
+		#region Constructors
+
+		/// <summary>
+		/// The base constructor sets the key column, the parent links to the inspection, the
+		/// observation type and the severity, and the default values.
+		/// </summary>
+		public IWBFServiceInspectionObservationCollection()
+			: base()
+		{
+		}
+
+		/// <summary>
+		/// This constructor is required for deserialization. The base constructor sets up the key,
+		/// the parent links and the default values again.
+		/// </summary>
+		public IWBFServiceInspectionObservationCollection(SerializationInfo info, StreamingContext context)
+			: base(info, context)
+		{
+		}
+
+		#endregion
+	}
+}

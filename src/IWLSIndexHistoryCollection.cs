@@ -1,0 +1,51 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+    using Welririx.Core;
+    using Welririx.Core.Data.Paging;
+    using Welririx.Core.AccessControl;
+using Welririx.Core.Attributes;
+using Welririx.AssetManagement;
+#if !IPS
+    using Welririx.AssetManagement.Attachments;
+    using Welririx.AssetManagement.FinancialManagement;
+#endif
+    using System;
+    using System.Runtime.Serialization;
+    
+	[Serializable]
+    public class IWLSIndexHistoryCollection : IWLSIndexHistoryCollectionBase, IIWLSIndexHistoryCollection
+    {
+        public IWLSIndexHistoryCollection() : base() { }
+        public IWLSIndexHistoryCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+		#region Properties
+
+			public int Inspection
+			{
+				get
+				{
+					return (int)GetDataValue("INSPKEY");
+				}
+				set
+				{
+					SetDataValue("INSPKEY", value);
+				}
+		    }
+
+			public string InspectionCategory
+			{
+				get
+				{
+					return (string)GetDataValue("INSPCATEGORY");
+				}
+				set
+				{
+					SetDataValue("INSPCATEGORY", value);
+				}
+		    }
+
+		#endregion
+    }
+}

@@ -1,0 +1,50 @@
+using System;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Enums;
+using Welririx.Core.Data;
+using Welririx.Core.Attachments;
+using Welririx.Common.Interfaces;
+using Welririx.Foundation.Utilities;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Resources;
+using Welririx.AssetManagement.BusinessInterfaces;
+using Welririx.AssetManagement.IndWaste;
+using Welririx.Core.Business;
+
+
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Concrete collection of attachment links for inspection observations; it adds no behaviour,
+	/// so table name, key columns and the parent link to the observation all come from the base
+	/// class.
+	/// </summary>
+	[Serializable()]
+	public class IWLSInspectionObsAttachmentCollection : Welririx.AssetManagement.IndWaste.IWLSInspectionObsAttachmentCollectionBase, Welririx.AssetManagement.IndWaste.IIWLSInspectionObsAttachmentCollection
+	{
+		#region Construction
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public IWLSInspectionObsAttachmentCollection() : base()
+		{
+			
+
+		}
+
+		/// <summary>
+		/// Constructor
+		/// </summary>
+		public IWLSInspectionObsAttachmentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{ }
+
+
+		#endregion
+
+	}
+	     
+}

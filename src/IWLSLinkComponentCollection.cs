@@ -1,0 +1,41 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.Core.Data;
+	using Welririx.Core.Data.Paging;
+	using Welririx.Core.Parsing;
+	using Welririx.Core.Data.Internal.LUDecode;
+	using Welririx.Core.Patterns;
+	using Welririx.Core.Rules;
+	using Welririx.Core.Utility;
+	using Welririx.Core.DataAccess;
+	using Welririx.Core.Authorization;
+	using Welririx.Core.Logging;
+	using Welririx.AssetManagement.Config;
+
+	/// <summary>
+	/// Serializable so the collection can cross serialization boundaries; the paired constructor
+	/// passes SerializationInfo to the base, which re-registers table name, keys and parent
+	/// linkage.
+	/// </summary>
+	[System.Serializable]	
+	public class IWLSLinkComponentCollection : IWLSLinkComponentCollectionBase, IIWLSLinkComponentCollection
+	{
+		/// <summary>
+		/// Collection Constructor
+		/// </summary>
+		public IWLSLinkComponentCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// Used only by deserialization; must stay public or protected with this exact signature.
+		/// </summary>
+		public IWLSLinkComponentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

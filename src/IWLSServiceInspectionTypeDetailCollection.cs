@@ -1,0 +1,42 @@
+using System;
+using System.Data.SqlTypes;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.ExceptionHandling;
+using Welririx.Core.Business;
+using Welririx.Core.Authorization;
+using Welririx.Core.Util;
+using Welririx.Core.Data.Schema;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary> 
+	/// This object represents the properties and methods of a IWLSServiceInspectionTypeDetailCollection Collection.
+	///This is the Tabular representation of a Collection.
+	/// </summary>
+	[Serializable]
+	public  class IWLSServiceInspectionTypeDetailCollection : IWLSServiceInspectionTypeDetailCollectionBase, IIWLSServiceInspectionTypeDetailCollection
+	{
+		/// <summary>
+		/// The zero value constructor of IWLSServiceInspectionTypeDetailCollection
+		/// </summary>
+		public IWLSServiceInspectionTypeDetailCollection() : base()
+		{
+			
+		}
+		
+		/// <summary>
+		/// Deserialization Constructor for IWLSServiceInspectionTypeDetailCollection
+		/// </summary>
+		/// <param name="info">Serialization information for the IWLSServiceInspectionTypeDetailCollection</param>
+		/// <param name="context">StreamingContext that contains contextual information about the source or destination.</param>
+		public IWLSServiceInspectionTypeDetailCollection(SerializationInfo info, StreamingContext context) : base(info,context)
+		{
+			
+		}
+		
+	}
+}

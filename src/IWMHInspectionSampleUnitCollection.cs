@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Utility;
+using Welririx.Core.Validation;
+
+using Welririx.AssetManagement.Framework.BusObj;
+using Welririx.AssetManagement.Framework.Location;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// A class representing a collection of IWMHINSPECTIONSAMPLEUNIT objects.
+	/// </summary>
+	[Serializable()]
+	public class IWMHInspectionSampleUnitCollection : IWMHInspectionSampleUnitCollectionBase, IIWMHInspectionSampleUnitCollection
+	{
+		#region Constructors
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		public IWMHInspectionSampleUnitCollection() : base()
+		{
+		}
+	
+		/// <summary>
+		/// Constructor.
+		/// </summary>
+		/// <param name="info">Serialisation information.</param>
+		/// <param name="context">Streaming context.</param>
+		public IWMHInspectionSampleUnitCollection(SerializationInfo info, StreamingContext context) : 
+			base(info, context)
+		{	
+		}
+		#endregion
+	}
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using System.ComponentModel;
+using System.CodeDom.Compiler;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    #region HIndWaste_IWMHServInspTypeDetailLink_ccoll
+    /// <summary>
+    /// The Asset ServiceInspectionTypeDetail Component is a link between ServiceInspectionType and ServiceInspectionDetail 
+    /// </summary>
+    [Serializable()]
+    public class IWMHServiceInspectionTypeDetailCollection : IWMHServiceInspectionTypeDetailCollectionBase, Welririx.AssetManagement.IndWaste.IIWMHServiceInspectionTypeDetailCollection
+    {
+        #region Constructors
+        /// <summary>
+        /// Default constructor.
+        /// </summary>
+        public IWMHServiceInspectionTypeDetailCollection() : base()
+        {
+            // This area is created to add custom code after the component instance initialization. Please do not modify or delete any region within this designer created class.
+        }
+
+        /// <summary>
+        /// SerializationInfo constructor.
+        /// </summary>
+        public IWMHServiceInspectionTypeDetailCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            // This area is created to add custom code after the component instance initialization. Please do not modify or delete any region within this designer created class.
+        }
+        #endregion
+    }
+    #endregion
+}

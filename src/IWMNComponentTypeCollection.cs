@@ -1,0 +1,29 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using System.Runtime.Serialization;
+using System.ComponentModel;
+
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    /// Represents the collection of individual component Types.
+    [Serializable]
+    public class IWMNComponentTypeCollection : IWMNComponentTypeCollectionBase, IIWMNComponentTypeCollection
+    {
+        /// Initialize a new IWMNComponentTypeCollection Component collection.
+        /// Initializes various component variables and sets default values.
+        public IWMNComponentTypeCollection() : 
+                base()
+        {
+        }
+
+        /// Initialize a new IWMNComponentTypeCollection Component collection.
+        /// Initializes various component variables and sets default values.
+        public IWMNComponentTypeCollection(SerializationInfo info, StreamingContext context) : 
+            base(info, context)
+        {
+        }
+    }
+}

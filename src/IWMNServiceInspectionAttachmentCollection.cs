@@ -1,0 +1,38 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Query;
+using Welririx.Core.Data.Query.Where;
+using Welririx.Core.Logging;
+using Welririx.Core.Utilities;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// The IWMNServiceInspectionAttachmentCollection class should be instantiated and manipulated in all
+	/// processing where this base is referred to. Do not create instances of the IWMNServiceInspectionAttachmentCollectionBase.
+	/// </summary>
+	[Serializable]
+	public class IWMNServiceInspectionAttachmentCollection : IWMNServiceInspectionAttachmentCollectionBase, IIWMNServiceInspectionAttachmentCollection
+	{
+		/// <summary>
+		/// The base constructor sets the table, the two key columns and the link to the parent
+		/// inspection, so nothing more is needed here.
+		/// </summary>
+		public IWMNServiceInspectionAttachmentCollection()
+		{
+		}
+		
+        /// <summary>
+        /// This constructor is used to rebuild the collection when it is deserialized, and the base
+        /// constructor restores the same table and keys.
+        /// </summary>
+        public IWMNServiceInspectionAttachmentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.AssetManagement.Organizations;
+using Welririx.AssetManagement.OutsideSystems;
+using Welririx.Core.Business.Factories;
+using System.Runtime.Serialization;
+using Welririx.AssetManagement.IndWaste;
+using Welririx.Core.Data.Paging;
+using Welririx.AssetManagement.Hierarchy;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    /// <summary>
+    /// Collection of inspection type detail links; the table, key columns and parent links are set
+    /// up in the base class.
+    /// </summary>
+    [Serializable()]
+	public class IWMNServiceInspectionTypeDetailCollection : IWMNServiceInspectionTypeDetailCollectionBase, IIWMNServiceInspectionTypeDetailCollection
+	{
+		#region Constructor
+		public IWMNServiceInspectionTypeDetailCollection() : base() {}
+		/// <summary>
+		/// Serialization constructor; the base sets the table and keys again, because they are not
+		/// read from the stream.
+		/// </summary>
+		public IWMNServiceInspectionTypeDetailCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context) { }
+        #endregion
+	}
+}

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Interfaces;
+using Welririx.Core.Security;
+using Welririx.Core.Utils;
+using Welririx.Core.UOF;
+using Welririx.Core.UOF.Components;
+using Welririx.Core.UOF.Relations;
+using Welririx.Core.UOF.Utils;
+using Welririx.Core.QueryModeler;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// <para>Component representing table IWMSLINKCOMPONENT in the database.</para>
+	/// </summary>
+	[Serializable]
+	public class IWMSLinkComponentCollection : IWMSLinkComponentCollectionBase, IIWMSLinkComponentCollection
+	{
+		#region Constructors
+       
+		/// <summary>
+		/// Does no setup of its own: the base constructor sets the IWMSLINKCOMPONENT table name,
+		/// the COMPKEY and CODE key columns, the parent linkage on COMPKEY and the default values,
+		/// so those are already in place here.
+		/// </summary>
+		public IWMSLinkComponentCollection() : base()
+		{
+		}
+
+		/// <mmm>constructor Welririx.AssetManagement.IndWaste.IWMSLinkComponentCollection@System.Runtime.Serialization.SerializationInfo,System.Runtime.Serialization.StreamingContext</mmm>
+		public IWMSLinkComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+
+		#endregion
+    }
+}

@@ -1,0 +1,40 @@
+using System;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Util;
+using Welririx.Core.Util.ComponentData;
+using Welririx.Core.Business;
+using Welririx.Core.Security;
+using Welririx.AssetManagement.IndWaste;
+
+namespace Welririx.AssetManagement.IndWaste
+{ 
+	/// <summary>
+    /// The IWNDInspectionSampleUnitCollection object.
+    /// </summary>
+    [Serializable]
+    public class IWNDInspectionSampleUnitCollection : IWNDInspectionSampleUnitCollectionBase, IIWNDInspectionSampleUnitCollection
+    {
+        /// <summary>
+        /// A public constructor is required by the data access layer, never call this from user 
+        /// code for components under transactional control.Call Create to construct new objects.
+        /// </summary>
+        public IWNDInspectionSampleUnitCollection()
+            : base()
+        {
+        }
+
+        /// <summary>
+        /// A public constructor is required by the remoting infrastructure, this is where all
+        /// components are typically constructed and runs on the application server. This constructor
+        /// is called during deserialization.
+		/// <param name="info">Serialization info parameter. </param>
+		/// <param name="context">Streaming context parameter. </param>  
+        /// </summary>
+        public IWNDInspectionSampleUnitCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,41 @@
+namespace Welririx.AssetManagement.IndWaste {
+    using Welririx.AssetManagement.Common;
+    using Welririx.AssetManagement.Common.Business;
+    using Welririx.AssetManagement.Common.Data;
+    using Welririx.Core;
+    using Welririx.Core.Attributes;
+    using Welririx.Core.Business;
+    using Welririx.Core.Data;
+    using Welririx.Core.Data.AuditTrail;
+    using Welririx.Core.Data.Command;
+    using Welririx.Core.Data.Paging;
+    using Welririx.Core.Data.Security.Authorization;
+    using Welririx.Core.Data.Sql;
+    using System;
+    using System.CodeDom.Compiler;
+    using System.Runtime.Serialization;
+    using System.Xml.Serialization;
+    
+    
+    /// <summary>
+    /// Collection of IWNDLinkComponent objects.
+    /// </summary>
+    [Serializable]
+    public class IWNDLinkComponentCollection : IWNDLinkComponentCollectionBase, IIWNDLinkComponentCollection {
+        
+        #region Constructors
+        public IWNDLinkComponentCollection() : 
+                base() {
+        }
+        
+        /// <summary>
+        /// This constructor supports [Serializable] deserialization, and the base constructor
+        /// rebuilds the table name, keys and parent linkage.
+        /// </summary>
+        public IWNDLinkComponentCollection(System.Runtime.Serialization.SerializationInfo info, System.Runtime.Serialization.StreamingContext context) : 
+                base(info, context) {
+        }
+
+        #endregion 
+    }
+}

@@ -1,0 +1,31 @@
+using System;
+using System.CodeDom.Compiler;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.DataUtils;
+using Welririx.Utility.Security;
+using Welririx.Assets.Utilities;
+using Welririx.Assets.Utilities.Logging;
+using Welririx.Core.PolicyFramework;
+using System.Runtime.Serialization;
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Concrete collection type; all table, key and column handling comes from the base class.
+	/// </summary>
+	[Serializable()]
+	public class IWNDServiceInspectionAttachmentCollection: IWNDServiceInspectionAttachmentCollectionBase, IIWNDServiceInspectionAttachmentCollection
+	{
+		public IWNDServiceInspectionAttachmentCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// Deserialization constructor; the base rebuilds the key columns and defaults.
+		/// </summary>
+		public IWNDServiceInspectionAttachmentCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+		{
+		}
+	}
+}

@@ -1,0 +1,43 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Attributes;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Definition;
+using Welririx.AssetManagement.IndWaste.Definition;
+using Welririx.AssetManagement.IndWaste;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    /// <summary>
+    /// This is the IWNDServiceInspectionObservationCollection class.
+    /// </summary>
+    [Serializable()]
+    public class IWNDServiceInspectionObservationCollection : IWNDServiceInspectionObservationCollectionBase, IIWNDServiceInspectionObservationCollection
+    {
+        #region constructors
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        public IWNDServiceInspectionObservationCollection()
+            : base()
+        {
+        }//IWNDServiceInspectionObservationCollection()
+
+
+        /// <summary>
+        /// Constructor
+        /// </summary>
+        ///	<param name="info">The SerializationInfo</param>
+        /// <param name="context"> The StreamingContext</param>
+        public IWNDServiceInspectionObservationCollection(SerializationInfo info, StreamingContext context)
+            : base(info, context)
+        {
+        }//IWNDServiceInspectionObservationCollection()
+        #endregion
+    }//IWNDServiceInspectionObservationCollection
+}//namespace

@@ -1,0 +1,44 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Xml.Serialization;
+using System.Runtime.Serialization;
+using Welririx.Core.Business;
+using Welririx.Core.Resource;
+using Welririx.Core.Data;
+using Welririx.Core.Data.SQL;
+using Welririx.Core.Data.SQL.SQLServer;
+using Welririx.Core.Utility;
+using Welririx.Core.Attributes;
+using Welririx.Core.Interfaces;
+using Welririx.Core.Security;
+using Welririx.Core.Security.Contexts;
+using Welririx.Core.Extensions;
+
+namespace Welririx.AssetManagement.IndWaste{
+	/// <summary>
+	/// An custom IIWNDServiceInspectionTypeCompCollection collection is a strongly typed collection of &lt;IWNDServiceInspectionTypeComp&gt; components and provides access to methods for working with the same kind of components from the underlying DBMS.
+	/// &lt;br&gt;&lt;br&gt;This collection is designed for adding custom methods and properties to the automatically generated collection.
+	/// </summary>
+	[Serializable]
+	public class IWNDServiceInspectionTypeCompCollection : IWNDServiceInspectionTypeCompCollectionBase, IIWNDServiceInspectionTypeCompCollection
+	{
+		#region "Constructors"
+            /// <summary>
+            /// Creates a new instance of an empty collection of IWNDServiceInspectionTypeComp.
+            /// </summary>		
+            public IWNDServiceInspectionTypeCompCollection()
+            {
+            }
+
+            /// <summary>
+            /// Used for serialization when serializing to and from Viewer
+            /// </summary>
+            /// <param name="info">The SerializationInfo object to use when serializing</param>
+            /// <param name="context">The StreamingContext object to use when serializing</param>
+            public IWNDServiceInspectionTypeCompCollection(SerializationInfo info, StreamingContext context) : base(info, context)
+            {
+            }
+        #endregion
+
+	}//end of class
+}//end of namespace

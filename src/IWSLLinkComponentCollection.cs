@@ -1,0 +1,38 @@
+using System;
+using System.Data.SqlTypes;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Logging;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Security.Authentication;
+using Welririx.Core.Security.Authorization;
+using Welririx.Core.Attributes;
+using Welririx.Core.Interfaces;
+using Welririx.AssetManagement.IndWaste;
+using Welririx.Core.Messaging.Events;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    /// <summary>
+    /// Serializable so the collection can be rebuilt through the serialization constructor, which
+    /// reruns the base setup of table name, key columns, parent linkage and defaults.
+    /// </summary>
+    [Serializable]
+    public class IWSLLinkComponentCollection
+        : IWSLLinkComponentCollectionBase, IIWSLLinkComponentCollection
+    {
+        public IWSLLinkComponentCollection()
+        {
+        }
+
+        /// <summary>
+        /// Deserialization path; the base constructor restores state before this body runs.
+        /// </summary>
+        public IWSLLinkComponentCollection(System.Runtime.Serialization.SerializationInfo info,
+            System.Runtime.Serialization.StreamingContext context)
+            : base(info, context)
+        {
+        }
+    }
+}

@@ -1,0 +1,46 @@
+using System;
+using System.Runtime.CompilerServices;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Data.DAL;
+using Welririx.Core.DomainUtils;
+using Welririx.Core.Attributes;
+using Welririx.Core.Business;
+using Welririx.Core.QueryMgmt;
+using Welririx.Core.UserManagement;
+using Welririx.Core.Vocabulary;
+using System.Runtime.Serialization;
+using System.Runtime.Serialization.Formatters.Binary;
+using System.Security.Cryptography;
+using System.Windows.Forms;
+using Welririx.AssetManagement.Base;
+using Welririx.Document;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// <para>This is the customized component class for IWSLServiceInspectionDetailCollection.
+	/// Please put customized changes here.</para>
+	/// <para>Derives from IWSLServiceInspectionDetailCollectionBase and contains methods and business loginc specific
+	/// to IWSLServiceInspectionDetailCollection</para>
+	/// </summary>
+	[Serializable()] 		
+	public class IWSLServiceInspectionDetailCollection : IWSLServiceInspectionDetailCollectionBase, IIWSLServiceInspectionDetailCollection
+	{
+		/// <summary>
+		/// Default Constructor for IWSLServiceInspectionDetail
+		/// </summary>
+		public IWSLServiceInspectionDetailCollection()
+		{	
+		}
+		/// <summary>
+		/// Protected constructor for the component IWSLServiceInspectionDetailCollection.
+		/// Used by Clone.
+		/// </summary>
+		/// <param name="info">The SerializationInfo
+		/// used to serialize/deserialize the component.</param>
+		/// <param name="context">The StreamingContext
+		/// context used to serialize/deserialize the component.</param>
+		public IWSLServiceInspectionDetailCollection(SerializationInfo info, StreamingContext context) : base(info, context){}
+	}
+}

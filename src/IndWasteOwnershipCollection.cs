@@ -1,0 +1,26 @@
+using System;
+using System.Runtime.Serialization;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+using Welririx.Core.Common;
+using Welririx.Core.Data;
+using Welririx.Core.Utility;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Serializable and paired with the serialization constructor so the collection can be rebuilt
+	/// from SerializationInfo.
+	/// </summary>
+	[ Serializable() ]
+	public class IndWasteOwnershipCollection : IndWasteOwnershipCollectionBase, IIndWasteOwnershipCollection 
+	{
+		/// <summary>
+		/// Adds no behaviour; all field handling comes from the base class.
+		/// </summary>
+		public IndWasteOwnershipCollection() : base() {}
+		public IndWasteOwnershipCollection ( SerializationInfo info, StreamingContext context ) : base ( info, context ) { }
+	}
+}

@@ -1,0 +1,38 @@
+using System;
+using System.Xml.Serialization;
+using System.CodeDom.Compiler;
+using Welririx.Core;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Business;
+using Welririx.AssetManagement;
+using Welririx.Attachments;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// This class represents the IndWasteSubArea Collection. Instances of this class
+	/// contain zero or more instances of the Dorveren.Component called IndWasteSubArea.
+	/// Represents a collection IndWasteSubArea class
+	/// </summary>
+	[Serializable]
+	public class IndWasteSubAreaCollection : IndWasteSubAreaCollectionBase, IIndWasteSubAreaCollection 
+	{
+		/// <summary>
+		/// Public constructor for IndWasteSubAreaCollection.  Initializes a new instance of this class.
+		/// </summary>
+		public IndWasteSubAreaCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// Needed for deserialization: the base constructor it chains to resets the table name, the
+		/// CODE key column and the default values, since those are set in code rather than restored
+		/// from the serialized data.
+		/// </summary>
+		public IndWasteSubAreaCollection(System.Runtime.Serialization.SerializationInfo info, 
+			System.Runtime.Serialization.StreamingContext context) : base(info, context)
+		{
+		}
+
+	}
+}

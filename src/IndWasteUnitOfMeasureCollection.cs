@@ -1,0 +1,47 @@
+using System;
+using System.Xml.Serialization;
+using System.Xml.Schema;
+using System.Runtime.CompilerServices;
+using Welririx.Core;
+using Welririx.Data;
+using Welririx.Core.Security;
+using Welririx.Security.Authentication;
+using Welririx.Core.Parameters;
+using Welririx.Core.Data;
+using Welririx.Core.Data.Paging;
+using Welririx.Core.Attachment;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// This class represents a collection of IndWasteUnitOfMeasure objects.
+	///		
+	/// </summary>
+	[Serializable()]
+	public class IndWasteUnitOfMeasureCollection : IndWasteUnitOfMeasureCollectionBase,
+		IIndWasteUnitOfMeasureCollection 
+	{
+		#region Constructors and Destructors
+
+		/// <summary>
+		/// This is the default constructor.
+		/// </summary>
+		public IndWasteUnitOfMeasureCollection() : base()
+		{
+		}
+
+		/// <summary>
+		/// The constructor is used for serialization.
+		/// </summary>
+		/// <param name="info">Serialization info<see cref="System.Runtime.Serialization.SerializationInfo"/></param>
+		/// <param name="context">Streaming context<see cref="System.Runtime.Serialization.StreamingContext"/></param>
+		public IndWasteUnitOfMeasureCollection(
+			System.Runtime.Serialization.SerializationInfo info, 
+			System.Runtime.Serialization.StreamingContext context) 
+			: base(info, context) 
+		{
+		}
+
+		#endregion
+	}
+}

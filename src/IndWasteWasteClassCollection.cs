@@ -1,0 +1,35 @@
+using System;
+using System.Runtime.Serialization;
+using System.CodeDom.Compiler;
+using Welririx.Utility;
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.Business;
+using Welririx.Core.Attributes;
+
+using Welririx.AssetManagement.IndWaste;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Please use this class to put customer specific  extensions and overridings
+	/// </summary>
+	[Serializable]
+	public class IndWasteWasteClassCollection : IndWasteWasteClassCollectionBase, IIndWasteWasteClassCollection
+	{
+	#region Constructors
+
+			/// <summary>
+			/// Adds no members; both constructors defer to the base, which sets the
+			/// INDWASTEWASTECLASS table, registers CODE as its key column and resets every field to
+			/// empty defaults.
+			/// </summary>
+			public IndWasteWasteClassCollection() : base() {}
+			/// <summary>
+			/// Deserialization path; it must stay so the serializer can rebuild the collection
+			/// through the base.
+			/// </summary>
+			public IndWasteWasteClassCollection(SerializationInfo info, StreamingContext context) : base(info, context) {}
+	#endregion constructors
+	}
+}

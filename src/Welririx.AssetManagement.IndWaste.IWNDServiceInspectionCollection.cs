@@ -1,0 +1,34 @@
+using System;
+
+using Welririx.Core;
+using Welririx.Core.Data;
+using Welririx.Core.SettingsManagement;
+using Welririx.Core.Business;
+
+using Welririx.AssetManagement;
+using Welririx.AssetManagement.Collections;
+
+
+namespace Welririx.AssetManagement.IndWaste
+{
+	/// <summary>
+	/// Marks the type for runtime serialization.
+	/// </summary>
+	[Serializable]
+	public class IWNDServiceInspectionCollection : IWNDServiceInspectionCollectionBase, IIWNDServiceInspectionCollection
+	{
+		public IWNDServiceInspectionCollection () : base ()
+		{
+		}
+
+		/// <summary>
+		/// Serialization constructor; without it, ISerializable deserialization of this collection
+		/// would fail, so keep the signature and the base call exactly.
+		/// </summary>
+		public IWNDServiceInspectionCollection (
+			System.Runtime.Serialization.SerializationInfo info, 
+			System.Runtime.Serialization.StreamingContext context) : base (info, context)
+		{
+		}
+	}
+}
