@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,12 +2,9 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Collections;
-using Welririx.Core.ComponentCode;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

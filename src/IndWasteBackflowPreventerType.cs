@@ -3,10 +3,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Rules;
 using Welririx.Core.Data;
-using Welririx.Core.Services;
-using Welririx.Core.ServiceProcedures;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,8 +3,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
+using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -3,13 +3,9 @@ using System.Runtime.Serialization;
 
 using Welririx;
 using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Utility.Types;
-using Welririx.Utility.SchemaUtil;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
 
 #pragma warning disable 1591, 1587
 
@@ -106,7 +102,7 @@ namespace Welririx.AssetManagement.IndWaste
 		/// <summary>
 		/// This is the data store for this class.
 		/// </summary>
-		[ClientVisibility(VisibilityLevel.Public)]
+		[ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
 		public override Welririx.Core.Business.IComponentData UnderlyingDataStore
 		{
 			get

@@ -3,11 +3,8 @@ using System.CodeDom.Compiler;
 
 using Welririx;
 using Welririx.Core;
-using Welririx.Core.Configuration;
-using Welririx.Core.Logging;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.IndWaste;
 

@@ -8,11 +8,9 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utility;
 	using System.Runtime.Serialization;
-	using Welririx.Core.Type;
-	using Welririx.Core.Data.Paging;
 
+	using Welririx.Core.Data.Paging;
 	/// <summary>
 	/// Represents a collection of <see cref="IndWasteDirection"/>
 	/// </summary>

@@ -6,8 +6,6 @@ using System.Xml.Serialization;
 using Core = Welririx.Core;
 using AssetManagement = Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Metadata;
-using Welririx.Core.Messaging;
 #endregion
 
 namespace Welririx.AssetManagement.IndWaste {

@@ -8,11 +8,9 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Metadata;
 using Core = Welririx.Core;
 
 using AssetManagement = Welririx.AssetManagement;
-using Metadata = Welririx.Core.Metadata;
 using Welririx.AssetManagement;
 #endregion
 

@@ -6,9 +6,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Provider;
 using Welririx.Core.Attributes;
-using Welririx.Core.Messages;
 using System.CodeDom.Compiler;
 
 

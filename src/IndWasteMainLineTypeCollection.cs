@@ -2,14 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Authorization;
-using Welririx.Security.Authentication;
-using Welririx.Utilities;
-using Welririx.Utilities.DataFinders;
 using System.Resources;
-using Welririx.Core.Localization;
 using System.Runtime.Serialization;
-using Welririx.Core.Messages;
 
 
 namespace Welririx.AssetManagement.IndWaste{

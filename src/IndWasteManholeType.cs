@@ -5,9 +5,7 @@ using System.Data.SqlTypes;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Formulas;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

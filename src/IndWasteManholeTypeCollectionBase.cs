@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Utility.Serialization;
-using attr = Welririx.AssetManagement.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

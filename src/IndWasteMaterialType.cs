@@ -3,9 +3,7 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Lib.Utils.Common;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 

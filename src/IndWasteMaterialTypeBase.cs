@@ -4,13 +4,10 @@ using System.Runtime.Serialization.Formatters;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Lib.Utils.Common;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 
-using Welririx.Core.ComponentCode;
 namespace Welririx.AssetManagement.IndWaste
 {
     /// <summary>

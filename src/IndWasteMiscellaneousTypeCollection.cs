@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Core.Logging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Foundation.Business;
 using System;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
@@ -9,8 +8,6 @@ using System.Xml.Serialization;
 using System.Data.SqlClient;
 using System.Security;
 using System.Security.Cryptography.X509Certificates;
-using Welririx.Foundation.Common;
-using Welririx.Core.ComponentCode;
 
 using Welririx.AssetManagement.IndWaste;
 

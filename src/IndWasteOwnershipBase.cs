@@ -4,11 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Foundation.Common;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.Utility;
-using Welririx.Foundation.Business;
-using Welririx.Foundation.Utility;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Common;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -7,8 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Status;
-using Welririx.Core.Utility;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,10 +3,8 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.SQLUtility;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
-using Welririx.Core.ComponentCode;
 using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {

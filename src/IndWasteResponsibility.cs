@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Data;
     using Welririx.Core.Business;
 	using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Interfaces;
 
 	#region Business Class: IndWasteResponsibility
 	/// <summary>

@@ -7,19 +7,10 @@ namespace Welririx.AssetManagement.IndWaste
     
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Utils;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Interfaces;
-    using Welririx.Core.Data.Utils;
     using Welririx.Core.Business;
-    using Welririx.Core.Statemachine.xml;
     
-    using Welririx.Logging; 
-    using Welririx.Relationships;
-    using Welririx.Metrics;
-    using Welririx.Core.Threading;
 
-	using Welririx.AssetManagement.Interfaces;
 
     using Welririx.AssetManagement;
     

@@ -4,12 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 using Welririx.Core.Attributes;
-using Welririx.Core.Logging; 
-using Welririx.Core.Localization; 
-using Welririx.Core.Localization.Messaging;  
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.IndWaste;
 

@@ -5,12 +5,7 @@ using System.Runtime;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Metadata;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Validation;
-using Welririx.Core.Configuration;
-using Welririx.Core.Util;
 using Welririx.Core.Attributes;
 
 	

@@ -7,22 +7,11 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DataElements;
-using Welririx.Core.Data.LanguageSupport;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.DataSet;
 using Welririx.Core.Attributes;
-using Welririx.Core.UserMessaging;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Now;
-using Welririx.Core.Logging;
-using Welririx.Core.Framework.ExceptionHandling;
-using Welririx.Core.Framework.DataRetrieval;
 
+using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.IndWaste;
-using Attachment=Welririx.AssetManagement.FileAttachments.Attachment;
 using Welririx.AssetManagement;
 
 #endregion

@@ -4,13 +4,9 @@ using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Reporting;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
 
+using Welririx.Core.Data.Paging;
 using Welririx.AssetManagement.IndWaste;
-using Welririx.Logging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -4,10 +4,7 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Services;
-using Welririx.Services.Workflow;
 using Welririx.Core.Data;
-using Welririx.Persistence;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

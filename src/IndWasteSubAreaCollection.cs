@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

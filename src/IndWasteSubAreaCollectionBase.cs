@@ -8,7 +8,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

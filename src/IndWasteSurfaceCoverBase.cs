@@ -5,13 +5,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Connection;
-using Welririx.Core.ExpressionLanguage;
-using Welririx.Core.Attachment;
 using Welririx.AssetManagement;
 using Welririx.Core.Attributes;
-using Welririx.Core.Orm;
-using Welririx.Core.MetaData;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,9 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SqlClient;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {

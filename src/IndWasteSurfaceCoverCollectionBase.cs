@@ -7,14 +7,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Client;
-using Welririx.Core.Client.Commands;
-using Welririx.Core.Client.BusinessRuleEngine;
-using Welririx.Core.Client.UI.BusinessRuleEngine;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -3,12 +3,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Core.Security;
-using Welririx.Security.Authentication;
-using Welririx.Core.Parameters;
 using Welririx.Core.Data;
-using Welririx.Core.Attachment;
 
 namespace Welririx.AssetManagement.IndWaste
 {

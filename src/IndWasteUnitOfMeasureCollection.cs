@@ -3,14 +3,9 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using Welririx.Core;
-using Welririx.Data;
-using Welririx.Core.Security;
-using Welririx.Security.Authentication;
-using Welririx.Core.Parameters;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attachment;
 
+using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

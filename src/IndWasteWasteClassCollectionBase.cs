@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFComponentType : IIWBFComponentTypeBase
+	{
+	}
+
+	public partial interface IIWBFComponentTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IIWBFComponentTypeCollection : IIWBFComponentTypeCollectionBase
+	{
+	}
+
+	public partial interface IIWBFComponentTypeCollectionBase : IComponentCodeCollection
+	{
+	}
+}

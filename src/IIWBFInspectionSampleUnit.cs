@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFInspectionSampleUnit : IIWBFInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWBFInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWBFInspectionSampleUnitCollection : IIWBFInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWBFInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

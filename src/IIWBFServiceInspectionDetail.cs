@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFServiceInspectionDetail : IIWBFServiceInspectionDetailBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionDetailBase : IComponent
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionDetailCollection : IIWBFServiceInspectionDetailCollectionBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionDetailCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFServiceInspectionType : IIWBFServiceInspectionTypeBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeBase : IComponent
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeCollection : IIWBFServiceInspectionTypeCollectionBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeCollectionBase : IComponentCollection
+	{
+	}
+}

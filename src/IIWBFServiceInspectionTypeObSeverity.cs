@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFServiceInspectionTypeObSeverity : IIWBFServiceInspectionTypeObSeverityBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObSeverityBase : IComponent
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObSeverityCollection : IIWBFServiceInspectionTypeObSeverityCollectionBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+	}
+}

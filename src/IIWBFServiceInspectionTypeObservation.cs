@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWBFServiceInspectionTypeObservation : IIWBFServiceInspectionTypeObservationBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObservationCollection : IIWBFServiceInspectionTypeObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWBFServiceInspectionTypeObservationCollectionBase : IComponentCollection
+	{
+	}
+}

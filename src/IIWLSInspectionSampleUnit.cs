@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWLSInspectionSampleUnit : IIWLSInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWLSInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWLSInspectionSampleUnitCollection : IIWLSInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWLSInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWLSServiceInspection : IIWLSServiceInspectionBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionBase : IComponent
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionCollection : IIWLSServiceInspectionCollectionBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWLSServiceInspectionDetail : IIWLSServiceInspectionDetailBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionDetailBase : IComponent
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionDetailCollection : IIWLSServiceInspectionDetailCollectionBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionDetailCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWLSServiceInspectionObservation : IIWLSServiceInspectionObservationBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionObservationCollection : IIWLSServiceInspectionObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+	}
+}

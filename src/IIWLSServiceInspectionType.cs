@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWLSServiceInspectionType : IIWLSServiceInspectionTypeBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionTypeBase : IComponent
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionTypeCollection : IIWLSServiceInspectionTypeCollectionBase
+	{
+	}
+
+	public partial interface IIWLSServiceInspectionTypeCollectionBase : IComponentCollection
+	{
+	}
+}

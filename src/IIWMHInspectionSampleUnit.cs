@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHInspectionSampleUnit : IIWMHInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWMHInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHInspectionSampleUnitCollection : IIWMHInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWMHInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHServiceInspection : IIWMHServiceInspectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionCollection : IIWMHServiceInspectionCollectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHServiceInspectionDetail : IIWMHServiceInspectionDetailBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionDetailBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionDetailCollection : IIWMHServiceInspectionDetailCollectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionDetailCollectionBase : IComponentCollection
+	{
+	}
+}

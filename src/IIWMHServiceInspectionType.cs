@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHServiceInspectionType : IIWMHServiceInspectionTypeBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeCollection : IIWMHServiceInspectionTypeCollectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHServiceInspectionTypeObSeverity : IIWMHServiceInspectionTypeObSeverityBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObSeverityBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObSeverityCollection : IIWMHServiceInspectionTypeObSeverityCollectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+	}
+}

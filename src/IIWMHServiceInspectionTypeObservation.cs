@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMHServiceInspectionTypeObservation : IIWMHServiceInspectionTypeObservationBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObservationCollection : IIWMHServiceInspectionTypeObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWMHServiceInspectionTypeObservationCollectionBase : IComponentCollection
+	{
+	}
+}

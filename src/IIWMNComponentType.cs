@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNComponentType : IIWMNComponentTypeBase
+	{
+	}
+
+	public partial interface IIWMNComponentTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IIWMNComponentTypeCollection : IIWMNComponentTypeCollectionBase
+	{
+	}
+
+	public partial interface IIWMNComponentTypeCollectionBase : IComponentCodeCollection
+	{
+	}
+}

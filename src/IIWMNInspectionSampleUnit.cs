@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNInspectionSampleUnit : IIWMNInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWMNInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNInspectionSampleUnitCollection : IIWMNInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWMNInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNServiceInspection : IIWMNServiceInspectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionCollection : IIWMNServiceInspectionCollectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionCollectionBase : IComponentCollection
+	{
+	}
+}

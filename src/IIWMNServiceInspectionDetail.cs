@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNServiceInspectionDetail : IIWMNServiceInspectionDetailBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionDetailBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionDetailCollection : IIWMNServiceInspectionDetailCollectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionDetailCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNServiceInspectionObservation : IIWMNServiceInspectionObservationBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionObservationCollection : IIWMNServiceInspectionObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionObservationCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNServiceInspectionTypeObSeverity : IIWMNServiceInspectionTypeObSeverityBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObSeverityBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObSeverityCollection : IIWMNServiceInspectionTypeObSeverityCollectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+	}
+}

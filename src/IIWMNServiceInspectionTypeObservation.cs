@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMNServiceInspectionTypeObservation : IIWMNServiceInspectionTypeObservationBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObservationCollection : IIWMNServiceInspectionTypeObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWMNServiceInspectionTypeObservationCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,11 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMSIndexHistoryBase : ILinkComponent
+	{
+	}
+}

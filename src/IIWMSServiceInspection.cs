@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWMSServiceInspection : IIWMSServiceInspectionBase
+	{
+	}
+
+	public partial interface IIWMSServiceInspectionBase : IComponent
+	{
+	}
+
+	public partial interface IIWMSServiceInspectionCollection : IIWMSServiceInspectionCollectionBase
+	{
+	}
+
+	public partial interface IIWMSServiceInspectionCollectionBase : IComponentCollection
+	{
+	}
+}

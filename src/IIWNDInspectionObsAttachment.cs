@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWNDInspectionObsAttachment : IIWNDInspectionObsAttachmentBase
+	{
+	}
+
+	public partial interface IIWNDInspectionObsAttachmentCollection : IIWNDInspectionObsAttachmentCollectionBase
+	{
+	}
+
+	public partial interface IIWNDInspectionObsAttachmentCollectionBase : ILinkComponentCollection
+	{
+	}
+
+	public partial interface IIWNDInspectionObsAttachmentBase : IComponent
+	{
+	}
+}

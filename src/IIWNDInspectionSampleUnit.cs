@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWNDInspectionSampleUnit : IIWNDInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWNDInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWNDInspectionSampleUnitCollection : IIWNDInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWNDInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

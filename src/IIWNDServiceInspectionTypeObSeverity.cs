@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWNDServiceInspectionTypeObSeverity : IIWNDServiceInspectionTypeObSeverityBase
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObSeverityBase : IComponent
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObSeverityCollection : IIWNDServiceInspectionTypeObSeverityCollectionBase
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWNDServiceInspectionTypeObservation : IIWNDServiceInspectionTypeObservationBase
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObservationBase : IComponent
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObservationCollection : IIWNDServiceInspectionTypeObservationCollectionBase
+	{
+	}
+
+	public partial interface IIWNDServiceInspectionTypeObservationCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWSLInspectionSampleUnit : IIWSLInspectionSampleUnitBase
+	{
+	}
+
+	public partial interface IIWSLInspectionSampleUnitBase : IComponent
+	{
+	}
+
+	public partial interface IIWSLInspectionSampleUnitCollection : IIWSLInspectionSampleUnitCollectionBase
+	{
+	}
+
+	public partial interface IIWSLInspectionSampleUnitCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIWSLServiceInspectionTypeObSeverity : IIWSLServiceInspectionTypeObSeverityBase
+	{
+	}
+
+	public partial interface IIWSLServiceInspectionTypeObSeverityBase : IComponent
+	{
+	}
+
+	public partial interface IIWSLServiceInspectionTypeObSeverityCollection : IIWSLServiceInspectionTypeObSeverityCollectionBase
+	{
+	}
+
+	public partial interface IIWSLServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
+	{
+	}
+}

@@ -1,0 +1,19 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteBackflowPreventer : IIndWasteBackflowPreventerBase
+	{
+	}
+
+	public partial interface IIndWasteBackflowPreventerBase : IAsset
+	{
+	}
+
+	public partial interface IIndWasteBackflowPreventerCollectionBase : IComponentCollection
+	{
+	}
+}

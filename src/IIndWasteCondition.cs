@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteCondition : IIndWasteConditionBase
+	{
+	}
+
+	public partial interface IIndWasteConditionBase : IComponentCode
+	{
+	}
+
+	public partial interface IIndWasteConditionCollection : IIndWasteConditionCollectionBase
+	{
+	}
+
+	public partial interface IIndWasteConditionCollectionBase : IComponentCodeCollection
+	{
+	}
+}

@@ -1,0 +1,15 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteCriticalRating : IIndWasteCriticalRatingBase
+	{
+	}
+
+	public partial interface IIndWasteCriticalRatingBase : IComponentCode
+	{
+	}
+}

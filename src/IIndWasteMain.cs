@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteMain : IIndWasteMainBase
+	{
+	}
+
+	public partial interface IIndWasteMainBase : IAsset
+	{
+	}
+
+	public partial interface IIndWasteMainCollection : IIndWasteMainCollectionBase
+	{
+	}
+
+	public partial interface IIndWasteMainCollectionBase : IComponentCollection
+	{
+	}
+}

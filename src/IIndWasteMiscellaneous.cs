@@ -1,0 +1,19 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteMiscellaneous : IIndWasteMiscellaneousBase
+	{
+	}
+
+	public partial interface IIndWasteMiscellaneousBase : IAsset
+	{
+	}
+
+	public partial interface IIndWasteMiscellaneousCollectionBase : IComponentCollection
+	{
+	}
+}

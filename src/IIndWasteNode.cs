@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteNode : IIndWasteNodeBase
+	{
+	}
+
+	public partial interface IIndWasteNodeBase : IAsset
+	{
+	}
+
+	public partial interface IIndWasteNodeCollection : IIndWasteNodeCollectionBase
+	{
+	}
+
+	public partial interface IIndWasteNodeCollectionBase : IComponentCollection
+	{
+	}
+}

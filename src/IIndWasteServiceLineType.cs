@@ -1,0 +1,19 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteServiceLineType : IIndWasteServiceLineTypeBase
+	{
+	}
+
+	public partial interface IIndWasteServiceLineTypeCollection : IIndWasteServiceLineTypeCollectionBase
+	{
+	}
+
+	public partial interface IIndWasteServiceLineTypeCollectionBase : IComponentCodeCollection
+	{
+	}
+}

@@ -1,0 +1,23 @@
+namespace Welririx.AssetManagement.IndWaste
+{
+	using System;
+	using Welririx.Core;
+	using Welririx.Core.Business;
+	using Welririx.AssetManagement;
+
+	public partial interface IIndWasteServiceType : IIndWasteServiceTypeBase
+	{
+	}
+
+	public partial interface IIndWasteServiceTypeBase : IComponentCode
+	{
+	}
+
+	public partial interface IIndWasteServiceTypeCollection : IIndWasteServiceTypeCollectionBase
+	{
+	}
+
+	public partial interface IIndWasteServiceTypeCollectionBase : IComponentCodeCollection
+	{
+	}
+}

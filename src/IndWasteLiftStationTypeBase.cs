@@ -1,0 +1,592 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.Serialization;
+
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.Core.Attributes;
+
+namespace Welririx.AssetManagement.IndWaste
+{
+    #region Component Code
+    [ComponentCode()]
+    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+    public interface IIndWasteLiftStationTypeBase
+    {
+        DateTime ADDDTTM {get; set;}
+        string ADDBY {get; set;}
+        string MODBY {get; set;}
+        DateTime MODDTTM {get; set;}
+        DateTime EFFDATE {get; set;}
+        DateTime EXPDATE {get; set;}
+        string CODE {get; set;}
+        string DESCRIPT {get; set;}
+    }
+    [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+    public abstract class IndWasteLiftStationTypeBase : ComponentCode, IIndWasteLiftStationTypeBase
+    {
+        #region Data Store
+
+        [Serializable]
+        [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
+        public class IndWasteLiftStationTypeBaseData : ComponentCodeData<IndWasteLiftStationTypeBaseData>, IComponentCodeData, IOriginator<ComponentDataMemento>
+            {
+            public IndWasteLiftStationTypeBaseData() : base(8)
+            {
+            }
+            public override int GetColumnIndex(String name)
+            {
+                int result = -1;
+                switch (name.ToUpper())
+                    {
+                    case "ADDBY": 
+                        result = 0;
+                        break;
+                    case "ADDDTTM": 
+                        result = 1;
+                        break;
+                    case "CODE": 
+                        result = 2;
+                        break;
+                    case "DESCRIPT": 
+                        result = 3;
+                        break;
+                    case "EFFDATE": 
+                        result = 4;
+                        break;
+                    case "EXPDATE": 
+                        result = 5;
+                        break;
+                    case "MODBY": 
+                        result = 6;
+                        break;
+                    case "MODDTTM": 
+                        result = 7;
+                        break;
+                    }
+                return result;
+                }        
+            protected override void Copy(IndWasteLiftStationTypeBaseData from, IndWasteLiftStationTypeBaseData to)
+            {
+                to.ADDBY = from.ADDBY;
+                to.ADDDTTM = from.ADDDTTM;
+                to.CODE = from.CODE;
+                to.DESCRIPT = from.DESCRIPT;
+                to.EFFDATE = from.EFFDATE;
+                to.EXPDATE = from.EXPDATE;
+                to.MODBY = from.MODBY;
+                to.MODDTTM = from.MODDTTM;
+            }
+
+            DateTime IComponentCodeData.ADDDTTM
+            {
+                get { return base.ADDDTTM; }
+                set { base.ADDDTTM = value; }
+            }
+
+            String IComponentCodeData.ADDBY
+            {
+                get { return base.ADDBY; }
+                set { base.ADDBY = value; }
+            }
+
+            String IComponentCodeData.MODBY
+            {
+                get { return base.MODBY; }
+                set { base.MODBY = value; }
+            }
+
+            DateTime IComponentCodeData.MODDTTM
+            {
+                get { return base.MODDTTM; }
+                set { base.MODDTTM = value; }
+            }
+
+            DateTime IComponentCodeData.EFFDATE
+            {
+                get { return base.EFFDATE; }
+                set { base.EFFDATE = value; }
+            }
+
+            DateTime IComponentCodeData.EXPDATE
+            {
+                get { return base.EXPDATE; }
+                set { base.EXPDATE = value; }
+            }
+
+            String IComponentCodeData.CODE
+            {
+                get { return base.CODE; }
+                set { base.CODE = value; }
+            }
+
+            String IComponentCodeData.DESCRIPT
+            {
+                get { return base.DESCRIPT; }
+                set { base.DESCRIPT = value; }
+            }
+        }
+        IndWasteLiftStationTypeBaseData _indWasteLiftStationTypeBaseData = new IndWasteLiftStationTypeBaseData();
+        #endregion Data Store
+
+
+#region Constructors
+        public IndWasteLiftStationTypeBase()
+        {
+            base.Init("INDWASTELIFTSTATIONTYPE", "IndWasteLiftStationType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+            _componentCodeData = _indWasteLiftStationTypeBaseData;
+            SetDefaultValues();
+        }
+        public IndWasteLiftStationTypeBase(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+            base.Init("INDWASTELIFTSTATIONTYPE", "IndWasteLiftStationType", "CODE", "DESCRIPT", "EFFDATE", "EXPDATE");
+            _componentCodeData = _indWasteLiftStationTypeBaseData;
+            SetDefaultValues();
+        }
+#endregion Constructors
+
+#region Business Methods
+
+
+        public override bool IsEffective
+        {
+		    get
+	    	{
+			    if (ExpireDate != NullDefault.DateTimeDefault && ExpireDate.Date < DateTime.Now.Date)
+	        	    return false;
+			    if (EffectiveDate == NullDefault.DateTimeDefault || EffectiveDate.Date <= DateTime.Now.Date)
+	        	    return true;
+	            return false;
+	    	}
+        }
+
+        public override string SystemLicense
+        {
+            get
+            {
+                return @"Asset Industrial Waste";
+            }
+        }
+
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Visible)]
+        public override IComponentData UnderlyingDataStore
+        {
+            get
+            {
+                return _indWasteLiftStationTypeBaseData;
+            }
+        }
+
+        #endregion
+        #region Validation
+        protected override Result CheckAllRequired()
+        {
+            Result result = Result.Success;
+            // Check the base class first.
+            result = base.CheckAllRequired();
+
+            return result;
+        }
+
+
+        #endregion Validation
+
+        #region Foreign Keys
+        protected override Result CheckChildrenInDatabase()
+        {
+            Result result = Result.Success;
+            // Check the base class first.
+            result = base.CheckChildrenInDatabase();
+
+            return result;
+        }
+
+        #endregion Foreign Keys
+
+        #region Public Interface
+        public override object GetDataValue(String name)
+        {
+            Object result = null;
+            switch (name.ToUpper())
+                {
+                case "ADDBY": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.ADDBY;
+                    break;
+                case "ADDDTTM": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.ADDDTTM;
+                    break;
+                case "CODE": 
+                    result = _indWasteLiftStationTypeBaseData.CODE;
+                    break;
+                case "DESCRIPT": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.DESCRIPT;
+                    break;
+                case "EFFDATE": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.EFFDATE;
+                    break;
+                case "EXPDATE": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.EXPDATE;
+                    break;
+                case "MODBY": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.MODBY;
+                    break;
+                case "MODDTTM": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    result = _indWasteLiftStationTypeBaseData.MODDTTM;
+                    break;
+                default: 
+                    result = base.GetDataValue(name);
+                    break;
+                }
+            return result;
+        }
+
+
+        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
+        {
+            Result result = Result.Success;
+            return result;
+        }
+
+
+        protected override Result GetTheSchemaTable(out SchemaTable oTable)
+        {
+            Result result = Result.Success;
+            oTable=null;
+            result = GetSchemaTable(out oTable);
+            if (result.IsSuccess)
+    			result = this.AppendParentClassColumnsToSchema(ref oTable);
+            return result;
+        }
+
+        public static Result GetSchemaTable(out SchemaTable oTable)
+        {
+            Result result = Result.Success;
+        	if(m_SchemaTable==null) 
+        	{
+                lock(m_SchemaTableSync)
+			{
+			if(m_SchemaTable==null) 
+			{
+				oTable = new SchemaTable();
+				oTable.Name = @"INDWASTELIFTSTATIONTYPE";
+				oTable.Owner = @"AssetManagement_IndWaste";
+				oTable.CommonID = @"IndWasteLiftStationType";
+				oTable.ProductFamily = @"AssetManagement.IndWaste";
+				oTable.HasNullRec = true;
+				oTable.Moniker = @"Welririx.AssetManagement.IndWaste.IndWasteLiftStationType";
+				oTable.TableType = (TableType)67;
+
+				SchemaColumn colADDBY = new SchemaColumn();
+				colADDBY.Name = @"ADDBY";
+				colADDBY.CommonID = @"AddedBy";
+				colADDBY.DataType = @"V";
+				colADDBY.ParentObject = oTable;
+				colADDBY.Length = (short)30;
+				colADDBY.UseSearchOrder = (short)0;
+				colADDBY.ShowSearchOrder = (short)0;
+				colADDBY.DefaultValue = @"";
+				colADDBY.HasCheckConstraint = false;
+				oTable.Columns.Add(@"ADDBY", colADDBY);
+
+				SchemaColumn colADDDTTM = new SchemaColumn();
+				colADDDTTM.Name = @"ADDDTTM";
+				colADDDTTM.CommonID = @"AddedDateTime";
+				colADDDTTM.DataType = @"T";
+				colADDDTTM.ParentObject = oTable;
+				colADDDTTM.Length = (short)0;
+				colADDDTTM.UseSearchOrder = (short)0;
+				colADDDTTM.ShowSearchOrder = (short)0;
+				colADDDTTM.DefaultValue = @"GETDATE()";
+				colADDDTTM.HasCheckConstraint = false;
+				oTable.Columns.Add(@"ADDDTTM", colADDDTTM);
+
+				SchemaColumn colCODE = new SchemaColumn();
+				colCODE.Name = @"CODE";
+				colCODE.CommonID = @"Code";
+				colCODE.DataType = @"V";
+				colCODE.ParentObject = oTable;
+				colCODE.Length = (short)10;
+				colCODE.UseSearchOrder = (short)1;
+				colCODE.ShowSearchOrder = (short)1;
+				colCODE.DefaultValue = @"";
+				colCODE.HasCheckConstraint = false;
+				colCODE.Key = @"PRIMARY";
+				oTable.PrimaryKeyColl.Add(@"CODE");
+				oTable.Columns.Add(@"CODE", colCODE);
+
+				SchemaColumn colDESCRIPT = new SchemaColumn();
+				colDESCRIPT.Name = @"DESCRIPT";
+				colDESCRIPT.CommonID = @"Description";
+				colDESCRIPT.DataType = @"V";
+				colDESCRIPT.ParentObject = oTable;
+				colDESCRIPT.Length = (short)300;
+				colDESCRIPT.UseSearchOrder = (short)2;
+				colDESCRIPT.ShowSearchOrder = (short)2;
+				colDESCRIPT.DefaultValue = @"";
+				colDESCRIPT.HasCheckConstraint = false;
+				oTable.Columns.Add(@"DESCRIPT", colDESCRIPT);
+
+				SchemaColumn colEFFDATE = new SchemaColumn();
+				colEFFDATE.Name = @"EFFDATE";
+				colEFFDATE.CommonID = @"EffectiveDate";
+				colEFFDATE.DataType = @"T";
+				colEFFDATE.ParentObject = oTable;
+				colEFFDATE.Length = (short)0;
+				colEFFDATE.UseSearchOrder = (short)0;
+				colEFFDATE.ShowSearchOrder = (short)3;
+				colEFFDATE.DefaultValue = @"";
+				colEFFDATE.HasCheckConstraint = false;
+				oTable.Columns.Add(@"EFFDATE", colEFFDATE);
+
+				SchemaColumn colEXPDATE = new SchemaColumn();
+				colEXPDATE.Name = @"EXPDATE";
+				colEXPDATE.CommonID = @"ExpireDate";
+				colEXPDATE.DataType = @"T";
+				colEXPDATE.ParentObject = oTable;
+				colEXPDATE.Length = (short)0;
+				colEXPDATE.UseSearchOrder = (short)0;
+				colEXPDATE.ShowSearchOrder = (short)4;
+				colEXPDATE.DefaultValue = @"";
+				colEXPDATE.HasCheckConstraint = false;
+				oTable.Columns.Add(@"EXPDATE", colEXPDATE);
+
+				SchemaColumn colMODBY = new SchemaColumn();
+				colMODBY.Name = @"MODBY";
+				colMODBY.CommonID = @"LastModifiedBy";
+				colMODBY.DataType = @"V";
+				colMODBY.ParentObject = oTable;
+				colMODBY.Length = (short)30;
+				colMODBY.UseSearchOrder = (short)0;
+				colMODBY.ShowSearchOrder = (short)0;
+				colMODBY.DefaultValue = @"";
+				colMODBY.HasCheckConstraint = false;
+				oTable.Columns.Add(@"MODBY", colMODBY);
+
+				SchemaColumn colMODDTTM = new SchemaColumn();
+				colMODDTTM.Name = @"MODDTTM";
+				colMODDTTM.CommonID = @"LastModifiedDateTime";
+				colMODDTTM.DataType = @"T";
+				colMODDTTM.ParentObject = oTable;
+				colMODDTTM.Length = (short)0;
+				colMODDTTM.UseSearchOrder = (short)0;
+				colMODDTTM.ShowSearchOrder = (short)0;
+				colMODDTTM.DefaultValue = @"";
+				colMODDTTM.HasCheckConstraint = false;
+				oTable.Columns.Add(@"MODDTTM", colMODDTTM);
+				m_SchemaTable=oTable;
+				}
+				}
+				}
+			oTable = m_SchemaTable;
+            return result;
+
+        }
+        static private object m_SchemaTableSync = new object();
+
+        protected static SchemaTable m_SchemaTable;
+
+        public static String GetTableNameOfChildCollection(String sFKCommonID)
+        {
+            return null;
+        }
+
+        public override Result SetDataValue(String name, object value)
+        { 
+            Result result = Result.Success;
+            String upName = name.ToUpper();
+            switch(upName)
+            {
+                case "ADDBY": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is string)
+                        {
+                        if ((String)value != _indWasteLiftStationTypeBaseData.ADDBY)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("ADDBY");                        
+							_indWasteLiftStationTypeBaseData.ADDBY = (String) value;
+						    InternalOnPropertyChanged("ADDBY", _indWasteLiftStationTypeBaseData.ADDBY);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("ADDBY");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("ADDBY");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value), ""));
+                    break;
+                case "ADDDTTM": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is DateTime)
+                        {
+                        if ((DateTime)value != _indWasteLiftStationTypeBaseData.ADDDTTM)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("ADDDTTM");                        
+							_indWasteLiftStationTypeBaseData.ADDDTTM = (DateTime) value;
+						    InternalOnPropertyChanged("ADDDTTM", _indWasteLiftStationTypeBaseData.ADDDTTM);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("ADDDTTM");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("ADDDTTM");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value), ""));
+                    break;
+                case "CODE": 
+                    if (value is string)
+                        {
+                        if ((String)value != _indWasteLiftStationTypeBaseData.CODE)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("CODE");                        
+								IsValid = false;
+								IsLoaded = false;
+							_indWasteLiftStationTypeBaseData.CODE = (String) value;
+							NotifyParent();
+						    InternalOnPropertyChanged("CODE", _indWasteLiftStationTypeBaseData.CODE);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("CODE");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("CODE");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value), ""));
+                    break;
+                case "DESCRIPT": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is string)
+                        {
+                        if ((String)value != _indWasteLiftStationTypeBaseData.DESCRIPT)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("DESCRIPT");                        
+							_indWasteLiftStationTypeBaseData.DESCRIPT = (String) value;
+						    InternalOnPropertyChanged("DESCRIPT", _indWasteLiftStationTypeBaseData.DESCRIPT);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("DESCRIPT");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("DESCRIPT");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value), ""));
+                    break;
+                case "EFFDATE": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is DateTime)
+                        {
+                        if ((DateTime)value != _indWasteLiftStationTypeBaseData.EFFDATE)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("EFFDATE");                        
+							_indWasteLiftStationTypeBaseData.EFFDATE = (DateTime) value;
+						    InternalOnPropertyChanged("EFFDATE", _indWasteLiftStationTypeBaseData.EFFDATE);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("EFFDATE");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("EFFDATE");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value), ""));
+                    break;
+                case "EXPDATE": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is DateTime)
+                        {
+                        if ((DateTime)value != _indWasteLiftStationTypeBaseData.EXPDATE)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("EXPDATE");                        
+							_indWasteLiftStationTypeBaseData.EXPDATE = (DateTime) value;
+						    InternalOnPropertyChanged("EXPDATE", _indWasteLiftStationTypeBaseData.EXPDATE);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("EXPDATE");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("EXPDATE");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value), ""));
+                    break;
+                case "MODBY": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is string)
+                        {
+                        if ((String)value != _indWasteLiftStationTypeBaseData.MODBY)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("MODBY");                        
+							_indWasteLiftStationTypeBaseData.MODBY = (String) value;
+						    InternalOnPropertyChanged("MODBY", _indWasteLiftStationTypeBaseData.MODBY);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("MODBY");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("MODBY");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value), ""));
+                    break;
+                case "MODDTTM": 
+                    if (CanAutoLoad(name))
+                    	LoadByKey();
+                    if (value is DateTime)
+                        {
+                        if ((DateTime)value != _indWasteLiftStationTypeBaseData.MODDTTM)
+                            {
+							_indWasteLiftStationTypeBaseData.SetDirty("MODDTTM");                        
+							_indWasteLiftStationTypeBaseData.MODDTTM = (DateTime) value;
+						    InternalOnPropertyChanged("MODDTTM", _indWasteLiftStationTypeBaseData.MODDTTM);
+                            }
+						if (IsEmptyValue(value))
+                        	_indWasteLiftStationTypeBaseData.SetNull("MODDTTM");
+                        else 
+                        	_indWasteLiftStationTypeBaseData.SetNotNull("MODDTTM");
+                        }
+			        else 
+			        	result = new Result(28011L, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.DateTime", Convert.ToString(value), ""));
+                    break;
+                default: 
+                        result = base.SetDataValue(name, value);
+                    break;
+                }
+            return result;
+        }
+        #region Set Default Values
+
+        public override void SetDefaultValues()
+        {
+            _indWasteLiftStationTypeBaseData.ADDBY = NullDefault.StringDefault;
+            _indWasteLiftStationTypeBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+            _indWasteLiftStationTypeBaseData.CODE = NullDefault.StringDefault;
+            _indWasteLiftStationTypeBaseData.DESCRIPT = NullDefault.StringDefault;
+            _indWasteLiftStationTypeBaseData.EFFDATE = NullDefault.DateTimeDefault;
+            _indWasteLiftStationTypeBaseData.EXPDATE = NullDefault.DateTimeDefault;
+            _indWasteLiftStationTypeBaseData.MODBY = NullDefault.StringDefault;
+            _indWasteLiftStationTypeBaseData.MODDTTM = NullDefault.DateTimeDefault;
+            base.SetDefaultValues();
+        }
+
+        #endregion Set Default Values
+        #endregion Public Methods
+    }
+#endregion Component Class
+}

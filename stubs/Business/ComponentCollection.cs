@@ -1,0 +1,144 @@
+// Stand-in for the platform's component collections (Welririx.Core.Business): not the platform's code, written
+// from its callers. A collection holds the filter values set on it in its data store, and loads the rows of its
+// child's table that match them, each as a component of the child moniker.
+using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.Data;
+using System.Runtime.Serialization;
+using Welririx.Core.Data;
+
+namespace Welririx.Core.Business
+{
+    public interface IComponentCollection : IComponent, IEnumerable
+    {
+        int Count { get; }
+        IComponent this[int index] { get; }
+        Result Load();
+    }
+
+    [Serializable]
+    public abstract partial class ComponentCollection : Component, IComponentCollection
+    {
+        private readonly List<IComponent> m_items = new List<IComponent>();
+        private readonly List<DBParentLinkage> m_parentLinkages = new List<DBParentLinkage>();
+
+        protected ComponentCollection() { }
+
+        protected ComponentCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        /// <summary>The full class name of the components that the collection holds.</summary>
+        protected abstract string ChildMoniker { get; }
+
+        public List<DBParentLinkage> ParentLinkages { get { return m_parentLinkages; } }
+
+        /// <summary>The filter: each column of the data store that holds a value other than its null default.</summary>
+        protected Dictionary<string, object> Filter()
+        {
+            Dictionary<string, object> filter = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+            SchemaTable table = SchemaTable;
+            foreach (SchemaColumn column in table.Columns)
+            {
+                if (UnderlyingDataStore.GetValueType(column.Name) == null)
+                    continue;
+                object value = UnderlyingDataStore.GetValue(column.Name);
+                if (!NullDefault.IsEmptyValue(value))
+                    filter[column.Name] = value;
+            }
+            return filter;
+        }
+
+        /// <summary>Loads the rows that match the filter, each as a loaded component of the child moniker.</summary>
+        public virtual Result Load()
+        {
+            m_items.Clear();
+            try
+            {
+                foreach (Dictionary<string, object> row in SqliteStore.SelectRows(SchemaTable, Filter()))
+                {
+                    Component item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
+                    if (item == null)
+                        return new Result(2041, ResultSeverity.Error, "No component " + ChildMoniker);
+                    item.Fill(row);
+                    m_items.Add(item);
+                }
+            }
+            catch (Exception ex)
+            {
+                return new Result(2038, ResultSeverity.Error, ex);
+            }
+            IsLoaded = true;
+            return m_items.Count == 0 ? Result.NoDataFound : Result.Success;
+        }
+
+        /// <summary>Makes the items from the rows of a table that a query returned.</summary>
+        protected Result MakeItemList(DataTable table)
+        {
+            m_items.Clear();
+            foreach (DataRow dataRow in table.Rows)
+            {
+                Component item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
+                if (item == null)
+                    return new Result(2041, ResultSeverity.Error, "No component " + ChildMoniker);
+                Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
+                foreach (DataColumn column in table.Columns)
+                    row[column.ColumnName] = dataRow[column];
+                item.Fill(row);
+                if (row.Count < SchemaTable.Columns.Count)
+                {
+                    item.IsLoaded = false;
+                    item.AutoLoad = true;
+                }
+                m_items.Add(item);
+            }
+            IsLoaded = true;
+            return Result.Success;
+        }
+
+        private List<IComponent> Items
+        {
+            get
+            {
+                if (!IsLoaded)
+                    Load();
+                return m_items;
+            }
+        }
+
+        public int Count { get { return Items.Count; } }
+
+        public IComponent this[int index] { get { return Items[index]; } }
+
+        public IEnumerator GetEnumerator()
+        {
+            return Items.GetEnumerator();
+        }
+
+        public override Result LoadByKey()
+        {
+            return Load();
+        }
+
+        public override Result Add() { return new Result(2042, ResultSeverity.Error, "A collection is not added."); }
+        public override Result Update() { return new Result(2042, ResultSeverity.Error, "A collection is not updated."); }
+        public override Result Delete() { return new Result(2042, ResultSeverity.Error, "A collection is not deleted."); }
+    }
+}
+
+namespace Welririx.Core
+{
+    using Welririx.Core.Business;
+
+    public interface IComponentCodeCollection : IComponentCollection
+    {
+    }
+
+    /// <summary>The collection of a code table's codes.</summary>
+    [Serializable]
+    public abstract class ComponentCodeCollection : ComponentCollection, IComponentCodeCollection
+    {
+        protected ComponentCodeCollection() { }
+
+        protected ComponentCodeCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+}
