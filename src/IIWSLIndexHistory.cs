@@ -5,6 +5,10 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.AssetManagement;
 
+	public partial interface IIWSLIndexHistory : IIWSLIndexHistoryBase
+	{
+	}
+
 	public partial interface IIWSLIndexHistoryBase : ILinkComponent
 	{
 	}

@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// of overriding and customizing the behaviour of the class for the specific needs of
 	/// your application.</remarks>
 	[Serializable()] 
-	public class IWSLServiceInspectionDetail : IWSLServiceInspectionDetailBase
+	public class IWSLServiceInspectionDetail : IWSLServiceInspectionDetailBase, IIWSLServiceInspectionDetail
 	{
 
 	#region Constructors/Destructors/Clone
