@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.CompilerServices;
 using Welririx.Core;
+using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;

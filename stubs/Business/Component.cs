@@ -124,6 +124,18 @@ namespace Welririx.Core.Business
             return string.Format(CultureInfo.InvariantCulture, format, args);
         }
 
+        /// <summary>The message of a message number (e.g. <see cref="Errors.Component_ErrorInvalidValue"/>).</summary>
+        public string LoadLocalString(long messageNumber, params object[] args)
+        {
+            return messageNumber == Errors.Component_ErrorInvalidValue
+                ? LoadLocalString("Component_ErrorInvalidValue", args)
+                : messageNumber + (args.Length > 0 ? ": " + string.Join(", ", args) : "");
+        }
+
+        protected void SetDirty(string name) { UnderlyingDataStore.SetDirty(name); }
+        protected void SetNull(string name) { UnderlyingDataStore.SetNull(name); }
+        protected void SetNotNull(string name) { UnderlyingDataStore.SetNotNull(name); }
+
         public event EventHandler<PropertyChangedArgs> PropertyChanged;
 
         protected void InternalOnPropertyChanged(string name, object value)

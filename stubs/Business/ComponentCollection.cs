@@ -48,14 +48,17 @@ namespace Welririx.Core.Business
             return filter;
         }
 
-        /// <summary>Loads the rows that match the filter, each as a loaded component of the child moniker.</summary>
+        /// <summary>Loads the rows that match the filter (but the null record), each as a loaded component of the child moniker.</summary>
         public virtual Result Load()
         {
             m_items.Clear();
             try
             {
-                foreach (Dictionary<string, object> row in SqliteStore.SelectRows(SchemaTable, Filter()))
+                SchemaTable table = SchemaTable;
+                foreach (Dictionary<string, object> row in SqliteStore.SelectRows(table, Filter()))
                 {
+                    if (SqliteStore.IsNullRecord(table, row))
+                        continue;
                     Component item = ServerApplication.NewComponent(ChildMoniker, this, UserInfo) as Component;
                     if (item == null)
                         return new Result(2041, ResultSeverity.Error, "No component " + ChildMoniker);

@@ -184,6 +184,17 @@ namespace Welririx.Core.Data
             }
         }
 
+        /// <summary>True where the row is the table's null record (the one that stands for "no value").</summary>
+        public static bool IsNullRecord(SchemaTable table, IDictionary<string, object> row)
+        {
+            if (!table.HasNullRec || table.PrimaryKeyColl.Count != 1)
+                return false;
+            object key;
+            if (!row.TryGetValue(table.PrimaryKeyColl[0], out key))
+                return false;
+            return IsIntegerKey(table) ? Convert.ToInt64(key, CultureInfo.InvariantCulture) == 1 : Convert.ToString(key, CultureInfo.InvariantCulture) == " ";
+        }
+
         #endregion
 
         #region Values
