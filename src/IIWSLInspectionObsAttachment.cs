@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLInspectionObsAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Observation { get; set; }
 	}
 }

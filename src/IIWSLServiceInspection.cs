@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWSLServiceInspectionCollection : IIWSLServiceInspectionCollectionBase
@@ -19,5 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
+		int InspectionType { get; set; }
 	}
 }

@@ -15,5 +15,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLServiceInspectionTypeObservationBase : IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWSLServiceInspectionTypeObservationCollection : IIWSLServiceInspectionTypeObservationCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLServiceInspectionTypeObservationCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

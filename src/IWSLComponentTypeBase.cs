@@ -17,7 +17,7 @@ namespace Welririx.AssetManagement.IndWaste
 		
 		[Serializable()]
 		[GeneratedCode("Component Builder Rev 8.4.0.0", "8.4.0.0")]
-		public class IWSLComponentTypeBaseData : ComponentCodeData<IWSLComponentTypeBaseData>
+		public class IWSLComponentTypeBaseData : ComponentCodeData<IWSLComponentTypeBaseData>, IComponentCodeData
 		{
 			/// <summary>
 			/// Constructor

@@ -12,7 +12,7 @@ namespace Welririx.AssetManagement.IndWaste {
 	/// IWSLServiceInspectionTypeComp Local Collection
 	/// </summary>
 	[Serializable()]
-	public class IWSLServiceInspectionTypeCompCollection : IWSLServiceInspectionTypeCompCollectionBase {
+	public class IWSLServiceInspectionTypeCompCollection : IWSLServiceInspectionTypeCompCollectionBase, IIWSLServiceInspectionTypeCompCollection {
 
 		/// <summary>
 		/// Default Constructor

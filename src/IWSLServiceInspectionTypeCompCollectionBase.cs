@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.IndWaste {
 	/// This is the Base Collection class for the component.  
 	/// </summary>
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-	public class IWSLServiceInspectionTypeCompCollectionBase : LinkComponentCollection {
+	public class IWSLServiceInspectionTypeCompCollectionBase : LinkComponentCollection, IIWSLServiceInspectionTypeCompCollectionBase {
 		private IWSLServiceInspectionTypeCompBase.IWSLServiceInspectionTypeCompBaseData _iWSLServiceInspectionTypeCompBaseData = new IWSLServiceInspectionTypeCompBase.IWSLServiceInspectionTypeCompBaseData();
 
 		#region Constructors
