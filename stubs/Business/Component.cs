@@ -405,7 +405,7 @@ namespace Welririx.Core.Business
             return GetChild(moniker, name, ref child, true);
         }
 
-        protected Result GetChild(string moniker, string name, ref IComponent child, bool create)
+        protected Result GetChild(string moniker, string name, ref IComponent child, bool create = true)
         {
             IComponent existing;
             if (m_children.TryGetValue(name, out existing))

@@ -13,7 +13,7 @@ namespace Welririx.Core.Data
     /// The one connection to the database, its named transactions and the SQL that the stand-in runs.
     /// A table is made from a component's own schema table the first time it is used. Values go in as parameters.
     /// </summary>
-    public static class SqliteStore
+    public static partial class SqliteStore
     {
         private const string DateFormat = "yyyy-MM-dd'T'HH:mm:ss.fffffff";
         private static readonly object s_sync = new object();

@@ -1,0 +1,55 @@
+// Stand-in for the platform's result codes: not the platform's code, written from their callers. The code 30 is
+// "no data found": the code of Result.NoDataFound, and of GetChild where it makes a new child for the caller to key.
+namespace Welririx.Core.Data
+{
+    public static class ResultCode
+    {
+        public const long DataNotFound = Result.NoDataFoundCode;
+        public const long DB_COMPONENT_NOT_FOUND = Result.NoDataFoundCode;
+        public const long ST_INFORMATION_SUCCESSFUL_COMPLETION_NO_DATA = Result.NoDataFoundCode;
+        public const long CORE_OBJECTLINKAGE_ISNOTEFFECTIVE = 2029;
+        public const long ComponentErrorInvalidValue = 2043;
+        /// <summary>A query names a product family and common ID that no table has.</summary>
+        public const long ProdFamAndTableNotRegistered = 2050;
+    }
+}
+
+namespace Welririx.Core
+{
+    public static class GeneralResultCode
+    {
+        public const long NotFound = Result.NoDataFoundCode;
+    }
+
+    public static class DefaultChildResultCode
+    {
+        public const long NotFound = Result.NoDataFoundCode;
+    }
+
+    public static class ComponentErrorCodes
+    {
+        public const long ErrorAddingComponentData = 2031;
+        public const long ErrorUpdatingComponentData = 2032;
+        public const long ErrorDeletingComponentData = 2033;
+        public const long ComponentErrorInvalidValue = 2043;
+    }
+
+    /// <summary>The codes of a component's messages; LoadLocalString takes them as well as the messages' names.</summary>
+    public static class MessageCodes
+    {
+        public const long ErrorComponentLoadByKeyForeignKeyNotNull = Result.NoDataFoundCode;
+        public const long ErrorComponentInvalidRecord = 2028;
+        public const long ErrorComponentNotEffective = 2029;
+    }
+}
+
+namespace Welririx.AssetManagement
+{
+    public static class AppResultCode
+    {
+        public const long AM_COMP_ErrorInvalidRecord = 2028;
+        public const long AM_COMP_ExceptionAdd = 2031;
+        public const long AM_COMP_ExceptionUpdate = 2032;
+        public const long AM_COMP_ExceptionDelete = 2033;
+    }
+}
