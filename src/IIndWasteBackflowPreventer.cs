@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteBackflowPreventerBase : IAsset
+	public partial interface IIndWasteBackflowPreventerBase : ISimpleAsset
 	{
 	}
 

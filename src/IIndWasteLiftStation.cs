@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteLiftStationBase : IAsset
+	public partial interface IIndWasteLiftStationBase : ICompoundAsset
 	{
 	}
 }

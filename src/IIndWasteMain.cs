@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteMainBase : IAsset
+	public partial interface IIndWasteMainBase : IMainlineAsset
 	{
 	}
 

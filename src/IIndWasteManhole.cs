@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteManholeBase : IAsset
+	public partial interface IIndWasteManholeBase : ISimpleAsset
 	{
 	}
 

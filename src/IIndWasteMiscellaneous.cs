@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteMiscellaneousBase : IAsset
+	public partial interface IIndWasteMiscellaneousBase : ICompoundAsset
 	{
 	}
 

@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteNodeBase : IAsset
+	public partial interface IIndWasteNodeBase : ISimpleAsset
 	{
 	}
 

@@ -9,7 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIndWasteServiceLineBase : IAsset
+	public partial interface IIndWasteServiceLineBase : ISimpleAsset
 	{
 	}
 

@@ -4,22 +4,12 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.Utility;
-using Welririx.Common.Drawing;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Components;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
-using Welririx.Common.Utilities;
-using Welririx.Preferences;
-using Welririx.ConcurrencyControl;
-using Welririx.Registration;
 using Welririx.Resources;
-using Welririx.Attachments;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -2,13 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Globalization;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.Business;
-using Welririx.AssetManagement.Data;
-using Welririx.Core.Validator;
-using Welririx.Core.Reporter;
 
 
 namespace Welririx.AssetManagement.IndWaste

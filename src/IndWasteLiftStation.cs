@@ -2,7 +2,6 @@ using System;
 using System.ComponentModel;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Framework;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste

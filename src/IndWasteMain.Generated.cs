@@ -4,24 +4,10 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Data.SqlTypes;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;
-    using Welririx.AssetManagement.Resources;
-    using Welririx.Common;
-    using Welririx.Configuration;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Data;
-    using Welririx.Core.FileHandler;
-    using Welririx.Core.Form;
-    using Welririx.Core.LookUp;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.Schema;
-    using Welririx.Core.Suggestion;
-    using Welririx.EntityAttribute;
-    using Welririx.Core.Validation;
-    using Welririx.EntityAttribute.Attributes;
 
-    [GeneratedCodeAttribute("Schema Code Generator Rev 8.4.0.0", "8.4.0.0")] 
     public abstract partial class IndWasteMainBase : Welririx.AssetManagement.MainlineAsset   , Welririx.AssetManagement.IndWaste.IIndWasteMainBase
     {
         #region Class Methods

@@ -6,8 +6,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Data;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;

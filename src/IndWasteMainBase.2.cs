@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

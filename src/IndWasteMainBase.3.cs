@@ -4,8 +4,6 @@ using Welririx.AssetManagement;
 using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Entities;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -5,28 +5,11 @@ namespace Welririx.AssetManagement.IndWaste
     using System.CodeDom.Compiler;
 
 	using Welririx;
-	using Welririx.CIS;
 	using Welririx.Core;
-	using Welririx.Common;
-    using Welririx.Utilities;
-    using Welririx.Core.Rules;
-    using Welririx.Core.Security;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
-    using Welririx.Core.Navigation;
-    using Welririx.Core.Validation;
-    using Welririx.Core.DataTransfer;
-	using Welririx.Core.Transactions;
-	using Welririx.Configuration.Converters;
-    using Welririx.Localization;
 	using Welririx.Resources;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Equipment;
-	using Welririx.AssetManagement.Transactions;
-	using Welririx.AssetManagement.Requests;
-	using Welririx.AssetManagement.Work;
 	using Welririx.AssetManagement.Building;
-	using Welririx.AssetManagement.Document;
 
 	/// <summary>
 	/// Base class for an industrial waste main line asset.

@@ -6,10 +6,8 @@ namespace Welririx.AssetManagement.IndWaste {
     /// <summary>
     ///Public Sector - Waste
     ///</summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteMainBase : Welririx.AssetManagement.MainlineAsset, global::Welririx.AssetManagement.IndWaste.IIndWasteMainBase {
         
-        private IndWasteMainBaseData _indWasteMainBaseData;
 
 
         public override object GetDataValue(string name)

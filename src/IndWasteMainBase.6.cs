@@ -2,7 +2,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.IndWaste;
@@ -13,7 +12,6 @@ namespace Welririx.AssetManagement.IndWaste
 	/// <para>Class    : Welririx.AssetManagement.IndWaste.IndWasteMain.</para>
 	/// <para>Summary  : This is the data component for Industrial Waste Mains.</para>
 	/// </summary>
-	[GeneratedCode("Vendor Global Solutions - Vendor Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class IndWasteMainBase : MainlineAsset, IIndWasteMainBase 
 	{
  		public static Result GetFKRelationships(ref RelationPool oFKRelationships)

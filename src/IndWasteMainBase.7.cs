@@ -5,11 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Events;
-using Welririx.Core.Future;
-using Welririx.Core.Logger;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Interface;
 
 #endregion
 

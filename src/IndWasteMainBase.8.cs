@@ -2,8 +2,6 @@ using System;
 using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Data;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;
@@ -15,7 +13,6 @@ namespace Welririx.AssetManagement.IndWaste
 	/// Class IndWasteMainBase
 	///  Default table
     /// </summary>
-	[System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract partial class IndWasteMainBase : MainlineAsset, IIndWasteMainBase
 	{
 		private static object m_SchemaTableSync = new object();

@@ -1,18 +1,8 @@
 using System.Xml.Serialization;
-using Welririx.Activation;
-using Welririx.Activation.Business;
-using Welririx.Activation.Data;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.DataAccessLayer;
-using Welririx.AssetManagement.DataAccessLayer.SqlServer;
-using Welririx.AssetManagement.DataProvider;
 using Welririx.AssetManagement.Utility;
-using Welririx.AssetManagement.Util;
-using Welririx.Common.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Log;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste

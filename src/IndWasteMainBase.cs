@@ -4,7 +4,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Standard;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.IndWaste
     //----------------------------------------------------------------------//
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Database;
     
     /// <summary>
     /// Serializable with the SerializationInfo constructor, so both constructors must stay for

@@ -1,17 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using Welririx.Common;
-using Welririx.Common.Client.Attributes;
-using Welririx.Common.DataMigration;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.CriteriaBuilder;
 using Welririx.Core.Data;
-using Welririx.Core.DataMigration;
-using Welririx.Core.DataMigration.XsdFormatter;
-using Welririx.Core.Storage;
 
 using Welririx.AssetManagement;
 

@@ -1,6 +1,5 @@
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.Building;
-using Welririx.Attachments;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;

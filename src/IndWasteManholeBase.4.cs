@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.AssetManagement;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.DataAccess;
 
     public abstract partial class IndWasteManholeBase : SimpleAsset, IIndWasteManholeBase
     {

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.IndWaste;

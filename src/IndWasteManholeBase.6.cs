@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement.IndWaste
 
     #region IndWasteManholeBase
     /// <summary>IndWasteManhole Base class.</summary>
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("Contoso Solutions Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteManholeBase : SimpleAsset, IIndWasteManholeBase
     {
         #region Public Operations

@@ -12,7 +12,6 @@ namespace Welririx.AssetManagement.IndWaste
   /// <revisions>
   ///     <rev number="2.0.0004" date="1/5/2005 12:00:00 AM">State_Tracking</rev>
   /// </revisions>
-  [System.CodeDom.Compiler.GeneratedCodeAttribute("Northwind Code Generator Rev 8.4.0.0", "8.4.0.0")]
   public abstract partial class IndWasteManholeBase : SimpleAsset, IIndWasteManholeBase
   {
 

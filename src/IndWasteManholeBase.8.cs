@@ -3,14 +3,10 @@
 using System;
 using System.CodeDom.Compiler;
 
-using Welririx.Core.BusinessServices;
-using Welririx.Providers.AssetManagement.Interface;
-using Welririx.Providers.AssetManagement.DataProxy;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 
-using Attachment = Welririx.Core.Attachment;
 
 #endregion
 	namespace Welririx.AssetManagement.IndWaste

@@ -5,7 +5,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
 
-    [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteManholeBase : Welririx.AssetManagement.SimpleAsset, Welririx.AssetManagement.IndWaste.IIndWasteManholeBase
     {
         public override void SetDefaultValues()

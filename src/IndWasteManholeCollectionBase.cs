@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.Security;
 	using Welririx.AssetManagement;
 	
 	

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.IndWaste
     /// <summary>
     /// IndWasteMiscellaneousBase
     /// </summary>
-    [GeneratedCode("Vendor Code Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteMiscellaneousBase: CompoundAsset, IIndWasteMiscellaneousBase
     {
         /// <summary>

@@ -2,16 +2,7 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Foundation;
-using Welririx.Security;
-using Welririx.Utility;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Security;
-using Welririx.AssetManagement.SysCtrl;
-using Welririx.AssetManagement.SysCfg;
-using Welririx.AssetManagement.Events;
-using Welririx.AssetManagement.Query;
-using Welririx.AssetManagement.Query.Search;
 using Welririx.Resources;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -5,11 +5,7 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using System;
     using System.Xml.Serialization;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Messages;
-    using Welririx.Core.Transaction;
     
     
     /// <summary>

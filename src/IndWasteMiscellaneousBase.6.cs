@@ -2,12 +2,8 @@ namespace Welririx.AssetManagement.IndWaste
 {
 	using System.Xml.Serialization;
 	using System.Data.SqlClient;
-	using Welririx.Utility;
-	using Welririx.Core.Logging;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Schema;
-	using Welririx.Core.Data.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.AssetManagement;
 	using Welririx.AssetManagement.IndWaste;

@@ -3,18 +3,12 @@ namespace Welririx.AssetManagement.IndWaste
     using System.CodeDom.Compiler;
     using System.Data.OleDb;
     using System.Data.SqlClient;
-    using Welririx.Utility;
     using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Search;
-    using Welririx.Constants;
-    using Welririx.Attachments;
     using Welririx.AssetManagement;
 
     /// <summary>Base class generated from IndWasteMiscellaneous.</summary>
-    [GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteMiscellaneousBase : CompoundAsset, IIndWasteMiscellaneousBase, Welririx.Core.Business.IComponent, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager, Welririx.AssetManagement.IAssetHasAddress, Welririx.AssetManagement.IAssetHasComplex, Welririx.AssetManagement.IAssetHasParcel, Welririx.AssetManagement.IAssetHasSite, Welririx.AssetManagement.IAssetHasMainLine
     {
         /// <summary>Retrieves the schema-related information for this object in the form of a SchemaTable, containing SchemaColumns.</summary>

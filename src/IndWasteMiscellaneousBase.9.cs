@@ -3,8 +3,6 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Utilities;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste

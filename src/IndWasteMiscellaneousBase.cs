@@ -9,11 +9,7 @@ namespace Welririx.AssetManagement.IndWaste
 	
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.Core.Collections;
 	using Welririx.Core.Data;
-	using Welririx.Core.Exceptions;
-	using Welririx.Core.Search;
-	using Welririx.Core.Serialization;
 	
     
     

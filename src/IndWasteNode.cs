@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Enumeration;
-using Welririx.Core.Document;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -9,11 +9,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Localization;
-	using Welririx.Core.Performance;
-	using Welririx.Util;
-	using Welririx.Util.Encryption;
-	using Welririx.Core.Messaging;
 	using Welririx.AssetManagement;
 	
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -5,12 +5,9 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Resources;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Database;
-    using Welririx.Core.Exceptions;
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
     using Welririx.AssetManagement.IndWaste;
-    using Welririx.Core.TransactionLogging;
     
     /// <summary>
     /// This code was genereated by generator version 8.4.0.0

@@ -6,18 +6,7 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Logging;
-    using Welririx.Core.Security;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.Messaging.Email;
-    using Welririx.Core.SpatialMapping;
     using Welririx.Core.Business;
-    using Welririx.Core.Work;
-    using Welririx.Core.Workflow;
-    using Welririx.Core.Components;
-    using Welririx.Core.DataSource;
-    using Welririx.Core.Placement;
-    using Welririx.Core.Validation;
     using Welririx.AssetManagement;
     using Welririx.Resources;
     using Welririx.AssetManagement.IndWaste;

@@ -6,18 +6,7 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Caching;
-    using Welririx.Core.Security.Client;
-    using Welririx.Core.Validation;
-    using Welririx.Core.Network;
-    using Welririx.Core.Request;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.Attachments;
-    using Welririx.AssetManagement.Filters;
-    using Welririx.AssetManagement.Request;
-    using Welririx.AssetManagement.Security;
-    using Welririx.AssetManagement.ValidationRules;
-    using Welririx.Core.Business.Handyman;
     using Welririx.Property;
     
     /// <summary>

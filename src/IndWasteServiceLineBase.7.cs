@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.IndWaste {
     using System;
     
     
-    [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Sample Generator Rev 8.4.0.0", "8.4.0.0")]
     public abstract partial class IndWasteServiceLineBase : Welririx.AssetManagement.SimpleAsset, Welririx.AssetManagement.IndWaste.IIndWasteServiceLineBase, Welririx.AssetManagement.ISimpleAsset, Welririx.AssetManagement.IBaseAsset, Welririx.Core.Business.IComponent, Welririx.Core.Business.INonValidateComponent, Welririx.Core.Business.IReadOnlyComponent, global::System.IDisposable, global::System.Xml.Serialization.IXmlSerializable, Welririx.Core.Business.ITransactable, Welririx.Core.Business.IStateManager, Welririx.AssetManagement.IAssetHasAddress, Welririx.AssetManagement.IAssetHasComplex, Welririx.AssetManagement.IAssetHasParcel, Welririx.AssetManagement.IAssetHasSite, Welririx.AssetManagement.IAssetHasMainLine {
         
         /// <summary>Returns the schema/data dictionary of the current Type.</summary>

@@ -3,9 +3,6 @@ using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Rules;
-using Welririx.Core.Transaction;
-using Welririx.AssetManagement.ILFramework;
 
 namespace Welririx.AssetManagement.IndWaste
 {

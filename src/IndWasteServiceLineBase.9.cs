@@ -4,8 +4,6 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Resources;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Database;
-    using Welririx.Core.Exceptions;
     using Welririx.AssetManagement;
     using Welririx.AssetManagement.IndWaste;
     

@@ -4,17 +4,11 @@ using System.Diagnostics.CodeAnalysis;
 using System.Resources;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.SoftDeleteFlag;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.FieldMetadata;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Internal.Core.Globalization;
-using Welririx.Core.Configuration;
-using Welririx.Internal.Core.Utility;
 
 namespace Welririx.AssetManagement.IndWaste
 {

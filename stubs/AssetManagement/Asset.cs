@@ -1,0 +1,131 @@
+// Stand-in of the asset part (parent product): not the product's code, written from its callers. The asset row
+// (table COMP, keyed by COMPKEY) that the tables of the asset kinds and the inspections refer to, and its type
+// (table COMPTYPE).
+using System;
+using System.Runtime.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>The asset row: its key, its type and its unit ID. The key 1 is the null record.</summary>
+    [Serializable]
+    public class Asset : RowComponent, IAsset
+    {
+        private static readonly SchemaTable s_table = RowData.Table("COMP", true, "COMPKEY", "COMPKEY:I", "COMPTYPE:I", "UNITID:V");
+
+        public Asset() : base(s_table)
+        {
+        }
+
+        public Asset(SerializationInfo info, StreamingContext context) : base(s_table, info, context)
+        {
+        }
+
+        public virtual int AssetKey
+        {
+            get { return GetInt("COMPKEY"); }
+            set { Set("COMPKEY", value); }
+        }
+
+        public virtual string UnitID
+        {
+            get { return GetString("UNITID"); }
+            set { Set("UNITID", value); }
+        }
+
+        /// <summary>The type of the asset, linked by COMPTYPE; setting the type's number sets the column when the asset is saved.</summary>
+        public virtual IAssetType AssetType
+        {
+            get
+            {
+                if (CanAutoLoad("COMPTYPE"))
+                    LoadByKey();
+                IComponent child = null;
+                Result result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref child, true);
+                if (result[0].Code == Result.NoDataFoundCode)
+                    ((IAssetTypeBase)child).AssetType = GetInt("COMPTYPE");
+                else if (child != null)
+                    Set("COMPTYPE", ((IAssetTypeBase)child).AssetType);
+                return (IAssetType)child;
+            }
+            set
+            {
+                if (value == null)
+                {
+                    RemoveChild("Welririx.AssetManagement.AssetType", "AssetType");
+                    Set("COMPTYPE", NullDefault.IntDefault);
+                }
+                else
+                {
+                    SetChild("Welririx.AssetManagement.AssetType", "AssetType", value);
+                    Set("COMPTYPE", value.AssetType);
+                }
+            }
+        }
+
+        protected override Result AddInternal()
+        {
+            AssetType = AssetType;
+            return base.AddInternal();
+        }
+
+        protected override Result UpdateInternal()
+        {
+            AssetType = AssetType;
+            return base.UpdateInternal();
+        }
+    }
+
+    /// <summary>The type of an asset, keyed by its number (COMPTYPE).</summary>
+    [Serializable]
+    public abstract class AssetTypeBase : RowComponent, IAssetTypeBase
+    {
+        private static readonly SchemaTable s_table = RowData.Table("COMPTYPE", true, "COMPTYPE", "COMPTYPE:I", "DESCRIPT:V");
+
+        protected AssetTypeBase() : base(s_table)
+        {
+        }
+
+        protected AssetTypeBase(SerializationInfo info, StreamingContext context) : base(s_table, info, context)
+        {
+        }
+
+        public virtual int AssetType
+        {
+            get { return GetInt("COMPTYPE"); }
+            set { Set("COMPTYPE", value); }
+        }
+
+        public virtual string Description
+        {
+            get { return GetString("DESCRIPT"); }
+            set { Set("DESCRIPT", value); }
+        }
+    }
+
+    /// <summary>
+    /// The asset type component, with the numbers of the parent product's asset types that the asset classes name.
+    /// The numbers are the stand-in's own, apart from those that the asset classes set themselves (80 to 85).
+    /// </summary>
+    [Serializable]
+    public class AssetType : AssetTypeBase, IAssetType
+    {
+        public const int SolidWasteMiscellaneous = 87;
+
+        public AssetType()
+        {
+        }
+
+        public AssetType(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+    }
+
+    /// <summary>The numbers of the asset types that the asset classes name.</summary>
+    public static class AssetTypes
+    {
+        public const int BackflowPreventer = 86;
+    }
+}

@@ -1,0 +1,335 @@
+// Stand-in of the asset part (parent product): not the product's code, written from its callers. The bases of the
+// asset kinds: an asset is a component kept in its own table (COMPIWMH, ...), keyed by COMPKEY, the key of its
+// asset row in COMP. Adding an asset adds its asset row (with its type and unit ID) and then its own row, in one
+// transaction; deleting it deletes both.
+using System;
+using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+
+namespace Welririx.AssetManagement
+{
+    /// <summary>What the three kinds of asset share: the asset row, the asset type, the links to other assets.</summary>
+    [Serializable]
+    public abstract class BaseAsset : Component, IBaseAsset, INonValidateComponent, IDisposable, IXmlSerializable,
+        IAssetHasAddress, IAssetHasComplex, IAssetHasParcel, IAssetHasSite, IAssetHasMainLine
+    {
+        private Asset m_asset;
+
+        protected BaseAsset()
+        {
+        }
+
+        protected BaseAsset(SerializationInfo info, StreamingContext context) : base(info, context)
+        {
+        }
+
+        /// <summary>The key of the asset row (COMPKEY).</summary>
+        public virtual int AssetKey
+        {
+            get { return (int)GetDataValue("COMPKEY"); }
+            set { SetDataValue("COMPKEY", value); }
+        }
+
+        /// <summary>The asset row of this asset, loaded on first use where the asset has its key.</summary>
+        protected Asset AssetRow
+        {
+            get
+            {
+                int key = (int)GetDataValue("COMPKEY");
+                if (m_asset == null || (!NullDefault.IsEmptyValue(key) && m_asset.AssetKey != key))
+                {
+                    m_asset = new Asset();
+                    m_asset.UserInfo = UserInfo;
+                    if (!NullDefault.IsEmptyValue(key))
+                    {
+                        m_asset.AssetKey = key;
+                        m_asset.AutoLoad = true;
+                    }
+                }
+                return m_asset;
+            }
+        }
+
+        /// <summary>The type of the asset, kept in its asset row.</summary>
+        public virtual AssetType AssetType
+        {
+            get { return (AssetType)AssetRow.AssetType; }
+            set { AssetRow.AssetType = value; }
+        }
+
+        /// <summary>The street segment that the asset is on (SEGKEY).</summary>
+        public virtual IAsset StreetSegment
+        {
+            get { return GetLink("SEGKEY", "StreetSegment"); }
+            set { SetLink("SEGKEY", "StreetSegment", value); }
+        }
+
+        /// <summary>The intersection that the asset is at (INTKEY).</summary>
+        public virtual IAsset Intersection
+        {
+            get { return GetLink("INTKEY", "Intersection"); }
+            set { SetLink("INTKEY", "Intersection", value); }
+        }
+
+        /// <summary>The main line that the asset is on (MAINKEY).</summary>
+        public virtual IAsset MainLine
+        {
+            get { return GetLink("MAINKEY", "MainLine"); }
+            set { SetLink("MAINKEY", "MainLine", value); }
+        }
+
+        /// <summary>The service line that the asset is on (SLKEY).</summary>
+        public virtual IAsset ServiceLine
+        {
+            get { return GetLink("SLKEY", "ServiceLine"); }
+            set { SetLink("SLKEY", "ServiceLine", value); }
+        }
+
+        /// <summary>The asset row that a key column links to, or null where the column holds no key.</summary>
+        protected IAsset GetLink(string column, string name)
+        {
+            object key = GetDataValue(column);
+            if (!(key is int) || NullDefault.IsEmptyValue(key))
+                return null;
+            IComponent child = null;
+            Result result = GetChild("Welririx.AssetManagement.Asset", name, ref child, true);
+            if (result[0].Code == Result.NoDataFoundCode || (child != null && ((IAssetBase)child).AssetKey != (int)key))
+            {
+                ((IAssetBase)child).AssetKey = (int)key;
+                child.AutoLoad = true;
+            }
+            return (IAsset)child;
+        }
+
+        protected void SetLink(string column, string name, IAsset value)
+        {
+            if (UnderlyingDataStore.GetValueType(column) == null)
+                return;
+            if (value == null)
+            {
+                RemoveChild("Welririx.AssetManagement.Asset", name);
+                SetDataValue(column, NullDefault.IntDefault);
+            }
+            else
+            {
+                SetChild("Welririx.AssetManagement.Asset", name, value);
+                SetDataValue(column, value.AssetKey);
+            }
+        }
+
+        /// <summary>Checks that the assets that the asset links to are in the database.</summary>
+        protected override Result CheckChildrenInDatabase()
+        {
+            Result result = base.CheckChildrenInDatabase();
+            foreach (string column in new[] { "SEGKEY", "INTKEY", "MAINKEY", "SLKEY" })
+            {
+                object key = GetDataValue(column);
+                if (!(key is int) || NullDefault.IsEmptyValue(key) || !IsDirty(column))
+                    continue;
+                Asset linked = new Asset { AssetKey = (int)key };
+                Result linkResult = linked.CheckInDatabase();
+                if (!linkResult.IsSuccess)
+                {
+                    result = result.Add(new Result(2811100, ResultSeverity.Critical, LoadLocalString("Component_ErrorInvalidRecord", column)));
+                    result = result.Add(linkResult);
+                }
+            }
+            return result;
+        }
+
+        /// <summary>Adds the asset row where it is not there yet (a new key where the asset has none), then the asset's own row.</summary>
+        protected override Result AddInternal()
+        {
+            const string transaction = "A_BaseAsset";
+            Result result = BeginTransaction(transaction);
+            if (!result.IsSuccess)
+                return result;
+            try
+            {
+                Asset row = AssetRow;
+                row.UnitID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
+                if (NullDefault.IsEmptyValue(row.AssetKey) || !row.CheckInDatabase().IsSuccess)
+                {
+                    result = row.Add();
+                    if (result.IsSuccess)
+                        result = SetDataValue("COMPKEY", row.AssetKey);
+                }
+                if (result.IsSuccess)
+                    result = base.AddInternal();
+                if (result.IsSuccess)
+                    return CommitTransaction(transaction);
+                return result + RollBackTransaction(transaction);
+            }
+            catch (Exception ex)
+            {
+                return RollBackTransaction(transaction) + new Result(2031, ResultSeverity.Error, ex);
+            }
+        }
+
+        /// <summary>Writes the asset's own row, and the unit ID and type to its asset row.</summary>
+        protected override Result UpdateInternal()
+        {
+            const string transaction = "U_BaseAsset";
+            Result result = BeginTransaction(transaction);
+            if (!result.IsSuccess)
+                return result;
+            try
+            {
+                result = base.UpdateInternal();
+                if (result.IsSuccess)
+                {
+                    Asset row = AssetRow;
+                    if (row.CheckInDatabase().IsSuccess)
+                    {
+                        row.UnitID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
+                        result = row.Update();
+                    }
+                }
+                if (result.IsSuccess)
+                    return CommitTransaction(transaction);
+                return result + RollBackTransaction(transaction);
+            }
+            catch (Exception ex)
+            {
+                return RollBackTransaction(transaction) + new Result(2032, ResultSeverity.Error, ex);
+            }
+        }
+
+        /// <summary>Deletes the asset's own row and its asset row.</summary>
+        protected override Result DeleteInternal()
+        {
+            const string transaction = "D_BaseAsset";
+            Result result = BeginTransaction(transaction);
+            if (!result.IsSuccess)
+                return result;
+            try
+            {
+                Asset row = AssetRow;
+                result = base.DeleteInternal();
+                if (result.IsSuccess && row.CheckInDatabase().IsSuccess)
+                    result = row.Delete();
+                if (result.IsSuccess)
+                    return CommitTransaction(transaction);
+                return result + RollBackTransaction(transaction);
+            }
+            catch (Exception ex)
+            {
+                return RollBackTransaction(transaction) + new Result(2033, ResultSeverity.Error, ex);
+            }
+        }
+
+        public override Result LoadByKey()
+        {
+            m_asset = null;
+            return base.LoadByKey();
+        }
+
+        public void Dispose()
+        {
+        }
+
+        #region IXmlSerializable
+
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>Reads the values of the schema's columns from the elements named after them.</summary>
+        public void ReadXml(XmlReader reader)
+        {
+            SchemaTable table = SchemaTable;
+            bool empty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (empty)
+                return;
+            while (reader.NodeType == XmlNodeType.Element)
+            {
+                string name = reader.LocalName;
+                string text = reader.ReadElementContentAsString();
+                Type type = UnderlyingDataStore.GetValueType(name);
+                if (table.Columns.ContainsKey(name) && type != null)
+                    SetDataValue(name, type == typeof(DateTime)
+                        ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind)
+                        : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            reader.ReadEndElement();
+        }
+
+        /// <summary>Writes each schema column that holds a value as an element named after it.</summary>
+        public void WriteXml(XmlWriter writer)
+        {
+            foreach (SchemaColumn column in SchemaTable.Columns)
+            {
+                object value = UnderlyingDataStore.GetValue(column.Name);
+                if (UnderlyingDataStore.GetValueType(column.Name) == null || NullDefault.IsEmptyValue(value))
+                    continue;
+                writer.WriteStartElement(column.Name);
+                if (value is DateTime date)
+                    writer.WriteString(XmlConvert.ToString(date, XmlDateTimeSerializationMode.RoundtripKind));
+                else
+                    writer.WriteString(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                writer.WriteEndElement();
+            }
+        }
+
+        #endregion
+    }
+
+    /// <summary>An asset kept in one table (manholes, service lines, nodes, backflow preventers).</summary>
+    [Serializable]
+    public abstract class SimpleAsset : BaseAsset, ISimpleAsset
+    {
+        protected SimpleAsset() { }
+
+        protected SimpleAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+
+    /// <summary>An asset that runs between two nodes (mains).</summary>
+    [Serializable]
+    public abstract class MainlineAsset : BaseAsset, IMainlineAsset
+    {
+        protected MainlineAsset() { }
+
+        protected MainlineAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+
+    /// <summary>An asset that may hold other assets (lift stations, miscellaneous assets).</summary>
+    [Serializable]
+    public abstract class CompoundAsset : BaseAsset, ICompoundAsset
+    {
+        protected CompoundAsset() { }
+
+        protected CompoundAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+
+    /// <summary>The assets of one kind whose columns hold the filter values set on the collection.</summary>
+    [Serializable]
+    public abstract class SimpleAssetCollection : ComponentCollection
+    {
+        protected SimpleAssetCollection() { }
+
+        protected SimpleAssetCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+
+    [Serializable]
+    public abstract class MainlineAssetCollection : ComponentCollection
+    {
+        protected MainlineAssetCollection() { }
+
+        protected MainlineAssetCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+
+    [Serializable]
+    public abstract class CompoundAssetCollection : ComponentCollection
+    {
+        protected CompoundAssetCollection() { }
+
+        protected CompoundAssetCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }
+    }
+}
