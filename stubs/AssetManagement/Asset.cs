@@ -9,7 +9,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement
 {
-    /// <summary>The asset row: its key, its type and its unit ID. The key 1 is the null record.</summary>
+    /// <summary>The asset row: its key, its type and its unit ID (ID). The key 1 is the null record.</summary>
     [Serializable]
     public class Asset : RowComponent, IAsset
     {
@@ -29,7 +29,8 @@ namespace Welririx.AssetManagement
             set { Set("COMPKEY", value); }
         }
 
-        public virtual string UnitID
+        /// <summary>The unit ID of the asset.</summary>
+        public virtual string ID
         {
             get { return GetString("UNITID"); }
             set { Set("UNITID", value); }

@@ -10,7 +10,7 @@ namespace Welririx.AssetManagement
     {
         int AssetKey { get; set; }
         IAssetType AssetType { get; set; }
-        string UnitID { get; set; }
+        string ID { get; set; }
     }
 
     public interface IAsset : IAssetBase
@@ -94,10 +94,11 @@ namespace Welririx.AssetManagement
     {
     }
 
-    /// <summary>A direction along a line, kept as its letter (N, E, S, W); None is kept as no value.</summary>
+    /// <summary>A direction along a line, kept as its letter (N, E, S, W); None (UNSPECIFIED) is kept as no value.</summary>
     public enum StreamDirection
     {
         None = 0,
+        UNSPECIFIED = None,
         N = 'N',
         E = 'E',
         S = 'S',

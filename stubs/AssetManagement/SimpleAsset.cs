@@ -90,43 +90,84 @@ namespace Welririx.AssetManagement
             set { SetLink("SLKEY", "ServiceLine", value); }
         }
 
-        /// <summary>The asset row that a key column links to, or null where the column holds no key.</summary>
-        protected IAsset GetLink(string column, string name)
+        /// <summary>When the asset expires (EXPDATE).</summary>
+        public virtual DateTime ExpireDate
         {
-            object key = GetDataValue(column);
-            if (!(key is int) || NullDefault.IsEmptyValue(key))
+            get { return (DateTime)GetDataValue("EXPDATE"); }
+            set { SetDataValue("EXPDATE", value); }
+        }
+
+        /// <summary>
+        /// The component of the moniker that a key column links to, keyed by the column's value; a column that holds
+        /// no key falls back to the null record (1), as the generated classes do. Null where the asset has no such column.
+        /// </summary>
+        protected IComponent GetLinked(string moniker, string column, string name)
+        {
+            if (UnderlyingDataStore.GetValueType(column) != typeof(int))
                 return null;
-            IComponent child = null;
-            Result result = GetChild("Welririx.AssetManagement.Asset", name, ref child, true);
-            if (result[0].Code == Result.NoDataFoundCode || (child != null && ((IAssetBase)child).AssetKey != (int)key))
+            if (CanAutoLoad(column))
+                LoadByKey();
+            if (NullDefault.IsEmptyValue(UnderlyingDataStore.GetValue(column)))
             {
-                ((IAssetBase)child).AssetKey = (int)key;
+                UnderlyingDataStore.SetValue(column, 1);
+                UnderlyingDataStore.SetNotNull(column);
+            }
+            int key = (int)UnderlyingDataStore.GetValue(column);
+            IComponent child = null;
+            Result result = GetChild(moniker, name, ref child, true);
+            if (child == null)
+                return null;
+            if (result[0].Code == Result.NoDataFoundCode || LinkKey(child) != key)
+            {
+                SetLinkKey(child, key);
                 child.AutoLoad = true;
             }
-            return (IAsset)child;
+            return child;
+        }
+
+        /// <summary>Links the component under the key column (the null record where it is null).</summary>
+        protected void SetLinked(string moniker, string column, string name, IComponent value)
+        {
+            if (UnderlyingDataStore.GetValueType(column) != typeof(int))
+                return;
+            int key = value == null ? 1 : LinkKey(value);
+            if (value == null)
+                RemoveChild(moniker, name);
+            else
+                SetChild(moniker, name, value);
+            SetDataValue(column, key);
+        }
+
+        private static int LinkKey(IComponent linked)
+        {
+            if (linked is IAssetBase asset)
+                return asset.AssetKey;
+            return ((IAssetTypeBase)linked).AssetType;
+        }
+
+        private static void SetLinkKey(IComponent linked, int key)
+        {
+            if (linked is IAssetBase asset)
+                asset.AssetKey = key;
+            else
+                ((IAssetTypeBase)linked).AssetType = key;
+        }
+
+        protected IAsset GetLink(string column, string name)
+        {
+            return (IAsset)GetLinked("Welririx.AssetManagement.Asset", column, name);
         }
 
         protected void SetLink(string column, string name, IAsset value)
         {
-            if (UnderlyingDataStore.GetValueType(column) == null)
-                return;
-            if (value == null)
-            {
-                RemoveChild("Welririx.AssetManagement.Asset", name);
-                SetDataValue(column, NullDefault.IntDefault);
-            }
-            else
-            {
-                SetChild("Welririx.AssetManagement.Asset", name, value);
-                SetDataValue(column, value.AssetKey);
-            }
+            SetLinked("Welririx.AssetManagement.Asset", column, name, value);
         }
 
         /// <summary>Checks that the assets that the asset links to are in the database.</summary>
         protected override Result CheckChildrenInDatabase()
         {
             Result result = base.CheckChildrenInDatabase();
-            foreach (string column in new[] { "SEGKEY", "INTKEY", "MAINKEY", "SLKEY" })
+            foreach (string column in new[] { "SEGKEY", "INTKEY", "MAINKEY", "SLKEY", "MAINKEY1", "MAINKEY2" })
             {
                 object key = GetDataValue(column);
                 if (!(key is int) || NullDefault.IsEmptyValue(key) || !IsDirty(column))
@@ -152,7 +193,7 @@ namespace Welririx.AssetManagement
             try
             {
                 Asset row = AssetRow;
-                row.UnitID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
+                row.ID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
                 if (NullDefault.IsEmptyValue(row.AssetKey) || !row.CheckInDatabase().IsSuccess)
                 {
                     result = row.Add();
@@ -186,7 +227,7 @@ namespace Welririx.AssetManagement
                     Asset row = AssetRow;
                     if (row.CheckInDatabase().IsSuccess)
                     {
-                        row.UnitID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
+                        row.ID = (string)GetDataValue("UNITID") ?? NullDefault.StringDefault;
                         result = row.Update();
                     }
                 }
@@ -290,13 +331,55 @@ namespace Welririx.AssetManagement
         protected SimpleAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
     }
 
-    /// <summary>An asset that runs between two nodes (mains).</summary>
+    /// <summary>An asset that runs between two nodes (mains): the assets at its ends and their unit IDs and types.</summary>
     [Serializable]
     public abstract class MainlineAsset : BaseAsset, IMainlineAsset
     {
         protected MainlineAsset() { }
 
         protected MainlineAsset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        /// <summary>The unit ID of the asset at the first end (UNITID).</summary>
+        public virtual string ID
+        {
+            get { return (string)GetDataValue("UNITID"); }
+            set { SetDataValue("UNITID", value ?? NullDefault.StringDefault); }
+        }
+
+        /// <summary>The unit ID of the asset at the second end (UNITID2).</summary>
+        public virtual string ID2
+        {
+            get { return (string)GetDataValue("UNITID2"); }
+            set { SetDataValue("UNITID2", value ?? NullDefault.StringDefault); }
+        }
+
+        /// <summary>The asset at the first end (MAINKEY1).</summary>
+        public virtual IAsset UnitIDAsset
+        {
+            get { return GetLink("MAINKEY1", "UnitIDAsset"); }
+            set { SetLink("MAINKEY1", "UnitIDAsset", value); }
+        }
+
+        /// <summary>The asset at the second end (MAINKEY2).</summary>
+        public virtual IAsset UnitID2Asset
+        {
+            get { return GetLink("MAINKEY2", "UnitID2Asset"); }
+            set { SetLink("MAINKEY2", "UnitID2Asset", value); }
+        }
+
+        /// <summary>The type of the asset at the first end (MAINCOMP1).</summary>
+        public virtual IAssetType UnitIDType
+        {
+            get { return (IAssetType)GetLinked("Welririx.AssetManagement.AssetType", "MAINCOMP1", "UnitIDType"); }
+            set { SetLinked("Welririx.AssetManagement.AssetType", "MAINCOMP1", "UnitIDType", value); }
+        }
+
+        /// <summary>The type of the asset at the second end (MAINCOMP2).</summary>
+        public virtual IAssetType UnitID2Type
+        {
+            get { return (IAssetType)GetLinked("Welririx.AssetManagement.AssetType", "MAINCOMP2", "UnitID2Type"); }
+            set { SetLinked("Welririx.AssetManagement.AssetType", "MAINCOMP2", "UnitID2Type", value); }
+        }
     }
 
     /// <summary>An asset that may hold other assets (lift stations, miscellaneous assets).</summary>
@@ -320,6 +403,11 @@ namespace Welririx.AssetManagement
     [Serializable]
     public abstract class MainlineAssetCollection : ComponentCollection
     {
+        /// <summary>The message, code and severity of the last value set on the collection's filter.</summary>
+        protected string sResMsg;
+        protected long lErrorID;
+        protected ResultSeverity lseverity;
+
         protected MainlineAssetCollection() { }
 
         protected MainlineAssetCollection(SerializationInfo info, StreamingContext context) : base(info, context) { }

@@ -39,7 +39,7 @@ namespace Welririx.Core.Business
     }
 
     [Serializable]
-    public abstract class ComponentData<T> : IComponentData, IOriginator<ComponentDataMemento> where T : ComponentData<T>, new()
+    public abstract partial class ComponentData<T> : IComponentData, IOriginator<ComponentDataMemento> where T : ComponentData<T>, new()
     {
         private HashSet<string> m_dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private HashSet<string> m_null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);

@@ -37,7 +37,7 @@ namespace Welririx.Core.Data
 
     /// <summary>The physical table of a component: its name, key columns and columns.</summary>
     [Serializable]
-    public class SchemaTable
+    public partial class SchemaTable
     {
         public string Name { get; set; }
         public string Owner { get; set; }
@@ -62,7 +62,7 @@ namespace Welririx.Core.Data
 
     /// <summary>One column of a schema table. DataType: V/C/L/S text, I integer, F real, T date-time.</summary>
     [Serializable]
-    public class SchemaColumn
+    public partial class SchemaColumn
     {
         public string Name { get; set; }
         public string CommonID { get; set; }
