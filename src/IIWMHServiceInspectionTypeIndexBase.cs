@@ -1,9 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
-    using Welririx.Core.Diagnostics;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
 
     public partial interface IIWMHServiceInspectionTypeIndexBase : ILinkComponent
     {

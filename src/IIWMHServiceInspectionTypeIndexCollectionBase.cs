@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
 
     public partial interface IIWMHServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
     {

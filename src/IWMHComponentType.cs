@@ -2,11 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Log;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Foundation.Data;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

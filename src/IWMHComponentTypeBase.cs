@@ -5,23 +5,10 @@ using System.Runtime.Serialization.Formatters;
 using System.Runtime.Serialization.Formatters.Binary;
 
 using Welririx.Core;
-using Welririx.Core.WebServices;
-using Welririx.Core.Security;
-using Welririx.Core.Cacheing;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
 using Welririx.Core.Business;
-using Welririx.Core.Log;
-using Welririx.Core.Graph;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Core.Utility.Xml;
-using Welririx.Foundation.Data;
-using Welririx.Foundation.Log;
-using Welririx.Foundation.Utility;
-using Welririx.Foundation.Utility.FunctionParsing;
 using Welririx.AssetManagement;
-using Welririx.Palm.Common.PIL;
 
 namespace Welririx.AssetManagement.IndWaste
 {

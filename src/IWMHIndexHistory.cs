@@ -6,17 +6,9 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Text;
 using Welririx.Core.Attributes;
-using Welririx.Core.AccessControl;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Business;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.AssetBase;
-using Welririx.AssetManagement.WorkOrder;
-using Welririx.AssetManagement.AssetActivity;
-using Welririx.AssetManagement.AssetInspection;
 
 #endregion
 

@@ -5,13 +5,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Data;
 
-using Welririx.AssetManagement.Common;
-using Welririx.AssetManagement.Business;
 
 #endregion
 

@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core; 
 using Welririx.Core.Attributes;
-using Welririx.LegacyUtilities;
 
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -4,15 +4,10 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Controls;
-using Welririx.Core.Manhattan;
 
 using Welririx.Core.Business;
-using Welririx.Core.Commands;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Interfaces;
-using Welririx.LegacyUtilities;
 
 namespace Welririx.AssetManagement.IndWaste
 {

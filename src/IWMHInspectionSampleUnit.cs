@@ -4,9 +4,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Prefs;
-using Welririx.Core.Utility;
-using Welririx.AssetManagement.Framework;
 
 namespace Welririx.AssetManagement.IndWaste
 {

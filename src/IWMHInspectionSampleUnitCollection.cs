@@ -4,11 +4,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
-using Welririx.Core.Validation;
 
-using Welririx.AssetManagement.Framework.BusObj;
-using Welririx.AssetManagement.Framework.Location;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -8,17 +8,9 @@ using System.Xml.Schema;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Utility;
-using Welririx.Core.Utility.Collections;
-using Welririx.Core.Prefs;
 
-using Welririx.AssetManagement.Framework;
-using Welririx.AssetManagement.Framework.BusObj;
-using Welririx.AssetManagement.Framework.Location;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,21 +2,10 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Session;
-using Welririx.Core.SecurityProvider;
-using Welririx.Core.Localization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Frameworks.Permissions;
-using Welririx.SecurityProvider.AssetManagement.Permissions;
-using Anywhere.Service;
-using Anywhere.Service.Formatter;
-using Anywhere.ViewModels;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.Package;
-using Welririx.Package.Extension;
-using Welririx.SecurityProvider.AssetManagement;
 
 using Welririx.AssetManagement.IndWaste;
 

@@ -1,13 +1,7 @@
-using Anywhere.Service;
-using Anywhere.ViewModels;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Session;
-using Welririx.Core.Localization;
-using Welririx.Core.SecurityProvider;
-using Welririx.SecurityProvider.AssetManagement;
 using System;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
@@ -15,12 +9,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters;
-using Anywhere.Service.Formatter;
 using Welririx.Core.Attributes;
-using Welririx.Core.Frameworks.Permissions;
-using Welririx.SecurityProvider.AssetManagement.Permissions;
-using Welririx.Package;
-using Welririx.Package.Extension;
 
 using Welririx.AssetManagement.IndWaste;
 

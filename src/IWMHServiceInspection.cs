@@ -2,15 +2,8 @@ using System;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 using Welririx.Core;
-using Welririx.Core.Formatting;
-using Welririx.Core.Schema;
 using Welririx.Core.Business;
-using Welririx.Core.Querying;
-using Welririx.AssetManagement.ValueObject;
-using Welririx.Core.Serialization;
-using Welririx.Core.Testing;
 using System;
-using Welririx.GISLib.ValueObject;
 using System.Text;
 
 

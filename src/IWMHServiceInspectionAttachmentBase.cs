@@ -6,14 +6,10 @@ using System.Diagnostics.CodeAnalysis;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.ComponentValues;
 using Welririx.Core.Data;
-using Welririx.Core.MultiLanguage;
 using ComponentData = Welririx.Core.Business.ComponentData<Welririx.AssetManagement.IndWaste.IWMHServiceInspectionAttachmentBase.IWMHServiceInspectionAttachmentBaseData>;
-using Welririx.Core.ORM;
 
 using Welririx.Core.Attachments;
-using Welririx.Core.Business.AttachmentValues;
 
 namespace Welririx.AssetManagement.IndWaste
 {

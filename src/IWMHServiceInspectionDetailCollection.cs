@@ -2,11 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SQLBuilder;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,30 +1,15 @@
 using System;
 using System.Xml.Serialization;
-using System.Web.Script.Serialization;
 using Welririx.Core;
-using Welririx.Core.CoreApp;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Security.Authorization;
-using Welririx.Data.Access;
-using Welririx.Data.Linq;
 using Welririx.Utility;
 using Welririx.Core.Attachments;
-using Welririx.Web.UI;
 using System.Web;
-using System.Web.Security;
-using System.Web.UI;
-using System.Web.UI.WebControls;
-using System.Web.UI.WebControls.WebParts;
-using System.Web.UI.HtmlControls;
 using System.Runtime.Serialization;
 using System.Linq.Expressions;
-using System.Web.Caching;
-using System.Web.Configuration;
 using System.Security.Cryptography;
 using System.Security.Permissions;
-using DB = Welririx.Core.Data.DBTable;
 
 
 namespace Welririx.AssetManagement.IndWaste

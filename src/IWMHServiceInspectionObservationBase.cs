@@ -11,7 +11,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.WorkManagement;
-using Welririx.Asset;
 #endregion // Using Statements
 
 namespace Welririx.AssetManagement.IndWaste

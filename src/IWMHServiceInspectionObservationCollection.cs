@@ -3,11 +3,9 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Utility;
 
 namespace Welririx.AssetManagement.IndWaste

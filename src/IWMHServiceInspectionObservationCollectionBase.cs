@@ -6,14 +6,10 @@ using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.CoreApp;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Utility;
 
 

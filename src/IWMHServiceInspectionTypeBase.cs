@@ -5,11 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Server;
 using Welririx.Core.Data;
-using Welririx.Core.Enum;
-using Welririx.Graphics.Attributes;
-using Welririx.Security.Client;
 using Welririx.AssetManagement;
 # line 1 ""
 

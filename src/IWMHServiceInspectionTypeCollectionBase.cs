@@ -4,13 +4,10 @@ using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Schema;
-using Welririx.Core.DirectoryEntity;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
-using Welririx.Core.Licensing;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

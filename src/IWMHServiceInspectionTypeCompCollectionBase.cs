@@ -4,8 +4,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using System.ComponentModel;
 using Welririx.Core.Attributes;
-using Welririx.Core.Instrumentation;
-using Welririx.Core.Business.Caching;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,13 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.ComponentModel;
-using Welririx.Configuration;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Foundation.Collections;
 using Attachments = Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste

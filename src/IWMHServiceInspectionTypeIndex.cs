@@ -4,11 +4,9 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Security;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Diagnostics;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Logging;
 
     using System.Xml.Serialization;
 

@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.PersistenceLayer;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,16 +3,9 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.PersistenceLayer;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Utility.UserStatistics;
-using Welririx.Core.BusinessRuleParser;
-using Welririx.Core.Release;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste

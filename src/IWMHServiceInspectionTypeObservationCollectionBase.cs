@@ -8,10 +8,8 @@ using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 #endregion Using Directives
 

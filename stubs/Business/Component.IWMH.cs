@@ -1,4 +1,5 @@
 // Stand-in (not the platform's code): the members of the component base that the inspection classes call.
+using System.Collections.Generic;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -11,15 +12,18 @@ namespace Welririx.Core.Business
             return new DataProvider(SqliteStore.DatabasePath);
         }
 
-        /// <summary>The message of a message code (see <see cref="MessageCodes"/>), with its arguments.</summary>
-        public string LoadLocalString(long code, params object[] args)
+        private readonly List<DBParentLinkage> m_componentParentLinkages = new List<DBParentLinkage>();
+
+        /// <summary>How the component's table links to its parent tables (the stand-in records them).</summary>
+        public List<DBParentLinkage> ParentLinkages { get { return m_componentParentLinkages; } }
+
+        /// <summary>
+        /// Insert while the component is not in the database yet (not loaded, not added): its key may then still be
+        /// null, for the add to number it. None once it is loaded or added.
+        /// </summary>
+        public ComponentProcessStatus ComponentStatus
         {
-            switch (code)
-            {
-                case MessageCodes.ErrorComponentInvalidRecord: return LoadLocalString("Component_ErrorInvalidRecord", args);
-                case MessageCodes.ErrorComponentNotEffective: return LoadLocalString("Component_ErrorNotEffective", args);
-                default: return LoadLocalString("Message " + code, args);
-            }
+            get { return IsLoaded ? ComponentProcessStatus.None : ComponentProcessStatus.Insert; }
         }
 
         /// <summary>Adds the component in a named transaction, for the parent product's stand-in that adds a kind's rows.</summary>

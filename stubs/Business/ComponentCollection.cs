@@ -21,7 +21,6 @@ namespace Welririx.Core.Business
     public abstract partial class ComponentCollection : Component, IComponentCollection
     {
         private readonly List<IComponent> m_items = new List<IComponent>();
-        private readonly List<DBParentLinkage> m_parentLinkages = new List<DBParentLinkage>();
 
         protected ComponentCollection() { }
 
@@ -30,7 +29,6 @@ namespace Welririx.Core.Business
         /// <summary>The full class name of the components that the collection holds.</summary>
         protected abstract string ChildMoniker { get; }
 
-        public List<DBParentLinkage> ParentLinkages { get { return m_parentLinkages; } }
 
         /// <summary>The filter: each column of the data store that holds a value other than its null default.</summary>
         protected Dictionary<string, object> Filter()

@@ -9,8 +9,10 @@ namespace Welririx.Core.Data
         public const long ST_INFORMATION_SUCCESSFUL_COMPLETION_NO_DATA = Result.NoDataFoundCode;
         public const long CORE_OBJECTLINKAGE_ISNOTEFFECTIVE = 2029;
         public const long ComponentErrorInvalidValue = 2043;
-        /// <summary>A query names a product family and common ID that no table has.</summary>
-        public const long ProdFamAndTableNotRegistered = 2050;
+        public const long ProdFamAndTableNotRegistered = Result.NoDataFoundCode;
+        public const long NotFound = Result.NoDataFoundCode;
+        /// <summary>A query names a product family and common ID that no table or column has.</summary>
+        public const long CommonIDNotRegistered = 2050;
     }
 }
 

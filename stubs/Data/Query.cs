@@ -168,7 +168,7 @@ namespace Welririx.Core.Data
             string[] steps = (commonID ?? "").Split('.');
             SchemaTable root = SchemaRegistry.ByCommonID(productFamily, steps[0]);
             if (root == null)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "No table has the common ID " + productFamily + "." + steps[0]);
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "No table has the common ID " + productFamily + "." + steps[0]);
             CDBSchema made = new CDBSchema(productFamily, root);
             Result result = QueryBuilder.Check(made, productFamily, commonID);
             if (!result.IsSuccess)
@@ -200,7 +200,7 @@ namespace Welririx.Core.Data
         public Result Init(CDBSchema schema, DataProvider provider)
         {
             if (schema == null)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "No schema to query");
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "No schema to query");
             m_schema = schema;
             Provider = provider;
             return Result.Success;
@@ -213,7 +213,7 @@ namespace Welririx.Core.Data
         public Result Select_AsSingleTable(DBOperativeCollection columns, DBOperativeCollection filters, ref DataSetPager pager)
         {
             if (m_schema == null)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "The data source has no schema");
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "The data source has no schema");
             try
             {
                 QueryBuilder query = new QueryBuilder(m_schema);
@@ -294,14 +294,14 @@ namespace Welririx.Core.Data
             string[] steps = (commonID ?? "").Split('.');
             SchemaTable table = SchemaRegistry.ByCommonID(productFamily, steps[0]);
             if (table == null || table != m_schema.Root)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error,
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error,
                     "The common ID " + productFamily + "." + steps[0] + " is not the table of the schema (" + m_schema.Root.CommonID + ")");
             string path = "t0";
             for (int i = 1; i < steps.Length; i++)
             {
                 SchemaColumn step = table.ColumnByCommonID(steps[i]);
                 if (step == null)
-                    return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error,
+                    return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error,
                         "The table " + table.CommonID + " has no column with the common ID " + steps[i]);
                 if (i == steps.Length - 1)
                 {
@@ -310,7 +310,7 @@ namespace Welririx.Core.Data
                 }
                 SchemaTable target = SchemaRegistry.ByForeignKey(step);
                 if (target == null)
-                    return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error,
+                    return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error,
                         "The column " + table.CommonID + "." + steps[i] + " refers to no table that is known");
                 SchemaColumn next = target.ColumnByCommonID(steps[i + 1]);
                 if (i + 1 == steps.Length - 1 && next != null && string.Equals(next.Name, step.FKeyColName, StringComparison.OrdinalIgnoreCase))
@@ -413,7 +413,7 @@ namespace Welririx.Core.Data
                     if (column == null)
                     {
                         sql = null;
-                        return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "The filter " + byID.CommonID + " names no column");
+                        return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "The filter " + byID.CommonID + " names no column");
                     }
                     part = Comparison(alias + "." + Quote(column.Name), byID);
                     join = groupJoin == Concatinator.Or ? Concatinator.Or : byID.Concatinator;

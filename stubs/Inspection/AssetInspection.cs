@@ -297,7 +297,7 @@ namespace Welririx.AssetManagement
             SchemaColumn typeColumn = InspectionRows.Column(inspection, "InspectionType");
             SchemaTable typeTable = typeColumn == null ? null : SchemaRegistry.ByForeignKey(typeColumn);
             if (typeTable == null)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "The inspection has no inspection type");
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "The inspection has no inspection type");
             object typeKey = inspection.GetDataValue(typeColumn.Name);
             Result result = Result.Success;
             try

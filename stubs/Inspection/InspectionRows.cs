@@ -32,7 +32,7 @@ namespace Welririx.AssetManagement
         {
             SchemaColumn column = Column(component, commonID);
             if (column == null)
-                return new Result(ResultCode.ProdFamAndTableNotRegistered, ResultSeverity.Error, "No column " + commonID);
+                return new Result(ResultCode.CommonIDNotRegistered, ResultSeverity.Error, "No column " + commonID);
             return component.SetDataValue(column.Name, value);
         }
 
