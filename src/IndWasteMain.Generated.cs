@@ -1,6 +1,5 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System.ComponentModel;
     using System.Data.SqlTypes;
     using System.Xml.Serialization;
     using System.CodeDom.Compiler;

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System.Xml.Serialization;
-    using System.ComponentModel;
     using System.CodeDom.Compiler;
 
 	using Welririx;

@@ -29,7 +29,7 @@ namespace Welririx.AssetManagement.IndWaste
         Result oResult = Result.Success;
         oTable = null;
         // Get StructTable for this asset type.
-        oResult = this.GetSchemaTable(out oTable);
+        oResult = GetSchemaTable(out oTable);
         if (oResult.IsSuccess ) {
         // Append all parent FK tables.
         oResult = this.AppendParentClassColumnsToSchema(ref oTable);

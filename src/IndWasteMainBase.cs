@@ -59,7 +59,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.AREA, "IndWaste", "AREA");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "Area", out obj, true);
+						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "Area", ref obj, true);
 					}
 					else
 					{
@@ -133,7 +133,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.BUDGETKEY, "IndWaste", "BUDGETKEY");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.Resources.BudgetNumber", "Budget", out obj, true);
+						result = GetChild("Welririx.Resources.BudgetNumber", "Budget", ref obj, true);
 					}
 					else
 					{
@@ -250,7 +250,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.BLDGFLOOR, "IndWaste", "BLDGFLOOR");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", out obj, true);
+						result = GetChild("Welririx.AssetManagement.Building.BuildingFloor", "BuildingFloor", ref obj, true);
 					}
 					else
 					{
@@ -324,7 +324,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.BLDGROOM, "IndWaste", "BLDGROOM");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", out obj, true);
+						result = GetChild("Welririx.AssetManagement.Building.BuildingRoom", "BuildingRoom", ref obj, true);
 					}
 					else
 					{
@@ -398,7 +398,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.CRIT, "IndWaste", "CRIT");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteCriticalRating", "CriticalRating", out obj, true);
+						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteCriticalRating", "CriticalRating", ref obj, true);
 					}
 					else
 					{
@@ -515,7 +515,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.DIRFRDWN, "IndWaste", "DIRFRDWN");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDirection", "DirectionFromDownstream", out obj, true);
+						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDirection", "DirectionFromDownstream", ref obj, true);
 					}
 					else
 					{
@@ -589,7 +589,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.DIRFRUPS, "IndWaste", "DIRFRUPS");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDirection", "DirectionFromUpstream", out obj, true);
+						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDirection", "DirectionFromUpstream", ref obj, true);
 					}
 					else
 					{
@@ -663,7 +663,7 @@ namespace Welririx.AssetManagement.IndWaste
 					Welririx.Utility.CallQueryCheck callQ = new Welririx.Utility.CallQueryCheck(_indWasteMainBaseData.DISTRICT, "IndWaste", "DISTRICT");
 					if (callQ.ShouldCallLocationQueries())
 					{
-						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDistrict", "District", out obj, true);
+						result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteDistrict", "District", ref obj, true);
 					}
 					else
 					{

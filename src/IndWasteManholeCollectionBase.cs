@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
 	using System.Collections.ObjectModel;
-	using System.ComponentModel;
 	using System.Runtime.CompilerServices;
 	using System.Runtime.Serialization;
 	using System.Xml.Schema;

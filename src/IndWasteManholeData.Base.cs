@@ -8,7 +8,6 @@
 //------------------------------------------------------------------------------
 
 using System;
-using System.ComponentModel;
 
 using Welririx.Core.Business;
 

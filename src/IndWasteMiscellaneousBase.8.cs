@@ -23,7 +23,7 @@ namespace Welririx.AssetManagement.IndWaste
             oTable = null;
             // Parent columns are appended only after this class's own schema loads; on failure
             // that failing result is returned and the table is left as GetSchemaTable set it.
-            oResult = this.GetSchemaTable(out oTable);
+            oResult = GetSchemaTable(out oTable);
             if (oResult.IsSuccess)
             {
                 oResult = this.AppendParentClassColumnsToSchema(ref oTable);

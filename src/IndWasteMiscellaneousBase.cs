@@ -69,13 +69,13 @@ namespace Welririx.AssetManagement.IndWaste
 				
 				result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "Area", ref childComponent, true);
 				if (result[0].Code == 30)
-					((IIndWasteAreaBase) childComponent).Code = _indWasteMiscellaneousBaseData.AREA;
+					((IIndWasteAreaBase) childComponent).CODE = _indWasteMiscellaneousBaseData.AREA;
 				else
 				{
 					// Update of the properties we have changed
 					if (childComponent != null)
 					{
-						_indWasteMiscellaneousBaseData.AREA = ((IIndWasteAreaBase) childComponent).Code;
+						_indWasteMiscellaneousBaseData.AREA = ((IIndWasteAreaBase) childComponent).CODE;
 						InternalOnPropertyChanged("AREA", _indWasteMiscellaneousBaseData.AREA);
 					}
 				}
@@ -86,12 +86,12 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad("AREA"))
 					LoadByKey();
 				bool changed = false;
-				if ((value == null && _indWasteMiscellaneousBaseData.AREA != NullDefault.StringDefault) || (value != null && _indWasteMiscellaneousBaseData.AREA != ((IIndWasteAreaBase)value).Code))
+				if ((value == null && _indWasteMiscellaneousBaseData.AREA != NullDefault.StringDefault) || (value != null && _indWasteMiscellaneousBaseData.AREA != ((IIndWasteAreaBase)value).CODE))
 				{
 					_indWasteMiscellaneousBaseData.SetDirty("AREA");
 					changed = true;
 				}
-				if (value == null || ((IIndWasteAreaBase)value).Code == "")
+				if (value == null || ((IIndWasteAreaBase)value).CODE == "")
 				{
 					RemoveChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "Area");
 					_indWasteMiscellaneousBaseData.AREA = " ";
@@ -99,7 +99,7 @@ namespace Welririx.AssetManagement.IndWaste
 				else
 				{
 					SetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "Area", value);
-					_indWasteMiscellaneousBaseData.AREA = ((IIndWasteAreaBase) value).Code;
+					_indWasteMiscellaneousBaseData.AREA = ((IIndWasteAreaBase) value).CODE;
 				}
 				_indWasteMiscellaneousBaseData.SetNotNull("AREA");
 				if (changed)
@@ -165,13 +165,13 @@ namespace Welririx.AssetManagement.IndWaste
 				
 				result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteUnitOfMeasure", "AverageMonthlyUsageUOM", ref childComponent, true);
 				if (result[0].Code == 30)
-					((IIndWasteUnitOfMeasureBase) childComponent).Code = _indWasteMiscellaneousBaseData.AVGMONUSGUOM;
+					((IIndWasteUnitOfMeasureBase) childComponent).CODE = _indWasteMiscellaneousBaseData.AVGMONUSGUOM;
 				else
 				{
 					// Update of the properties we have changed
 					if (childComponent != null)
 					{
-						_indWasteMiscellaneousBaseData.AVGMONUSGUOM = ((IIndWasteUnitOfMeasureBase) childComponent).Code;
+						_indWasteMiscellaneousBaseData.AVGMONUSGUOM = ((IIndWasteUnitOfMeasureBase) childComponent).CODE;
 						InternalOnPropertyChanged("AVGMONUSGUOM", _indWasteMiscellaneousBaseData.AVGMONUSGUOM);
 					}
 				}
@@ -182,12 +182,12 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad("AVGMONUSGUOM"))
 					LoadByKey();
 				bool changed = false;
-				if ((value == null && _indWasteMiscellaneousBaseData.AVGMONUSGUOM != NullDefault.StringDefault) || (value != null && _indWasteMiscellaneousBaseData.AVGMONUSGUOM != ((IIndWasteUnitOfMeasureBase)value).Code))
+				if ((value == null && _indWasteMiscellaneousBaseData.AVGMONUSGUOM != NullDefault.StringDefault) || (value != null && _indWasteMiscellaneousBaseData.AVGMONUSGUOM != ((IIndWasteUnitOfMeasureBase)value).CODE))
 				{
 					_indWasteMiscellaneousBaseData.SetDirty("AVGMONUSGUOM");
 					changed = true;
 				}
-				if (value == null || ((IIndWasteUnitOfMeasureBase)value).Code == "")
+				if (value == null || ((IIndWasteUnitOfMeasureBase)value).CODE == "")
 				{
 					RemoveChild("Welririx.AssetManagement.IndWaste.IndWasteUnitOfMeasure", "AverageMonthlyUsageUOM");
 					_indWasteMiscellaneousBaseData.AVGMONUSGUOM = " ";
@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.IndWaste
 				else
 				{
 					SetChild("Welririx.AssetManagement.IndWaste.IndWasteUnitOfMeasure", "AverageMonthlyUsageUOM", value);
-					_indWasteMiscellaneousBaseData.AVGMONUSGUOM = ((IIndWasteUnitOfMeasureBase) value).Code;
+					_indWasteMiscellaneousBaseData.AVGMONUSGUOM = ((IIndWasteUnitOfMeasureBase) value).CODE;
 				}
 				_indWasteMiscellaneousBaseData.SetNotNull("AVGMONUSGUOM");
 				if (changed)

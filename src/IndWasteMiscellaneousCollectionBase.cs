@@ -1284,7 +1284,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1312,7 +1312,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1340,7 +1340,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1368,7 +1368,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1396,7 +1396,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1424,7 +1424,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1452,7 +1452,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1482,7 +1482,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1510,7 +1510,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1538,7 +1538,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1566,7 +1566,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1594,7 +1594,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1622,7 +1622,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1650,7 +1650,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1678,7 +1678,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1706,7 +1706,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1734,7 +1734,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1762,7 +1762,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1790,7 +1790,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1818,7 +1818,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1846,7 +1846,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1874,7 +1874,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1902,7 +1902,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1930,7 +1930,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1958,7 +1958,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1986,7 +1986,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -2014,7 +2014,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -2042,7 +2042,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
