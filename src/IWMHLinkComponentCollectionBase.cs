@@ -4,7 +4,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.Runtime.Serialization;

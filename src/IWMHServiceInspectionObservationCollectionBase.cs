@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Schema;

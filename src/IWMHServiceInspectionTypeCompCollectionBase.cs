@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

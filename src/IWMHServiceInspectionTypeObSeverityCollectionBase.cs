@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
@@ -167,7 +166,7 @@ namespace Welririx.AssetManagement.IndWaste
 		/// <summary>
 		/// Gets the UnderlyingDataStore for this collection level
 		/// </summary>
-		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.AssemblyOnly)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.AssemblyOnly)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

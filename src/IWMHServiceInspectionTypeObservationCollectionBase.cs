@@ -242,7 +242,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Gets the underlying strongly-typed data container.
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Deny)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Deny)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _IWMHSERVICEINSPTYPEOBData; }
