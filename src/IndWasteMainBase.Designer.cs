@@ -1,18 +1,8 @@
 using System.Xml.Serialization;
-using Welririx.Activation;
-using Welririx.Activation.Business;
-using Welririx.Activation.Data;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.DataAccessLayer;
-using Welririx.AssetManagement.DataAccessLayer.SqlServer;
-using Welririx.AssetManagement.DataProvider;
 using Welririx.AssetManagement.Utility;
-using Welririx.AssetManagement.Util;
-using Welririx.Common.Utility;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Log;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
@@ -39,7 +29,7 @@ namespace Welririx.AssetManagement.IndWaste
         Result oResult = Result.Success;
         oTable = null;
         // Get StructTable for this asset type.
-        oResult = this.GetSchemaTable(out oTable);
+        oResult = GetSchemaTable(out oTable);
         if (oResult.IsSuccess ) {
         // Append all parent FK tables.
         oResult = this.AppendParentClassColumnsToSchema(ref oTable);

@@ -1,14 +1,12 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     //---------------[Map Item Using Statements]----------------------------//
     using Welririx.AssetManagement;
     //----------------------------------------------------------------------//
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.Core.Database;
     
     /// <summary>
     /// Serializable with the SerializationInfo constructor, so both constructors must stay for

@@ -3,13 +3,11 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using System.Runtime.ConstrainedExecution;
-using Welririx.Core.Logging;
 using System.Security.Permissions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
-using Welririx.Core.Security;
 using System.Xml.Schema;
 using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Data.Paging;
@@ -1286,7 +1284,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1314,7 +1312,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1342,7 +1340,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1370,7 +1368,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1398,7 +1396,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1426,7 +1424,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1454,7 +1452,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1484,7 +1482,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1512,7 +1510,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1540,7 +1538,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1568,7 +1566,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1596,7 +1594,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1624,7 +1622,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1652,7 +1650,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1680,7 +1678,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1708,7 +1706,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1736,7 +1734,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1764,7 +1762,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1792,7 +1790,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1820,7 +1818,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1848,7 +1846,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1876,7 +1874,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1904,7 +1902,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1932,7 +1930,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1960,7 +1958,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -1988,7 +1986,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -2016,7 +2014,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
 					}					
 					break;
 				}
@@ -2044,7 +2042,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
+						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
 					}					
 					break;
 				}
