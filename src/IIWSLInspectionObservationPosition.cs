@@ -11,6 +11,11 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWSLInspectionObservationPositionBase : IComponentCode
 	{
+		/// <summary>The names of the columns, as the collection base names them.</summary>
+		public static class FieldNames
+		{
+			public const string CODE = "CODE";
+		}
 	}
 
 	public partial interface IIWSLInspectionObservationPositionCollection : IIWSLInspectionObservationPositionCollectionBase

@@ -3,17 +3,13 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
-    using System.ComponentModel;
     using System.Xml.Serialization;
 
     using Welririx.Core;
     using Welririx.Core.Business;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Data;
 	using Welririx.Core.Attributes;
     using Welririx.Core.Data;
-	using Welririx.Core.Data.Provider;
-	using Welririx.Core.Utility;
 	/// <summary><para>Collection of: IWSLComponentTypeBase</para></summary>
 	[GeneratedCode("Example Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	    public class IWSLComponentTypeCollectionBase : ComponentCodeCollection, IIWSLComponentTypeCollectionBase {

@@ -4,15 +4,8 @@ namespace Welririx.AssetManagement.IndWaste {
     using System.Xml.Schema;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Security;
     using Welririx.Core.Data;
-    using Welririx.Core.Formula;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Business;
-    using Welririx.Core.Process;
-    using Welririx.Core.Messaging;
-    using Welririx.Core.Utility;
-    using Welririx.Core.Services;
     using Welririx;
     
     

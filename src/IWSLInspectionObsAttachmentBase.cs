@@ -6,8 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Serialization.Collection;
 
 using System.Runtime.Serialization;
 using wsasset = Welririx.AssetManagement.IndWaste;

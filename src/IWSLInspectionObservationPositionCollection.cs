@@ -3,7 +3,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {
@@ -12,7 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// defaults all come from the base constructors.
 	/// </summary>
 	[Serializable]
-    public class IWSLInspectionObservationPositionCollection : IWSLInspectionObservationPositionCollectionBase, IIWSLInspectionObservationPositionCollection, IIWSLInspectionObservationPositionCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, ITransactable, IStateManager, IPager, System.Collections.ICollection, System.Collections.IEnumerable, IListSource
+    public class IWSLInspectionObservationPositionCollection : IWSLInspectionObservationPositionCollectionBase, IIWSLInspectionObservationPositionCollection, IIWSLInspectionObservationPositionCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, ITransactable, IStateManager, IPager, System.Collections.ICollection, System.Collections.IEnumerable, System.ComponentModel.IListSource
 	{
 		public IWSLInspectionObservationPositionCollection()
 		{

@@ -1,15 +1,11 @@
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SystemObjects;
 using System;
 using System.CodeDom.Compiler;
 using System.Collections.Generic;
-using System.ComponentModel;
 using System.Globalization;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
@@ -19,7 +15,7 @@ using System.Xml.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
-    public class IWSLInspectionObservationPositionCollectionBase : ComponentCodeCollection, IIWSLInspectionObservationPositionCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, ITransactable, IStateManager, IPager, System.Collections.ICollection, System.Collections.IEnumerable, IListSource
+    public class IWSLInspectionObservationPositionCollectionBase : ComponentCodeCollection, IIWSLInspectionObservationPositionCollectionBase, IComponentCodeCollection, IComponentCollection, IComponent, INonValidateComponent, IReadOnlyComponent, IDisposable, System.Xml.Serialization.IXmlSerializable, ITransactable, IStateManager, IPager, System.Collections.ICollection, System.Collections.IEnumerable, System.ComponentModel.IListSource
 	{
 		private IWSLInspectionObservationPositionBase.IWSLInspectionObservationPositionBaseData _iWSLInspectionObservationPositionBaseData = new IWSLInspectionObservationPositionBase.IWSLInspectionObservationPositionBaseData();
 		public IWSLInspectionObservationPositionCollectionBase()

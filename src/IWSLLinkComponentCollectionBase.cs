@@ -2,15 +2,10 @@ using System;
 using System.Data.SqlTypes;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Logging;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security.Authentication;
-using Welririx.Core.Security.Authorization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
 using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Messaging.Events;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 using System.Text;
 using Welririx.Core;
-using Welririx.Core.Reporting;
-using Welririx.Core.Presentation;
 using Welririx.GISLib;
 using Welririx.AssetManagement;
 using Welririx.Core.Business;

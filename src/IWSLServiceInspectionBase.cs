@@ -1490,7 +1490,7 @@ namespace Welririx.AssetManagement.IndWaste
 		/// ObservationSetting property/relationship
 		/// </summary>
 		/// <returns></returns>
-		public virtual Welririx.AssetManagement.IndWaste.InspectionObservation  ObservationSetting
+		public virtual Welririx.AssetManagement.InspectionObservation  ObservationSetting
 		{
 			get
 			{
@@ -1500,9 +1500,9 @@ namespace Welririx.AssetManagement.IndWaste
 				}
                 String sValue = _iWSLServiceInspectionBaseData.OBSERVATIONSETTING;
                 if (sValue.Length > 0)
-                    return (Welririx.AssetManagement.IndWaste.InspectionObservation)sValue[0];
+                    return (Welririx.AssetManagement.InspectionObservation)sValue[0];
                 else
-                    return Welririx.AssetManagement.IndWaste.InspectionObservation.Empty;
+                    return Welririx.AssetManagement.InspectionObservation.Empty;
 			}
 			set
 			{
@@ -1517,7 +1517,7 @@ namespace Welririx.AssetManagement.IndWaste
 					bOldValue = true;
 				}
 
-				if (value == Welririx.AssetManagement.IndWaste.InspectionObservation.Empty)
+				if (value == Welririx.AssetManagement.InspectionObservation.Empty)
 				{
 					_iWSLServiceInspectionBaseData.SetNull("OBSERVATIONSETTING");
                     _iWSLServiceInspectionBaseData.OBSERVATIONSETTING = NullDefault.StringDefault;

@@ -4,19 +4,11 @@ using System.Collections;
 using System.Collections.Generic;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAL;
-using Welririx.Core.DomainUtils;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.QueryMgmt;
-using Welririx.Core.UserManagement;
-using Welririx.Core.Vocabulary;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using System.Windows.Forms;
-using Welririx.AssetManagement.Base;
-using Welririx.Document;
 
 namespace Welririx.AssetManagement.IndWaste
 {

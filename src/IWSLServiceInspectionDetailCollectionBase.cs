@@ -2,21 +2,10 @@ using System;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Cryptography;
-using System.Windows.Forms;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.DAL;
-using Welririx.Core.Utils;
-using Welririx.Core.UserManagement;
-using Welririx.Core.Vocabulary;
-using Welririx.Core.DomainUtils;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Aud;
-using Welririx.Document;
-using Welririx.AssetManagement.Base;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -275,7 +275,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
                _iWSLServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLComponentType", "ComponentType", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLComponentType", "ComponentType", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -399,7 +399,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.INSPKEY = 1;
                _iWSLServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspection", "InspectionKey", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspection", "InspectionKey", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -635,7 +635,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.OBKEY = 1;
                _iWSLServiceInspectionObservationBaseData.SetNotNull("OBKEY");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionTypeObservation", "ObservationDefinition", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionTypeObservation", "ObservationDefinition", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -742,7 +742,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.OBSEVKEY = 1;
                _iWSLServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionTypeObSeverity", "ObservationSeverity", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionTypeObSeverity", "ObservationSeverity", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -892,7 +892,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.OBPOSFROM = " ";
                _iWSLServiceInspectionObservationBaseData.SetNotNull("OBPOSFROM");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionObservationPosition", "PositionFrom", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionObservationPosition", "PositionFrom", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -956,7 +956,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.OBPOSTO = " ";
                _iWSLServiceInspectionObservationBaseData.SetNotNull("OBPOSTO");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionObservationPosition", "PositionTo", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionObservationPosition", "PositionTo", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -1192,7 +1192,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
                _iWSLServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
             }
-            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionSampleUnit", "SampleUnit", out oComponent, true);
+            oResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLInspectionSampleUnit", "SampleUnit", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {
@@ -1428,7 +1428,7 @@ namespace Welririx.AssetManagement.IndWaste
                _iWSLServiceInspectionObservationBaseData.HISTKEY = 1;
                _iWSLServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
             }
-            oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oComponent, true);
+            oResult = GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oComponent, true);
 
             if (oResult[0].Code == Welririx.Core.Data.ResultCode.ProdFamAndTableNotRegistered)
             {

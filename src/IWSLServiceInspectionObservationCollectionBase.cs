@@ -4,7 +4,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.ClientServices;
 using Welririx.Core.Data;
 
 #endregion

@@ -8,16 +8,10 @@ namespace Welririx.AssetManagement.IndWaste
   using System.Resources;
   
   using Welririx.Utility;
-  using Welririx.Relationships;
-  using Welririx.Utility.Collections;
   using Welririx.Core;
   using Welririx.Core.Data;
-  using Welririx.Core.Utility;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
-  using Welririx.Core.Xml;
-  using Welririx.Core.Collections;
-  using Welririx.Core.Query;
   using Welririx.AssetManagement;
   using Welririx.AssetManagement.IndWaste;
   

@@ -8,9 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[Serializable]

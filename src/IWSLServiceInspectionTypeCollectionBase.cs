@@ -7,8 +7,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Validators;
 using System.CodeDom.Compiler;
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,7 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;

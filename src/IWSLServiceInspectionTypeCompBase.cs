@@ -4,8 +4,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Localization;
-using Welririx.Core.LDataAccess;
 
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;

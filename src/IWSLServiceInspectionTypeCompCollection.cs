@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

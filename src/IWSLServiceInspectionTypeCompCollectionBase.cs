@@ -3,12 +3,10 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Collections;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 
 namespace Welririx.AssetManagement.IndWaste {
 	/// <summary>

@@ -3,8 +3,6 @@ using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
-using Welririx.Core.Xml;
 
 namespace Welririx.AssetManagement.IndWaste
 {

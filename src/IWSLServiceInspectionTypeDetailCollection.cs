@@ -3,11 +3,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Serialization.Formatters;
 using Welririx.Core.Attributes;
-using Welririx.Core.Serialization;
-using Welririx.Core.Xml;
 
 namespace Welririx.AssetManagement.IndWaste
 {

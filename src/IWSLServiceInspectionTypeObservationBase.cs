@@ -3,13 +3,10 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
-	using Welririx.Foundation;
 	using Welririx.Core;	
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
-	using Welririx.Core.Resources;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.ComponentServices;
 	using System.Xml.XPath;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
@@ -100,7 +97,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWSLServiceInspectionTypeObservationBaseData.INSPTYPEKEY = 1;
 					_iWSLServiceInspectionTypeObservationBaseData.SetNotNull("INSPTYPEKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionType", "InspectionType", out child, true);
+				result = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspectionType", "InspectionType", ref child, true);
 				if (result[0].Code == (long)DefaultChildResultCode.NotFound)
 				{
 					((IIWSLServiceInspectionTypeBase)child).InspectionTypeKey = _iWSLServiceInspectionTypeObservationBaseData.INSPTYPEKEY;
@@ -335,7 +332,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWSLServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP = " ";
 					_iWSLServiceInspectionTypeObservationBaseData.SetNotNull("OBSERVATIONGROUP");
 				}
-				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", out child, true);
+				result = GetChild("Welririx.AssetManagement.InspectionTypeObservationGroup", "ObservationGroup", ref child, true);
 				if (result[0].Code == (long)DefaultChildResultCode.NotFound)
 				{
 					((IComponentCode)child).Code = _iWSLServiceInspectionTypeObservationBaseData.OBSERVATIONGROUP;
@@ -419,7 +416,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWSLServiceInspectionTypeObservationBaseData.OBUM = " ";
 					_iWSLServiceInspectionTypeObservationBaseData.SetNotNull("OBUM");
 				}
-				result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteUnitOfMeasure", "UnitOfMeasure", out child, true);
+				result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteUnitOfMeasure", "UnitOfMeasure", ref child, true);
 				if (result[0].Code == (long)DefaultChildResultCode.NotFound)
 				{
 					((IComponentCode)child).Code = _iWSLServiceInspectionTypeObservationBaseData.OBUM;
