@@ -3,6 +3,7 @@ using System.Collections;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Attachments;
 using Welririx.Core.Data;
 using Xunit;
 
@@ -56,6 +57,57 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IWSLServiceInspectionType type = New<IWSLServiceInspectionType>();
             type.InspectionTypeKey = key;
             return type.LoadByKey().IsSuccess ? type : null;
+        }
+
+        private static IndWasteServiceLine AddServiceLine()
+        {
+            foreach (IComponentCode code in new IComponentCode[] { new IndWasteDistrict(), new IndWasteArea(), new IndWasteOwnership() })
+            {
+                code.Code = "X";
+                code.Description = "Code X";
+                Ok(code.Add());
+            }
+            IndWasteServiceLine line = New<IndWasteServiceLine>();
+            line.District = new IndWasteDistrict { Code = "X" };
+            line.Area = new IndWasteArea { Code = "X" };
+            line.Ownership = new IndWasteOwnership { Code = "X" };
+            Ok(line.Add());
+            return line;
+        }
+
+        private static IWSLServiceInspection NewInspection(IndWasteServiceLine line, int typeKey)
+        {
+            IWSLServiceInspection inspection = New<IWSLServiceInspection>();
+            Ok(inspection.SetDataValue("COMPKEY", line.AssetKey));
+            Ok(inspection.SetDataValue("INSPTYPEKEY", typeKey));
+            inspection.StartDateTime = new DateTime(2026, 3, 2, 9, 0, 0);
+            return inspection;
+        }
+
+        private static IWSLServiceInspection LoadInspection(int key)
+        {
+            IWSLServiceInspection inspection = New<IWSLServiceInspection>();
+            inspection.InspectionNumber = key;
+            return inspection.LoadByKey().IsSuccess ? inspection : null;
+        }
+
+        private static AssetInspection LoadAssetInspection(IWSLServiceInspection inspection)
+        {
+            AssetInspection assetInspection = new AssetInspection();
+            assetInspection.InspectionNumber = inspection.InspectionNumber;
+            assetInspection.AssetType = inspection.Asset.AssetType;
+            assetInspection.Source = AssetInspectionSource.Critter;
+            assetInspection.Asset.AssetKey = inspection.Asset.AssetKey;
+            return assetInspection.LoadByID().IsSuccess ? assetInspection : null;
+        }
+
+        private static IWSLInspectionObservationPosition AddPosition(string code)
+        {
+            IWSLInspectionObservationPosition position = New<IWSLInspectionObservationPosition>();
+            position.Code = code;
+            position.Description = "Position " + code;
+            Ok(position.AddObsPosition());
+            return position;
         }
 
         [Fact]
@@ -117,6 +169,103 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal("Closed circuit TV", LoadType(type.InspectionTypeKey).Description);
             Ok(loaded.Delete());
             Assert.Null(LoadType(type.InspectionTypeKey));
+        }
+
+        [Fact]
+        public void RecordServiceLineServiceInspections()
+        {
+            IndWasteServiceLine line = AddServiceLine();
+            IWSLServiceInspectionType type = AddType("CCTV", NullDefault.DateTimeDefault);
+            IWSLServiceInspectionTypeObservation crack = AddObservation(type, "CRK", "HIGH");
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = "Condition" };
+            Ok(index.Add());
+            IWSLServiceInspectionTypeIndex typeIndex = New<IWSLServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+
+            IWSLServiceInspection inspection = NewInspection(line, type.InspectionTypeKey);
+            Ok(inspection.Add());
+            int key = inspection.InspectionNumber;
+            Assert.Equal(InspectionObservation.FirstObservation, inspection.ObservationSetting);
+            Assert.NotNull(LoadAssetInspection(inspection));
+
+            IWSLInspectionObservationPosition top = AddPosition("T");
+            IWSLInspectionObservationPosition bottom = AddPosition("B");
+            bottom.Description = "Invert";
+            Ok(bottom.UpdateObsPosition());
+            IWSLServiceInspectionObservation observation = New<IWSLServiceInspectionObservation>();
+            observation.InspectionKey = inspection;
+            observation.ObservationDefinition = crack;
+            observation.ObservationSeverity = (IWSLServiceInspectionTypeObSeverity)crack.ObservationDegrees[0];
+            observation.PositionFrom = top;
+            observation.PositionTo = new IWSLInspectionObservationPosition { Code = "B" };
+            Ok(observation.Add());
+
+            Attachment photo = new Attachment { FileName = "crack.jpg" };
+            Ok(photo.Add());
+            IWSLInspectionObsAttachment photoOfCrack = New<IWSLInspectionObsAttachment>();
+            photoOfCrack.Observation = observation;
+            photoOfCrack.Attachment = photo;
+            Ok(photoOfCrack.Add());
+            Attachment report = new Attachment { FileName = "report.pdf" };
+            Ok(report.Add());
+            IWSLServiceInspectionAttachment reportOfInspection = New<IWSLServiceInspectionAttachment>();
+            reportOfInspection.Inspection = inspection;
+            reportOfInspection.Attachment = report;
+            Ok(reportOfInspection.Add());
+
+            IWSLServiceInspectionDetail detail = New<IWSLServiceInspectionDetail>();
+            Ok(detail.SetDataValue("TITLE", "Weather"));
+            Ok(detail.Add());
+            IWSLServiceInspectionTypeDetail typeDetail = New<IWSLServiceInspectionTypeDetail>();
+            typeDetail.InspTypeKey = type;
+            typeDetail.ServiceInspDetailKey = detail;
+            Ok(typeDetail.Add());
+
+            IWSLInspectionSampleUnit unit = New<IWSLInspectionSampleUnit>();
+            unit.InspectionKey = inspection;
+            unit.SampleUnitNumber = "1";
+            unit.LengthFeet = 12.5;
+            Ok(unit.Add());
+
+            IWSLComponentType pipe = New<IWSLComponentType>();
+            pipe.Code = "PIPE";
+            pipe.Description = "Pipe";
+            Ok(pipe.Add());
+            IWSLLinkComponent link = New<IWSLLinkComponent>();
+            link.Asset = new Asset { AssetKey = line.AssetKey };
+            link.ComponentType = pipe;
+            Ok(link.Add());
+
+            IWSLIndexHistory history = New<IWSLIndexHistory>();
+            history.Asset = new Asset { AssetKey = line.AssetKey };
+            history.Index = index;
+            history.Inspection = key;
+            history.IndexValue = 3.5;
+            Ok(history.Add());
+
+            IWSLServiceInspection loaded = LoadInspection(key);
+            IWSLServiceInspectionObservation loadedObservation = (IWSLServiceInspectionObservation)loaded.Observations[0];
+            Assert.Equal(new[] { "T", "B" }, new[] { loadedObservation.PositionFrom.Code, loadedObservation.PositionTo.Code });
+            Assert.Equal("Invert", loadedObservation.PositionTo.Description);
+            Assert.Equal("crack.jpg", ((IWSLInspectionObsAttachment)loadedObservation.InspectionAttachments[0]).Attachment.GetDataValue("FILENAME"));
+            Assert.Equal("report.pdf", ((IWSLServiceInspectionAttachment)loaded.InspectionAttachments[0]).Attachment.GetDataValue("FILENAME"));
+            Assert.Equal(12.5, ((IWSLInspectionSampleUnit)loaded.SampleUnits[0]).LengthFeet);
+            Assert.Equal("Weather", ((IWSLServiceInspectionTypeDetail)((IWSLServiceInspectionType)loaded.InspectionType).ServiceInspTypeDetailLinkType[0]).ServiceInspDetailKey.GetDataValue("TITLE"));
+
+            Hashtable observations, indexes;
+            Ok(New<IWSLServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations));
+            Assert.Equal("CRK", observations[crack.ObservationDefinitionKey]);
+            Ok(New<IWSLServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out indexes));
+            Assert.Equal("Condition", indexes[index.InspectionIndexKey]);
+
+            loaded.ReferenceNumber = "R-7";
+            Ok(loaded.Update());
+            Assert.Equal("R-7", LoadAssetInspection(loaded).ReferenceNumber);
+            Ok(loaded.Delete());
+            Assert.Null(LoadInspection(key));
+            Assert.Null(LoadAssetInspection(inspection));
         }
     }
 }
