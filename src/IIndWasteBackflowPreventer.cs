@@ -13,6 +13,10 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
+	public partial interface IIndWasteBackflowPreventerCollection : IIndWasteBackflowPreventerCollectionBase
+	{
+	}
+
 	public partial interface IIndWasteBackflowPreventerCollectionBase : IComponentCollection
 	{
 	}

@@ -13,6 +13,10 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
+	public partial interface IIndWasteManholeCollection : IIndWasteManholeCollectionBase
+	{
+	}
+
 	public partial interface IIndWasteManholeCollectionBase : IComponentCollection
 	{
 	}

@@ -13,6 +13,10 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
+	public partial interface IIndWasteMiscellaneousCollection : IIndWasteMiscellaneousCollectionBase
+	{
+	}
+
 	public partial interface IIndWasteMiscellaneousCollectionBase : IComponentCollection
 	{
 	}

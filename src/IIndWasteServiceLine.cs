@@ -13,6 +13,10 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
+	public partial interface IIndWasteServiceLineCollection : IIndWasteServiceLineCollectionBase
+	{
+	}
+
 	public partial interface IIndWasteServiceLineCollectionBase : IComponentCollection
 	{
 	}
