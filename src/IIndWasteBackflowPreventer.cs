@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteBackflowPreventer : IIndWasteBackflowPreventerBase
 	{
+		IIWBFServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteBackflowPreventerBase : ISimpleAsset

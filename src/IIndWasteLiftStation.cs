@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteLiftStation : IIndWasteLiftStationBase
 	{
+		IIWLSServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteLiftStationBase : ICompoundAsset

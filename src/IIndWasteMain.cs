@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteMain : IIndWasteMainBase
 	{
+		IIWMNServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteMainBase : IMainlineAsset

@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteManhole : IIndWasteManholeBase
 	{
+		IIWMHServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteManholeBase : ISimpleAsset

@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteMiscellaneous : IIndWasteMiscellaneousBase
 	{
+		IIWMSServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteMiscellaneousBase : ICompoundAsset

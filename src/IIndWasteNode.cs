@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteNode : IIndWasteNodeBase
 	{
+		IIWNDServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteNodeBase : ISimpleAsset

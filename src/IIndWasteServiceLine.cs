@@ -7,6 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteServiceLine : IIndWasteServiceLineBase
 	{
+		IIWSLServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteServiceLineBase : ISimpleAsset
