@@ -1,15 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Persistence;
-using Welririx.Core.Query;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 using Welririx.Core.Attachments;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

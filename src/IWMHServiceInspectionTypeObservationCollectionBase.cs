@@ -8,10 +8,8 @@ using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
-using Welririx.Core.BusinessRule;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 #endregion Using Directives
 
@@ -244,7 +242,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Gets the underlying strongly-typed data container.
         /// </summary>
-        [Welririx.Core.Attributes.ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Deny)]
+        [Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.Deny)]
         public override IComponentData UnderlyingDataStore
         {
             get { return _IWMHSERVICEINSPTYPEOBData; }
