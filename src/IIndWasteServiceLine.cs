@@ -7,9 +7,14 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteServiceLine : IIndWasteServiceLineBase
 	{
+		IIWSLServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteServiceLineBase : ISimpleAsset
+	{
+	}
+
+	public partial interface IIndWasteServiceLineCollection : IIndWasteServiceLineCollectionBase
 	{
 	}
 
