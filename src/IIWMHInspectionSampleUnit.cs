@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public partial interface IIWMHInspectionSampleUnitCollection : IIWMHInspectionSampleUnitCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

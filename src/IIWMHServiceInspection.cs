@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWMHServiceInspectionCollection : IIWMHServiceInspectionCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

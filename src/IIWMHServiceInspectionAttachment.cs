@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

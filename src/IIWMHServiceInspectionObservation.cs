@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWMHServiceInspectionObservationCollection : IIWMHServiceInspectionObservationCollectionBase
@@ -19,5 +20,8 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int ObservationSeverity { get; set; }
+		int InspectionKey { get; set; }
+		int ObservationDefinition { get; set; }
 	}
 }

@@ -11,6 +11,10 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionTypeBase : IComponent
 	{
+		int InspectionTypeKey { get; set; }
+		bool UsesComponents { get; set; }
+		InspectionObservation ObservationSetting { get; set; }
+		string InspectionType { get; set; }
 	}
 
 	public partial interface IIWMHServiceInspectionTypeCollection : IIWMHServiceInspectionTypeCollectionBase

@@ -10,6 +10,7 @@ namespace Welririx.AssetManagement.IndWaste
 		#endregion
 
  		#region Properties
+		int InspectionType { get; set; }
 		#endregion
 	}
 }

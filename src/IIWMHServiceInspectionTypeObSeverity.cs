@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public partial interface IIWMHServiceInspectionTypeObSeverityCollection : IIWMHServiceInspectionTypeObSeverityCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

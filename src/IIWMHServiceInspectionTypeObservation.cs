@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionTypeObservationBase : IComponent
 	{
+		System.Int32 ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWMHServiceInspectionTypeObservationCollection : IIWMHServiceInspectionTypeObservationCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMHServiceInspectionTypeObservationCollectionBase : IComponentCollection
 	{
+		Int32 InspectionType { get; set; }
 	}
 }

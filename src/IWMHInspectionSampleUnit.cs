@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.IndWaste
 {

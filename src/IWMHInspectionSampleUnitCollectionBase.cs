@@ -9,6 +9,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
+using Welririx.Core.Prefs;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -580,7 +580,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWMHServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
 				}
 
-				    oRes = GetChild("Welririx.Core.Attachments.Attachment", "Attachment",out oComponent,true);
+				    oRes = GetChild("Welririx.Core.Attachments.Attachment", "Attachment",ref oComponent,true);
                 if (oRes[0].Code == MessageCodes.ErrorComponentLoadByKeyForeignKeyNotNull)
                 {
                     ((IAttachmentBase) oComponent).AttachmentKey = this._iWMHServiceInspectionAttachmentBaseData.ATTCHMTKEY;
@@ -644,7 +644,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWMHServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
 				}
 
-				    oRes = GetChild("Welririx.AssetManagement.IndWaste.IWMHServiceInspection", "Inspection",out oComponent,true);
+				    oRes = GetChild("Welririx.AssetManagement.IndWaste.IWMHServiceInspection", "Inspection",ref oComponent,true);
                 if (oRes[0].Code == MessageCodes.ErrorComponentLoadByKeyForeignKeyNotNull)
                 {
                     ((IIWMHServiceInspectionBase) oComponent).InspectionNumber = this._iWMHServiceInspectionAttachmentBaseData.INSPKEY;

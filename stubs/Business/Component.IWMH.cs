@@ -12,6 +12,9 @@ namespace Welririx.Core.Business
             return new DataProvider(SqliteStore.DatabasePath);
         }
 
+        /// <summary>The code (and message number) of a value of the wrong type given to a column.</summary>
+        public const long ERR_INVALID_COLUMN_VALUE_TYPE = Errors.Component_ErrorInvalidValue;
+
         private readonly List<DBParentLinkage> m_componentParentLinkages = new List<DBParentLinkage>();
 
         /// <summary>How the component's table links to its parent tables (the stand-in records them).</summary>

@@ -11,6 +11,7 @@ namespace Welririx.Core.Business
     public interface IReadOnlyComponent
     {
         bool IsLoaded { get; }
+        bool IsEffective { get; }
         object GetDataValue(string name);
     }
 
@@ -37,10 +38,9 @@ namespace Welririx.Core.Business
         Result SetDataValue(string name, object value);
         Result LoadByKey();
         Result CheckInDatabase();
-        bool IsEffective { get; }
         string SystemLicense { get; }
         IComponentData UnderlyingDataStore { get; }
-        object UserInfo { get; set; }
+        UserInfo UserInfo { get; set; }
         bool AutoLoad { get; set; }
         void SetDefaultValues();
     }
@@ -95,7 +95,7 @@ namespace Welririx.Core.Business
         /// <summary>Whether reading a field loads the row first (set on children that the component creates).</summary>
         public bool AutoLoad { get; set; }
 
-        public object UserInfo { get; set; }
+        public UserInfo UserInfo { get; set; }
 
         public bool IsDirty(string name)
         {

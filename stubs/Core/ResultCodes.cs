@@ -36,6 +36,51 @@ namespace Welririx.Core
         public const long ComponentErrorInvalidValue = 2043;
     }
 
+    /// <summary>The code of a value of the wrong type given to a component's column, by the names the code gives it.</summary>
+    public static class Component_SymbolCodes
+    {
+        public const long COM_ERRINVALIDDATA = Errors.Component_ErrorInvalidValue;
+    }
+
+    public static class ResultEnum
+    {
+        public const long COMPONENT_INVALIDVALUE = Errors.Component_ErrorInvalidValue;
+    }
+
+    /// <summary>The names of messages, for LoadLocalString.</summary>
+    public static class ResultIdent
+    {
+        public const string COMPONENT_INVALIDVALUE = "Component_ErrorInvalidValue";
+    }
+
+    public static class ResultValues
+    {
+        public const long Component_ErrorInvalidValue = Errors.Component_ErrorInvalidValue;
+    }
+
+    public static class DataResult
+    {
+        public const long COMPONENT_INVALID_DATA_TYPE_DOT_NET = Errors.Component_ErrorInvalidValue;
+    }
+
+    public static class ReservedResultCodes
+    {
+        public const long CommonVerificationDetailMessageValue = Errors.Component_ErrorInvalidValue;
+    }
+
+    public static class CoreResultCode
+    {
+        public const long CORE_OBJECTLINKAGE_COMPONENTERROR_INVALIDVALUE = Errors.Component_ErrorInvalidValue;
+    }
+
+    /// <summary>The codes of a record that could not be added, updated or deleted.</summary>
+    public static class WelririxResult
+    {
+        public const long RECORD_ADD_FAILURE = 2031;
+        public const long RECORD_UPDATE_FAILURE = 2032;
+        public const long RECORD_DELETE_FAILURE = 2033;
+    }
+
     /// <summary>The codes of a component's messages; LoadLocalString takes them as well as the messages' names.</summary>
     public static class MessageCodes
     {

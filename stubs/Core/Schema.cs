@@ -125,7 +125,7 @@ namespace Welririx.Core.Data
 
     /// <summary>The foreign-key relations of components, by key.</summary>
     [Serializable]
-    public class RelationPool : Dictionary<string, CRelation>
+    public partial class RelationPool : Dictionary<string, CRelation>
     {
     }
 }

@@ -20,7 +20,7 @@ namespace Welririx.Core
         public static Result InvokeSpecificEvent(int handlerKey, object userInfo, ref object value, params object[] args)
         {
             SpecificEventHandler handler = new SpecificEventHandler();
-            handler.UserInfo = userInfo;
+            handler.UserInfo = userInfo as UserInfo;
             handler.HandlerKey = handlerKey;
             Result result = handler.LoadByKey();
             if (!result.IsSuccess)

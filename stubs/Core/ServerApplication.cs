@@ -53,7 +53,7 @@ namespace Welririx.Core
             }
             IComponent component = Activator.CreateInstance(type) as IComponent;
             if (component != null)
-                component.UserInfo = userInfo;
+                component.UserInfo = userInfo as UserInfo;
             return component;
         }
 

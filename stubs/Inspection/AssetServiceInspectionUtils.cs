@@ -28,7 +28,7 @@ namespace Welririx.AssetManagement
             return result;
         }
 
-        private static Result Move(ScheduleBase schedule, int key, DateTime done, object userInfo)
+        private static Result Move(ScheduleBase schedule, int key, DateTime done, UserInfo userInfo)
         {
             if (NullDefault.IsEmptyValue(key) || key <= 1)
                 return Result.Success;

@@ -1,0 +1,11 @@
+// Stand-in (not the platform's code): the code also fills the pool of relations through object arguments.
+namespace Welririx.Core.Data
+{
+    public partial class RelationPool
+    {
+        public void Add(object key, object relation)
+        {
+            Add((string)key, (CRelation)relation);
+        }
+    }
+}
