@@ -4,6 +4,7 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
+using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;

@@ -6,6 +6,7 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
 using Welririx.Core;
+using Welririx.Utility;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;

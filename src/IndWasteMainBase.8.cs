@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 
 using Welririx.Core;
+using Welririx.Utility;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;

@@ -2,6 +2,7 @@ using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Utility;
 using Welririx.AssetManagement;
 using Welririx.Resources;
 
