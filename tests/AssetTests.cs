@@ -170,7 +170,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IndWasteManhole bad = WithCodes(New<IndWasteManhole>(), "ZZ");
             Result result = bad.Add();
             Assert.Equal(2808010, result.Entries.First(e => e.IsFailure).Code);
-            Assert.Equal(0, new IndWasteManholeCollection().Count);
+            Assert.Empty(new IndWasteManholeCollection());
 
             IndWasteManhole manhole = WithCodes(New<IndWasteManhole>(), "N");
             Assert.True(manhole.Add().IsSuccess);
