@@ -34,7 +34,7 @@ namespace Welririx.AssetManagement.IndWaste
 				// GetChild's first result code 30 marks a newly created collection; only then is
 				// it keyed to this asset's COMPKEY, so reused collections keep their existing
 				// Asset value.
-				if (GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspections", out iissCol)[0].Code == 30)
+				if (GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspections", ref iissCol)[0].Code == 30)
 				{
 					((IIWBFServiceInspectionCollection)iissCol).Asset=(int)GetDataValue("COMPKEY");
 				}

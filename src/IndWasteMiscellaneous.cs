@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent child = null;
-				Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionCollection", "ServiceInspections", out
+				Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionCollection", "ServiceInspections", ref
 					 child);
 	
 				// Code 30 marks a child collection that was only just created, so only then is its

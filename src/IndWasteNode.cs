@@ -35,7 +35,7 @@ namespace Welririx.AssetManagement.IndWaste
             get
             {
                 IComponent newColl = null;
-                Result myResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWNDServiceInspectionCollection", "ServiceInspections", out newColl);
+                Result myResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWNDServiceInspectionCollection", "ServiceInspections", ref newColl);
                 // Code 30 in the first entry marks a newly obtained collection, which must be
                 // bound to this asset's COMPKEY before use; other codes return the collection
                 // unchanged.
