@@ -267,5 +267,79 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Null(LoadInspection(key));
             Assert.Null(LoadAssetInspection(inspection));
         }
+
+        [Fact]
+        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothingBehind()
+        {
+            IndWasteServiceLine line = AddServiceLine();
+            IWSLServiceInspection inspection = NewInspection(line, 99);
+            Result result = inspection.Add();
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
+            Assert.Null(LoadInspection(inspection.InspectionNumber));
+            Assert.Null(LoadAssetInspection(inspection));
+        }
+
+        [Fact]
+        public void ATypeNeedsItsName()
+        {
+            IWSLServiceInspectionType type = New<IWSLServiceInspectionType>();
+            Result result = type.Add();
+            Assert.False(result.IsSuccess);
+            Assert.Equal(5241000, result.Entries.First(e => e.IsFailure).Code);
+        }
+
+        [Fact]
+        public void AnObservationPositionMustBeThereAndEffective()
+        {
+            IWSLServiceInspectionType type = AddType("CCTV", NullDefault.DateTimeDefault);
+            IWSLServiceInspectionTypeObservation crack = AddObservation(type, "CRK");
+            IWSLServiceInspection inspection = NewInspection(AddServiceLine(), type.InspectionTypeKey);
+            Ok(inspection.Add());
+            AddPosition("T");
+            IWSLInspectionObservationPosition old = AddPosition("OLD");
+            old.ExpireDate = DateTime.Today.AddDays(-1);
+            Ok(old.UpdateObsPosition());
+            Assert.False(New<IWSLInspectionObservationPosition>().AddObsPosition().IsSuccess);
+
+            foreach (Tuple<string, long> position in new[] { Tuple.Create("Z", 8737009L), Tuple.Create("OLD", 2029L) })
+            {
+                IWSLServiceInspectionObservation observation = New<IWSLServiceInspectionObservation>();
+                observation.InspectionKey = inspection;
+                observation.ObservationDefinition = crack;
+                observation.PositionFrom = new IWSLInspectionObservationPosition { Code = position.Item1 };
+                Result result = observation.Add();
+                Assert.False(result.IsSuccess);
+                Assert.Contains(result.Entries, e => e.IsFailure && e.Code == position.Item2);
+            }
+            Assert.Equal(0, LoadInspection(inspection.InspectionNumber).Observations.Count);
+        }
+
+        [Fact]
+        public void DetailsAreShownInTheOrderTheyWereAdded()
+        {
+            Ok(New<IWSLServiceInspectionDetail>().Add());
+            foreach (int expected in new[] { 2, 3 })
+            {
+                IWSLServiceInspectionDetail detail = New<IWSLServiceInspectionDetail>();
+                Ok(detail.Add());
+                Assert.Equal(expected, detail.DisplayOrder);
+            }
+        }
+
+        [Fact]
+        public void PartsOfAnInspectionThatIsNotThereAreRefused()
+        {
+            IWSLServiceInspection missing = new IWSLServiceInspection { InspectionNumber = 42 };
+            IWSLInspectionSampleUnit unit = New<IWSLInspectionSampleUnit>();
+            unit.InspectionKey = missing;
+            unit.SampleUnitNumber = "1";
+            IWSLServiceInspectionObservation observation = New<IWSLServiceInspectionObservation>();
+            observation.InspectionKey = missing;
+            IWSLServiceInspectionAttachment attachment = New<IWSLServiceInspectionAttachment>();
+            attachment.Inspection = missing;
+            foreach (IComponent part in new IComponent[] { unit, observation, attachment })
+                Assert.Contains(part.Add().Entries, e => e.IsFailure && e.Message.Contains("Inspection"));
+        }
     }
 }

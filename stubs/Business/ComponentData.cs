@@ -60,7 +60,7 @@ namespace Welririx.Core.Business
         public void SetNull(string name) { m_null.Add(name); }
         public void SetNotNull(string name) { m_null.Remove(name); }
         public bool IsDirty(string name) { return m_dirty.Contains(name); }
-        public bool IsNull(string name) { return m_null.Contains(name); }
+        public bool IsNull(string name) { return m_null.Contains(name) || NullDefault.IsEmptyValue(GetValue(name)); }
         public bool HasDirty { get { return m_dirty.Count > 0; } }
         public void ClearDirty() { m_dirty.Clear(); }
 
