@@ -245,6 +245,12 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             history.IndexValue = 3.5;
             Ok(history.Add());
 
+            IWSLIndexHistory loadedHistory = New<IWSLIndexHistory>();
+            loadedHistory.IndexHistoryKey = history.IndexHistoryKey;
+            Ok(loadedHistory.LoadByKey());
+            Assert.Equal(new object[] { 3.5, key }, new object[] { loadedHistory.IndexValue, loadedHistory.Inspection });
+            Ok(new IWSLLinkComponent { Asset = new Asset { AssetKey = line.AssetKey }, ComponentType = pipe }.CheckInDatabase());
+
             IWSLServiceInspection loaded = LoadInspection(key);
             IWSLServiceInspectionObservation loadedObservation = (IWSLServiceInspectionObservation)loaded.Observations[0];
             Assert.Equal(new[] { "T", "B" }, new[] { loadedObservation.PositionFrom.Code, loadedObservation.PositionTo.Code });
