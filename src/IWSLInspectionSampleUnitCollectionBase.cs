@@ -2,6 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
+using Welririx.Core.Prefs;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
