@@ -208,7 +208,8 @@ namespace Welririx.Core.Data
 
         /// <summary>
         /// Selects the columns named (a path of one step selects every column of that table) from the rows that pass
-        /// the filters, as one table whose columns are named as in the database, in the order of the table's key.
+        /// the filters (but the table's null record), as one table whose columns are named as in the database, in the
+        /// order of the table's key.
         /// </summary>
         public Result Select_AsSingleTable(DBOperativeCollection columns, DBOperativeCollection filters, ref DataSetPager pager)
         {
@@ -482,7 +483,18 @@ namespace Welririx.Core.Data
                 result.Columns.Add(name, ClrType(pair.Value));
                 selected.Add(pair.Key + "." + Quote(pair.Value.Name));
             }
-            string sql = "SELECT " + string.Join(", ", selected) + " FROM " + Quote(m_schema.Root.Name) + " t0" + string.Concat(m_joinSql) + m_where;
+            string where = m_where;
+            SchemaTable root = m_schema.Root;
+            if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
+            {
+                // The table's null record stands for "no value": it is no row of the result.
+                SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
+                string parameter = "$p" + m_values.Count;
+                m_values.Add(string.Equals(key?.DataType, "I", StringComparison.OrdinalIgnoreCase) ? (object)1L : " ");
+                string notNullRecord = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> " + parameter;
+                where = where.Length == 0 ? " WHERE " + notNullRecord : " WHERE (" + where.Substring(7) + ") AND " + notNullRecord;
+            }
+            string sql = "SELECT " + string.Join(", ", selected) + " FROM " + Quote(m_schema.Root.Name) + " t0" + string.Concat(m_joinSql) + where;
             if (m_schema.Root.PrimaryKeyColl.Count > 0)
                 sql += " ORDER BY " + string.Join(", ", m_schema.Root.PrimaryKeyColl.Select(k => "t0." + Quote(k)));
             foreach (object[] row in SqliteStore.Query(sql, m_values))

@@ -1,0 +1,218 @@
+using System;
+using System.Collections;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Attachments;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Xunit;
+
+namespace Welririx.AssetManagement.IndWaste.Tests
+{
+    /// <summary>The jobs "define manhole inspection types" and "record manhole service inspections", and their rules.</summary>
+    public class IWMHTests : TestDatabase
+    {
+        private const string Moniker = "Welririx.AssetManagement.IndWaste.";
+
+        private static T New<T>() where T : class
+        {
+            return (T)ServerApplication.NewComponent(Moniker + typeof(T).Name, null, null);
+        }
+
+        private static void Ok(Result result)
+        {
+            Assert.True(result.IsSuccess, result.ToString());
+        }
+
+        /// <summary>An inspection type with one observation of two severities, an index, a detail and a component.</summary>
+        private static IWMHServiceInspectionType NewType(string name, DateTime expires = default(DateTime))
+        {
+            IWMHServiceInspectionType type = New<IWMHServiceInspectionType>();
+            type.InspectionType = name;
+            type.Description = name + " inspection";
+            type.ObservationSetting = InspectionObservation.FirstObservation;
+            type.UsesComponents = true;
+            if (expires != default(DateTime))
+                type.ExpireDate = expires;
+            Ok(type.Add());
+            return type;
+        }
+
+        private static IWMHServiceInspectionTypeObservation NewObservation(IWMHServiceInspectionType type, string code)
+        {
+            IWMHServiceInspectionTypeObservation observation = New<IWMHServiceInspectionTypeObservation>();
+            observation.InspectionType = type;
+            observation.ObservationCode = code;
+            observation.ObservationDescription = code + " seen";
+            Ok(observation.Add());
+            return observation;
+        }
+
+        private static IWMHServiceInspectionTypeObSeverity NewSeverity(IWMHServiceInspectionTypeObservation observation, string severity)
+        {
+            IWMHServiceInspectionTypeObSeverity degree = New<IWMHServiceInspectionTypeObSeverity>();
+            degree.ObservationDefinitionKey = observation;
+            degree.ObservationSeverity = severity;
+            Ok(degree.Add());
+            return degree;
+        }
+
+        /// <summary>A manhole in district N, area A1, owned by CITY.</summary>
+        private static IndWasteManhole NewManhole()
+        {
+            foreach (IComponentCode code in new IComponentCode[] { new IndWasteDistrict(), new IndWasteArea(), new IndWasteOwnership() })
+            {
+                code.Code = code is IndWasteDistrict ? "N" : code is IndWasteArea ? "A1" : "CITY";
+                if (!code.CheckInDatabase().IsSuccess)
+                    Ok(code.Add());
+            }
+            IndWasteManhole manhole = New<IndWasteManhole>();
+            manhole.SetDataValue("DISTRICT", "N");
+            manhole.SetDataValue("AREA", "A1");
+            manhole.SetDataValue("OWN", "CITY");
+            Ok(manhole.Add());
+            return manhole;
+        }
+
+        private static IWMHServiceInspection NewInspection(IndWasteManhole manhole, IWMHServiceInspectionType type)
+        {
+            IWMHServiceInspection inspection = New<IWMHServiceInspection>();
+            inspection.Asset.AssetKey = manhole.AssetKey;
+            inspection.InspectionType = type;
+            inspection.StartDateTime = DateTime.Today;
+            return inspection;
+        }
+
+        /// <summary>The asset inspection kept for a manhole inspection; null where there is none.</summary>
+        private static IAssetInspection AssetInspectionOf(IWMHServiceInspection inspection, IndWasteManhole manhole)
+        {
+            IAssetInspection found = (IAssetInspection)ServerApplication.NewComponent("Welririx.AssetManagement.AssetInspection", null, null);
+            found.InspectionNumber = inspection.InspectionNumber;
+            found.AssetType = manhole.AssetType;
+            found.Source = AssetInspectionSource.Field;
+            found.Asset.AssetKey = manhole.AssetKey;
+            return found.LoadByID().IsSuccess ? found : null;
+        }
+
+        [Fact]
+        public void RecordManholeServiceInspections()
+        {
+            IndWasteManhole manhole = NewManhole();
+            IWMHServiceInspectionType type = NewType("CCTV");
+            IWMHServiceInspectionTypeObservation crack = NewObservation(type, "CRK");
+            IWMHServiceInspectionTypeObSeverity minor = NewSeverity(crack, "Minor");
+
+            IWMHServiceInspection inspection = NewInspection(manhole, type);
+            Ok(inspection.Add());
+            Assert.Equal("CCTV", AssetInspectionOf(inspection, manhole).InspectionType);
+
+            IWMHServiceInspectionObservation seen = New<IWMHServiceInspectionObservation>();
+            seen.InspectionKey = inspection;
+            seen.ObservationDefinition = crack;
+            seen.ObservationSeverity = minor;
+            seen.StartDistance = 1.5;
+            Ok(seen.Add());
+            Attachment photo = new Attachment { FileName = "crack.jpg" };
+            Ok(photo.Add());
+            IWMHInspectionObsAttachment seenPhoto = New<IWMHInspectionObsAttachment>();
+            seenPhoto.Observation = seen;
+            seenPhoto.Attachment = photo;
+            Ok(seenPhoto.Add());
+            IWMHServiceInspectionAttachment report = New<IWMHServiceInspectionAttachment>();
+            report.Inspection = inspection;
+            report.Attachment = photo;
+            Ok(report.Add());
+
+            IWMHServiceInspectionDetail first = New<IWMHServiceInspectionDetail>(), second = New<IWMHServiceInspectionDetail>();
+            Ok(first.Add());
+            Ok(second.Add());
+            Assert.Equal(2, second.DisplayOrder);
+
+            IWMHInspectionSampleUnit unit = New<IWMHInspectionSampleUnit>();
+            unit.InspectionKey = inspection;
+            unit.SampleUnitNumber = "U1";
+            Ok(unit.Add());
+
+            IWMHComponentType lid = New<IWMHComponentType>();
+            lid.Code = "LID";
+            lid.Description = "Lid";
+            Ok(lid.Add());
+            IWMHLinkComponent link = New<IWMHLinkComponent>();
+            link.Asset.AssetKey = manhole.AssetKey;
+            link.ComponentType = lid;
+            Ok(link.Add());
+
+            AssetInspectionIndex structural = new AssetInspectionIndex { InspectionIndex = "Structural" };
+            Ok(structural.Add());
+            IWMHServiceInspectionTypeIndex typeIndex = New<IWMHServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = structural;
+            Ok(typeIndex.Add());
+            IWMHIndexHistory history = New<IWMHIndexHistory>();
+            history.Asset.AssetKey = manhole.AssetKey;
+            history.Index = structural;
+            history.Inspection = inspection.InspectionNumber;
+            history.IndexValue = 3.5;
+            Ok(history.Add());
+
+            IWMHServiceInspection loaded = New<IWMHServiceInspection>();
+            loaded.InspectionNumber = inspection.InspectionNumber;
+            Ok(loaded.LoadByKey());
+            Assert.Equal(InspectionObservation.FirstObservation, loaded.ObservationSetting);
+            Assert.Equal(new[] { 1.5 }, loaded.Observations.Cast<IWMHServiceInspectionObservation>().Select(o => o.RelativeDistanceFrom));
+            Assert.Equal(1, loaded.SampleUnits.Count);
+            Assert.Equal(1, loaded.InspectionAttachments.Count);
+            Assert.Equal(1, seen.InspectionAttachments.Count);
+
+            Hashtable observations, indexes;
+            Ok(New<IWMHServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations));
+            Assert.Equal("CRK", observations[crack.ObservationDefinitionKey]);
+            Ok(New<IWMHServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out indexes));
+            Assert.Equal("Structural", indexes[structural.InspectionIndexKey]);
+
+            loaded.CompletedDateTime = DateTime.Today;
+            Ok(loaded.Update());
+            Assert.Equal(DateTime.Today, AssetInspectionOf(loaded, manhole).CompletedDateTime);
+            Ok(loaded.UpdateInspectionSchedules());
+
+            Ok(loaded.Delete());
+            Assert.Null(AssetInspectionOf(loaded, manhole));
+        }
+
+        [Fact]
+        public void DefineManholeInspectionTypes()
+        {
+            IWMHServiceInspectionType type = NewType("CCTV");
+            IWMHServiceInspectionTypeObservation crack = NewObservation(type, "CRK");
+            IWMHServiceInspectionTypeObSeverity minor = NewSeverity(crack, "Minor");
+            IWMHServiceInspectionTypeObSeverity major = NewSeverity(crack, "Major");
+            NewType("Smoke", DateTime.Today.AddDays(-1));
+
+            Hashtable all, current;
+            Ok(New<IWMHServiceInspectionTypeCollection>().GetServiceInspTypes(false, out all));
+            Ok(New<IWMHServiceInspectionTypeCollection>().GetServiceInspTypes(true, out current));
+            Assert.Contains("Smoke", all.Values.Cast<object>());
+            Assert.DoesNotContain("Smoke", current.Values.Cast<object>());
+            Assert.Equal("CCTV", current[type.InspectionTypeKey]);
+
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWMHServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
+            Hashtable degrees;
+            Ok(New<IWMHServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees));
+            Assert.Equal(2, degrees.Count);
+            Assert.Equal("Major", degrees[major.ObservationSeverityKey]);
+
+            type.Description = "Closed circuit TV";
+            Ok(type.Update());
+            IWMHServiceInspectionType loaded = New<IWMHServiceInspectionType>();
+            loaded.InspectionTypeKey = type.InspectionTypeKey;
+            Ok(loaded.LoadByKey());
+            Assert.Equal(new object[] { "Closed circuit TV", InspectionObservation.FirstObservation, true },
+                new object[] { loaded.Description, loaded.ObservationSetting, loaded.UsesComponents });
+            Assert.Equal(new[] { "CRK" }, loaded.ObservationDefinitions.Cast<IWMHServiceInspectionTypeObservation>().Select(o => o.ObservationCode));
+
+            Ok(loaded.Delete());
+            Assert.False(type.CheckInDatabase().IsSuccess);
+        }
+    }
+}
