@@ -9,6 +9,21 @@ using Xunit;
 
 namespace Welririx.AssetManagement.IndWaste.Tests
 {
+    /// <summary>Event handlers of inspection indexes, named in the EVENTHANDLER table by the tests.</summary>
+    public static class IndexHandlers
+    {
+        public static Result Score(object userInfo, ref object value, object[] args)
+        {
+            value = 7.0;
+            return Result.Success;
+        }
+
+        public static Result Refuse(object userInfo, ref object value, object[] args)
+        {
+            return new Result(99, ResultSeverity.Error, "No score for " + args[1]);
+        }
+    }
+
     /// <summary>The jobs "define manhole inspection types" and "record manhole service inspections", and their rules.</summary>
     public class IWMHTests : TestDatabase
     {
@@ -91,7 +106,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             found.AssetType = manhole.AssetType;
             found.Source = AssetInspectionSource.Field;
             found.Asset.AssetKey = manhole.AssetKey;
-            return found.LoadByID().IsSuccess ? found : null;
+            Result result = found.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? found : null;
         }
 
         [Fact]
@@ -212,6 +228,123 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal(new[] { "CRK" }, loaded.ObservationDefinitions.Cast<IWMHServiceInspectionTypeObservation>().Select(o => o.ObservationCode));
 
             Ok(loaded.Delete());
+            Assert.False(type.CheckInDatabase().IsSuccess);
+        }
+    
+        /// <summary>An index of the type whose value the named handler of IndexHandlers computes.</summary>
+        private static AssetInspectionIndex NewIndex(IWMHServiceInspectionType type, string handler)
+        {
+            SpecificEventHandler row = new SpecificEventHandler { ClassName = typeof(IndexHandlers).FullName, MethodName = handler };
+            Ok(row.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = handler, EventHandler = row };
+            Ok(index.Add());
+            IWMHServiceInspectionTypeIndex typeIndex = New<IWMHServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+            return index;
+        }
+
+        private static bool Stored(IWMHServiceInspection inspection)
+        {
+            IWMHServiceInspection loaded = New<IWMHServiceInspection>();
+            loaded.InspectionNumber = inspection.InspectionNumber;
+            return loaded.LoadByKey().IsSuccess;
+        }
+
+        [Fact]
+        public void AnInspectionThatFailsLeavesNeitherItNorItsAssetInspection()
+        {
+            IndWasteManhole manhole = NewManhole();
+            IWMHServiceInspection noType = NewInspection(manhole, new IWMHServiceInspectionType { InspectionTypeKey = 99 });
+            Assert.False(noType.Add().IsSuccess);
+            Assert.False(Stored(noType));
+            Assert.Null(AssetInspectionOf(noType, manhole));
+
+            IWMHServiceInspectionType type = NewType("CCTV");
+            NewIndex(type, "Refuse");
+            IWMHServiceInspection refused = NewInspection(manhole, type);
+            Result result = refused.Add();
+            Assert.Contains(result.Entries, e => e.Code == 99);
+            Assert.False(Stored(refused));
+            Assert.Null(AssetInspectionOf(refused, manhole));
+            Assert.Equal(0, manhole.ServiceInspections.Count);
+        }
+
+        [Fact]
+        public void AnIndexHandlerGivesTheIndexValue()
+        {
+            IndWasteManhole manhole = NewManhole();
+            IWMHServiceInspectionType type = NewType("CCTV");
+            AssetInspectionIndex score = NewIndex(type, "Score");
+            IWMHServiceInspection inspection = NewInspection(manhole, type);
+            Ok(inspection.Add());
+
+            IWMHIndexHistory history = New<IWMHIndexHistory>();
+            history.Asset.AssetKey = manhole.AssetKey;
+            history.Index = score;
+            history.Inspection = inspection.InspectionNumber;
+            Ok(history.Add());
+            Assert.Equal(7.0, history.IndexValue);
+            history.IndexValue = 1.0;
+            Ok(history.Update());
+            IWMHIndexHistory loaded = New<IWMHIndexHistory>();
+            loaded.IndexHistoryKey = history.IndexHistoryKey;
+            Ok(loaded.LoadByKey());
+            Assert.Equal(7.0, loaded.IndexValue);
+        }
+
+        [Fact]
+        public void AnInspectionWithoutItsAssetInspectionIsStillUpdatedAndDeleted()
+        {
+            IndWasteManhole manhole = NewManhole();
+            IWMHServiceInspection inspection = NewInspection(manhole, NewType("CCTV"));
+            Ok(inspection.Add());
+            Ok(((IComponent)AssetInspectionOf(inspection, manhole)).Delete());
+
+            inspection.CompletedDateTime = DateTime.Today;
+            Ok(inspection.Update());
+            Assert.Null(AssetInspectionOf(inspection, manhole));
+            Ok(inspection.Delete());
+            Assert.False(Stored(inspection));
+        }
+
+        [Fact]
+        public void AnObservationEndingBeforeItStartsIsNotAdded()
+        {
+            IndWasteManhole manhole = NewManhole();
+            IWMHServiceInspectionType type = NewType("CCTV");
+            IWMHServiceInspection inspection = NewInspection(manhole, type);
+            Ok(inspection.Add());
+            IWMHServiceInspectionObservation seen = New<IWMHServiceInspectionObservation>();
+            seen.InspectionKey = inspection;
+            seen.ObservationDefinition = NewObservation(type, "CRK");
+            seen.StartDistance = 2.0;
+            seen.DistanceTo = 1.0;
+            Assert.False(seen.Add().IsSuccess);
+            Assert.Equal(0, inspection.Observations.Count);
+        }
+
+        [Fact]
+        public void LookupsWithNothingToFindGiveNoDataFoundAndAnEmptyTable()
+        {
+            Hashtable types, degrees, observations, indexes;
+            Assert.True(New<IWMHServiceInspectionTypeCollection>().GetServiceInspTypes(true, out types).IsNoDataFound);
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWMHServiceInspectionTypeObSeverity.ObservationDefinitionKey", 42));
+            Assert.True(New<IWMHServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees).IsNoDataFound);
+            IWMHServiceInspectionType type = NewType("CCTV");
+            Assert.True(New<IWMHServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations).IsNoDataFound);
+            Assert.True(New<IWMHServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out indexes).IsNoDataFound);
+            Assert.Equal(0, types.Count + degrees.Count + observations.Count + indexes.Count);
+        }
+
+        [Fact]
+        public void AnInspectionTypeNeedsItsName()
+        {
+            IWMHServiceInspectionType type = New<IWMHServiceInspectionType>();
+            Result result = type.Add();
+            Assert.Contains(result.Entries, e => e.Code == 5201000);
             Assert.False(type.CheckInDatabase().IsSuccess);
         }
     }

@@ -102,9 +102,11 @@ namespace Welririx.Core.Business
             return UnderlyingDataStore != null && UnderlyingDataStore.IsDirty(name);
         }
 
+        /// <summary>True where the column is marked null or holds its null default (which is kept as NULL).</summary>
         public bool IsNull(string name)
         {
-            return UnderlyingDataStore != null && UnderlyingDataStore.IsNull(name);
+            return UnderlyingDataStore != null
+                && (UnderlyingDataStore.IsNull(name) || (UnderlyingDataStore.GetValueType(name) != null && NullDefault.IsEmptyValue(UnderlyingDataStore.GetValue(name))));
         }
 
         public virtual void SetDefaultValues()

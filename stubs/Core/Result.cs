@@ -92,9 +92,10 @@ namespace Welririx.Core
             get { return !m_entries.Exists(e => e.IsFailure); }
         }
 
+        /// <summary>True where an entry says that no row was found (code 30), whether it is a failure or only information.</summary>
         public bool IsNoDataFound
         {
-            get { return m_entries.Exists(e => e.Code == NoDataFoundCode && e.IsFailure); }
+            get { return m_entries.Exists(e => e.Code == NoDataFoundCode); }
         }
 
         public int Count { get { return m_entries.Count; } }

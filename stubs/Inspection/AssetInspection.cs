@@ -247,7 +247,10 @@ namespace Welririx.AssetManagement
             return result;
         }
 
-        /// <summary>Loads the asset inspection of the asset, asset type, source and inspection number set on it.</summary>
+        /// <summary>
+        /// Loads the asset inspection of the asset, asset type, source and inspection number set on it. Where there is
+        /// none, the result says so (code 30) as information: the inspection kinds go on without it.
+        /// </summary>
         public Result LoadByID()
         {
             TakeLinkedKeys();
@@ -264,7 +267,7 @@ namespace Welririx.AssetManagement
             {
                 List<Dictionary<string, object>> rows = SqliteStore.SelectRows(SchemaTable, keys);
                 if (rows.Count == 0)
-                    return Result.NoDataFound;
+                    return new Result(Result.NoDataFoundCode, ResultSeverity.Information, "No asset inspection of inspection " + m_data.INSPKEY);
                 Fill(rows[0]);
                 return Result.Success;
             }
