@@ -4,10 +4,12 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Runtime.Serialization;
     using System.CodeDom.Compiler;
     using Welririx.Core;
+    using Welririx.Core.Diagnostics;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
+    using Welririx.Core.Logging;
 
     using System.Xml.Serialization;
 

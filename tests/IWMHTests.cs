@@ -179,6 +179,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal(1, loaded.SampleUnits.Count);
             Assert.Equal(1, loaded.InspectionAttachments.Count);
             Assert.Equal(1, seen.InspectionAttachments.Count);
+            Assert.Equal(1, manhole.ServiceInspections.Count);
+            Assert.Equal(1, new IWMHLinkComponentCollection { Asset = manhole.AssetKey }.Count);
 
             Hashtable observations, indexes;
             Ok(New<IWMHServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations));
@@ -203,6 +205,25 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IWMHServiceInspectionTypeObSeverity minor = NewSeverity(crack, "Minor");
             IWMHServiceInspectionTypeObSeverity major = NewSeverity(crack, "Major");
             NewType("Smoke", DateTime.Today.AddDays(-1));
+            AssetInspectionIndex structural = new AssetInspectionIndex { InspectionIndex = "Structural" };
+            Ok(structural.Add());
+            IWMHServiceInspectionTypeIndex index = New<IWMHServiceInspectionTypeIndex>();
+            index.InspectionType = type;
+            index.Index = structural;
+            Ok(index.Add());
+            IWMHServiceInspectionDetail form = New<IWMHServiceInspectionDetail>();
+            Ok(form.Add());
+            IWMHServiceInspectionTypeDetail detail = New<IWMHServiceInspectionTypeDetail>();
+            detail.InspTypeKey = type;
+            detail.ServiceInspDetailKey = form;
+            Ok(detail.Add());
+            IWMHComponentType lid = New<IWMHComponentType>();
+            lid.Code = "LID";
+            Ok(lid.Add());
+            IWMHServiceInspectionTypeComp component = New<IWMHServiceInspectionTypeComp>();
+            component.InspectionType = type;
+            component.ComponentType = lid;
+            Ok(component.Add());
 
             Hashtable all, current;
             Ok(New<IWMHServiceInspectionTypeCollection>().GetServiceInspTypes(false, out all));
@@ -226,6 +247,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal(new object[] { "Closed circuit TV", InspectionObservation.FirstObservation, true },
                 new object[] { loaded.Description, loaded.ObservationSetting, loaded.UsesComponents });
             Assert.Equal(new[] { "CRK" }, loaded.ObservationDefinitions.Cast<IWMHServiceInspectionTypeObservation>().Select(o => o.ObservationCode));
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { loaded.ServiceInspectionTypeIndexType.Count, loaded.ServiceInspTypeDetailLinkType.Count, loaded.ServiceInspectionTypeComp.Count });
+            Assert.Equal(2, crack.ObservationDegrees.Count);
 
             Ok(loaded.Delete());
             Assert.False(type.CheckInDatabase().IsSuccess);
