@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste.Example
     public static class Program
     {
         private const string District = "Welririx.AssetManagement.IndWaste.IndWasteDistrict";
+        private const string Manhole = "Welririx.AssetManagement.IndWaste.IndWasteManhole";
 
         public static int Main()
         {
@@ -43,6 +44,18 @@ namespace Welririx.AssetManagement.IndWaste.Example
             Console.WriteLine("Districts in the table: " + districts.Count);
             foreach (IComponentCode district in districts)
                 Console.WriteLine("  {0}: {1}", district.Code, district.Description);
+
+            // One manhole in district NE, added and loaded back by its key.
+            IndWasteManhole manhole = (IndWasteManhole)ServerApplication.NewComponent(Manhole, null, null);
+            manhole.SetDataValue("UNITID", "MH-100");
+            manhole.District = new IndWasteDistrict { Code = "NE" };
+            manhole.Depth = 3.5;
+            Report("Add manhole MH-100", manhole.Add());
+            IndWasteManhole loadedManhole = (IndWasteManhole)ServerApplication.NewComponent(Manhole, null, null);
+            loadedManhole.AssetKey = manhole.AssetKey;
+            Report("Load manhole " + manhole.AssetKey, loadedManhole.LoadByKey());
+            Console.WriteLine("  {0} in district {1} ({2}), depth {3}", loadedManhole.GetDataValue("UNITID"),
+                loadedManhole.District.Code, loadedManhole.District.Description, loadedManhole.Depth);
             return 0;
         }
 
