@@ -60,7 +60,7 @@ namespace Welririx.Core.Data
         }
     }
 
-    /// <summary>One column of a schema table. DataType: V/C/L/S text, I integer, F real, T date-time.</summary>
+    /// <summary>One column of a schema table. DataType: V/C/L text, I/S integer, F real, T date-time.</summary>
     [Serializable]
     public partial class SchemaColumn
     {

@@ -152,7 +152,8 @@ namespace Welririx.Core.Data
         {
             switch ((column.DataType ?? "V").ToUpperInvariant())
             {
-                case "I": return "INTEGER";
+                case "I":
+                case "S": return "INTEGER";
                 case "F": return "REAL";
                 default: return "TEXT";
             }
