@@ -15,7 +15,7 @@ namespace Welririx.AssetManagement.IndWaste
     /// inspection types.
     /// </summary>
     [GeneratedCode("Contoso Municipal Software - Contoso Civic Suite Rev 8.4.0.0", "8.4.0.0")]
-    public class IWMNServiceInspectionDetailCollectionBase : ComponentCollection
+    public class IWMNServiceInspectionDetailCollectionBase : ComponentCollection, IIWMNServiceInspectionDetailCollectionBase
     {
         #region IWMNServiceInspectionDetailCollectionBase constructors
 
@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.IndWaste
     /// The IWMNServiceInspectionDetailCollectionBase class is the parent class of this class.
     /// </summary>
     [Serializable]
-    public class IWMNServiceInspectionDetailCollection : IWMNServiceInspectionDetailCollectionBase
+    public class IWMNServiceInspectionDetailCollection : IWMNServiceInspectionDetailCollectionBase, IIWMNServiceInspectionDetailCollection
     {
         /// <summary>
         /// Default constructor of IWMNServiceInspectionDetailCollection class.
