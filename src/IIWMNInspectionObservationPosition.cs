@@ -17,7 +17,7 @@ namespace Welririx.AssetManagement.IndWaste
 	{
 	}
 
-	public partial interface IIWMNInspectionObservationPositionBase : IComponent
+	public partial interface IIWMNInspectionObservationPositionBase : IComponentCode
 	{
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public partial interface IIWMNInspectionSampleUnitCollection : IIWMNInspectionSampleUnitCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWMNServiceInspectionCollection : IIWMNServiceInspectionCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
 	}
 }

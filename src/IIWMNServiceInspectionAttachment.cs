@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

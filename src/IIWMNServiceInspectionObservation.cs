@@ -19,5 +19,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

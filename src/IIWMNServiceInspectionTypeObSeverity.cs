@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public partial interface IIWMNServiceInspectionTypeObSeverityCollection : IIWMNServiceInspectionTypeObSeverityCollectionBase

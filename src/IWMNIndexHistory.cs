@@ -67,7 +67,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Creates the Industrial Waste Index History.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public Result AddIndexHistory()
         {
             Result result = Result.Success;
@@ -96,7 +96,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Updates the Industrial Waste Index History.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public Result UpdateIndex()
         {
             Result result = Result.Success;

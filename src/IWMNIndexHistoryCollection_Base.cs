@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// A reference to the underlying data manager for this component.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public override IComponentData UnderlyingDataStore
         {
             get

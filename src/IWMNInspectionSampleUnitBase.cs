@@ -212,6 +212,48 @@ namespace Welririx.AssetManagement.IndWaste
 			
 		#region Properties
 		/// <summary>
+		/// The primary key field of the sample unit table.
+		/// The value in this column should never be null.
+		/// </summary>
+		public virtual int InspectionSampleUnitKey
+		{
+			get
+			{
+				return _iWMNInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY;
+			}
+			set
+			{
+				bool bParentNotifierRequired = false;
+				bool bPropertyChanged = false;
+				if (_iWMNInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
+				{
+					_iWMNInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
+					bPropertyChanged = true;
+				
+					IsValid = false;
+				
+					IsLoaded = false;
+				
+					bParentNotifierRequired = true;
+				}
+				
+				if (IsEmptyValue(value))
+				{
+					_iWMNInspectionSampleUnitBaseData.SetNull("CONDSAMPLEUNITKEY");
+					_iWMNInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = NullDefault.IntDefault;
+				}
+				else
+				{
+					_iWMNInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
+					_iWMNInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
+				}
+				
+				if (bParentNotifierRequired) { NotifyParent(); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _iWMNInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY); }
+			}
+		}
+		
+		/// <summary>
 		/// Returns the license of Asset Management which owns this component.
 		/// </summary>
 		public override string SystemLicense

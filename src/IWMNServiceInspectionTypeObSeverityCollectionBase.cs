@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste
