@@ -20,6 +20,5 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionCollectionBase : IComponentCollection
 	{
-		int Asset { get; set; }
 	}
 }

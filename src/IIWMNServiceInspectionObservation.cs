@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWMNServiceInspectionObservationCollection : IIWMNServiceInspectionObservationCollectionBase
@@ -19,6 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int ObservationDefinition { get; set; }
 		int InspectionKey { get; set; }
 		int ObservationSeverity { get; set; }
 	}

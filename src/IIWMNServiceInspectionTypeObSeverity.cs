@@ -20,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMNServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

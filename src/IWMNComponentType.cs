@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {

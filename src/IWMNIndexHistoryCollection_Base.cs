@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.UtilityClasses;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 

@@ -6,9 +6,7 @@ namespace Welririx.AssetManagement.IndWaste {
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attachments;
-    using Welririx.Core.UserProfile;
     using Welririx.Core.Business;
-    using Welririx.Core.Rules;
     using Welririx.Core.Attributes;
     using Welririx.Core.Data;
     
@@ -32,12 +30,12 @@ namespace Welririx.AssetManagement.IndWaste {
             this.m_sTableName = "IWMNATTCHMTINSPOBS";
             // Primary Key
             // Key Column 1
-            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
             // Key Column 2
-            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
             // Parent Linkages
             // Parent Linkage 1
-            _ = this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
+            this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
             this.SetDefaultValues();
         }
 
@@ -49,12 +47,12 @@ namespace Welririx.AssetManagement.IndWaste {
             this.m_sTableName = "IWMNATTCHMTINSPOBS";
             // Primary Key
             // Key Column 1
-            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
             // Key Column 2
-            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
+            this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
             // Parent Linkages
             // Parent Linkage 1
-            _ = this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
+            this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
             this.SetDefaultValues();
         }
         
@@ -349,7 +347,7 @@ namespace Welririx.AssetManagement.IndWaste {
                 tempVar.ToProdFamAndTable = "Core.Attachments.ATTCHMT";
                 tempVar.ToKey = "ATTCHMTKEY";
                 tempVar.CommonID = "InspectionAttachments";
-                _ = oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16464_11", tempVar);
+                oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16464_11", tempVar);
             }
             if ((oFKRelationships.ContainsKey("FK_IWMNATTCHMTINSPOBS_16463_11") == false)) {
                 CRelation tempVar2 = new CRelation();
@@ -359,7 +357,7 @@ namespace Welririx.AssetManagement.IndWaste {
                 tempVar2.ToProdFamAndTable = "AssetManagement.IndWaste.IWMNSERVINSPOB";
                 tempVar2.ToKey = "OBSKEY";
                 tempVar2.CommonID = "InspectionAttachments";
-                _ = oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16463_11", tempVar2);
+                oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16463_11", tempVar2);
             }
             return r;
         }
@@ -390,7 +388,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        _ = tempTable.Columns.Add("ADDBY", tempcolumn);
+                        tempTable.Columns.Add("ADDBY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "ADDDTTM";
                         tempcolumn.CommonID = "AddedDateTime";
@@ -401,7 +399,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "GETDATE()";
                         tempcolumn.HasCheckConstraint = false;
-                        _ = tempTable.Columns.Add("ADDDTTM", tempcolumn);
+                        tempTable.Columns.Add("ADDDTTM", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "ATTCHMTKEY";
                         tempcolumn.CommonID = "Attachment";
@@ -416,8 +414,8 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.FKeyAsCommonID = "Core.Attachments.Attachment";
                         tempcolumn.FKeyColName = "ATTCHMTKEY";
                         tempcolumn.Key = "PRIMARY";
-                        _ = tempTable.PrimaryKeyColl.Add("ATTCHMTKEY");
-                        _ = tempTable.Columns.Add("ATTCHMTKEY", tempcolumn);
+                        tempTable.PrimaryKeyColl.Add("ATTCHMTKEY");
+                        tempTable.Columns.Add("ATTCHMTKEY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "DEFATTCHMT";
                         tempcolumn.CommonID = "IsDefault";
@@ -428,7 +426,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        _ = tempTable.Columns.Add("DEFATTCHMT", tempcolumn);
+                        tempTable.Columns.Add("DEFATTCHMT", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "MODBY";
                         tempcolumn.CommonID = "LastModifiedBy";
@@ -439,7 +437,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        _ = tempTable.Columns.Add("MODBY", tempcolumn);
+                        tempTable.Columns.Add("MODBY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "MODDTTM";
                         tempcolumn.CommonID = "LastModifiedDateTime";
@@ -450,7 +448,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        _ = tempTable.Columns.Add("MODDTTM", tempcolumn);
+                        tempTable.Columns.Add("MODDTTM", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "OBSKEY";
                         tempcolumn.CommonID = "Observation";
@@ -465,8 +463,8 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.FKeyAsCommonID = "AssetManagement.IndWaste.IWMNServiceInspectionObservation";
                         tempcolumn.FKeyColName = "OBSKEY";
                         tempcolumn.Key = "PRIMARY";
-                        _ = tempTable.PrimaryKeyColl.Add("OBSKEY");
-                        _ = tempTable.Columns.Add("OBSKEY", tempcolumn);
+                        tempTable.PrimaryKeyColl.Add("OBSKEY");
+                        tempTable.Columns.Add("OBSKEY", tempcolumn);
                         m_SchemaTable = tempTable;
                     }
                 }

@@ -10,9 +10,7 @@ using Welririx;
 using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Health;
 using Welririx.Core.Data;
-using Welririx.Core.Measure;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

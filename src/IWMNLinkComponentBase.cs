@@ -12,9 +12,7 @@ using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Health;
 using Welririx.Core.Data;
-using Welririx.Core.Measure;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>
@@ -181,7 +179,7 @@ namespace Welririx.AssetManagement.IndWaste
     				_iWMNLinkComponentBaseData.SetNotNull("COMPKEY"); 
     			}
 
-				result = GetChild("Welririx.AssetManagement.Asset", "Asset", out child, true); 
+				result = GetChild("Welririx.AssetManagement.Asset", "Asset", ref child, true); 
 				// On result code 30 the stored key is pushed into the child; otherwise the key of
 				// any child returned is copied back into COMPKEY.
 				if (result[0].Code == 30)
@@ -247,7 +245,7 @@ namespace Welririx.AssetManagement.IndWaste
     				_iWMNLinkComponentBaseData.SetNotNull("CODE"); 
     			}
 
-				result = GetChild("Welririx.AssetManagement.IndWaste.IWMNComponentType", "ComponentType", out child, true); 
+				result = GetChild("Welririx.AssetManagement.IndWaste.IWMNComponentType", "ComponentType", ref child, true); 
 				// On result code 30 the stored code is pushed into the child; otherwise the
 				// child's code is copied back into CODE.
 				if (result[0].Code == 30)

@@ -2,11 +2,9 @@ using System;
 
 using Welririx.AssetManagement;
 using Welririx.AssetManagement.IndWaste;
-using Welririx.AssetManagement.Finance;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Enumerations;
 using Welririx.Resources;
 using Welririx.GISLib;
 

@@ -5,10 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Data.Query.Where;
-using Welririx.Core.Logging;
-using Welririx.Core.Utilities;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Logging;
     using System.Data;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;

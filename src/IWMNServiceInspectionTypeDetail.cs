@@ -3,13 +3,9 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Organizations;
-using Welririx.AssetManagement.OutsideSystems;
-using Welririx.Core.Business.Factories;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.Hierarchy;
 
 namespace Welririx.AssetManagement.IndWaste
 {

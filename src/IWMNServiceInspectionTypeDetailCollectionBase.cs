@@ -1,13 +1,8 @@
 using System;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Organizations;
-using Welririx.AssetManagement.Hierarchy;
-using Welririx.AssetManagement.OutsideSystems;
-using Welririx.Core.Business.Factories;
 using System.Runtime.Serialization;
 using Welririx.Core.Data.Paging;
 using System.CodeDom.Compiler;

@@ -8,8 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Query;
-using Welririx.Core.Expressions;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -9,11 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DataProvider;
-using Welririx.Core.ServerConstants;
-using Welririx.AssetManagement.Common;
-using Welririx.Common.Classes;
-using Welririx.Common.Interfaces;
 
 namespace Welririx.AssetManagement.IndWaste
 {

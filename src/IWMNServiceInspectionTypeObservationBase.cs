@@ -5,13 +5,8 @@ using System.Runtime.Serialization;
 using System.Resources;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Query;
-using Welririx.Core.RelationshipVerbs;
-using Welririx.Core.Moniker;
-using Welririx.Core.Hints.Query;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 

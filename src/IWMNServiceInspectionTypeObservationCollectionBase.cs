@@ -9,8 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DataProvider;
-using Welririx.Core.ServerConstants;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>
