@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
+using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.IndWaste
 {
