@@ -221,5 +221,70 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.False(new IWMNServiceInspection { InspectionNumber = inspection.InspectionNumber }.LoadByKey().IsSuccess);
             Assert.Null(FindAssetInspection(inspection));
         }
+
+        [Fact]
+        public void AnInspectionOfATypeThatIsNotThereOrHasExpiredIsNotRecorded()
+        {
+            IndWasteMain main = NewMain();
+            Result result = NewInspection(main, new IWMNServiceInspectionType { InspectionTypeKey = 99 }).Add();
+            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
+
+            IWMNServiceInspectionType old = NewType("OLD", DateTime.Today.AddDays(-1));
+            Ok(old.Add());
+            result = NewInspection(main, old).Add();
+            Assert.Contains(result.Entries, e => e.Code == 2029 && e.Message.Contains("InspectionType"));
+
+            Assert.Empty(new IWMNServiceInspectionCollection { Asset = main.AssetKey }.Cast<object>());
+            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new System.Collections.Generic.Dictionary<string, object> { { "COMPKEY", main.AssetKey } }));
+        }
+
+        [Fact]
+        public void AnObservationTakesOnlyPositionsThatAreThereAndInEffect()
+        {
+            IWMNServiceInspectionType cctv = NewType("CCTV", NullDefault.DateTimeDefault);
+            Ok(cctv.Add());
+            IWMNServiceInspection inspection = NewInspection(NewMain(), cctv);
+            Ok(inspection.Add());
+            IWMNInspectionObservationPosition old = new IWMNInspectionObservationPosition { Code = "6", Description = "Six", ExpireDate = DateTime.Today.AddDays(-1) };
+            Ok(old.AddObsPosition());
+
+            IWMNServiceInspectionObservation observation = new IWMNServiceInspectionObservation { InspectionKey = inspection, ObservationDefinition = NewObservation(cctv, "CRACK") };
+            observation.PositionFrom = new IWMNInspectionObservationPosition { Code = "9" };
+            Assert.Contains(observation.Add().Entries, e => e.IsFailure && e.Message.Contains("PositionFrom"));
+            observation.PositionFrom = null;
+            observation.PositionTo = old;
+            Assert.Contains(observation.Add().Entries, e => e.Code == 2029 && e.Message.Contains("PositionTo"));
+            Assert.Empty(inspection.Observations.Cast<object>());
+        }
+
+        [Fact]
+        public void ADetailIsOrderedAfterTheDetailsBeforeIt()
+        {
+            IWMNServiceInspectionDetail first = new IWMNServiceInspectionDetail { DisplayOrder = 7 };
+            Ok(first.Add());
+            IWMNServiceInspectionDetail second = new IWMNServiceInspectionDetail();
+            Ok(second.Add());
+            IWMNServiceInspectionDetail third = new IWMNServiceInspectionDetail { DisplayOrder = 9 };
+            Ok(third.Add());
+            Assert.Equal(new[] { 7, 2, 3 }, new[] { first.DisplayOrder, second.DisplayOrder, third.DisplayOrder });
+        }
+
+        [Fact]
+        public void ATypeNeedsItsCodeAndLookupsOfATypeWithNothingDefinedFindNoData()
+        {
+            Assert.Contains(NewType(null, NullDefault.DateTimeDefault).Add().Entries, e => e.Code == 5185000);
+            IWMNServiceInspectionType empty = NewType("EMPTY", NullDefault.DateTimeDefault);
+            Ok(empty.Add());
+
+            Hashtable found;
+            Assert.True(new IWMNServiceInspectionTypeObservationCollection().GetObservationsByInspKey(empty.InspectionTypeKey, out found).IsNoDataFound);
+            Assert.Empty(found);
+            Assert.True(new IWMNServiceInspectionTypeIndexCollection().GetIndexByInspKey(empty.InspectionTypeKey, out found).IsNoDataFound);
+            Assert.Empty(found);
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID(Family, "IWMNServiceInspectionTypeObSeverity.ObservationDefinitionKey", 99));
+            Assert.True(new IWMNServiceInspectionTypeObSeverityCollection().GetObservationDegreesByObsKey(where, out found).IsNoDataFound);
+            Assert.Empty(found);
+        }
     }
 }
