@@ -139,7 +139,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             general.AssetType = inspection.Asset.AssetType;
             general.Source = AssetInspectionSource.OneOffService;
             general.Asset.AssetKey = inspection.Asset.AssetKey;
-            return general.LoadByID().IsSuccess ? general : null;
+            Result result = general.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? general : null;
         }
 
         [Fact]
