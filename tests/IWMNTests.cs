@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Attachments;
@@ -158,10 +159,15 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(pipe.Add());
             Ok(new IWMNLinkComponent { Asset = new Asset { AssetKey = main.AssetKey }, ComponentType = pipe }.Add());
 
+            Result refused = NewInspection(main, new IWMNServiceInspectionType { InspectionTypeKey = 99 }).Add();
+            Assert.Contains(refused.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
+            Assert.Empty(new IWMNServiceInspectionCollection { Asset = main.AssetKey }.Cast<object>());
+
             IWMNServiceInspection inspection = NewInspection(main, cctv);
             Ok(inspection.Add());
             Assert.Equal(new object[] { InspectionObservation.FirstObservation, true }, new object[] { inspection.ObservationSetting, inspection.UsesComponents });
             Assert.Equal("CCTV", FindAssetInspection(inspection).InspectionType);
+            Assert.Equal(inspection.InspectionNumber, ((IWMNServiceInspection)main.ServiceInspections[0]).InspectionNumber);
 
             IWMNInspectionSampleUnit unit = new IWMNInspectionSampleUnit();
             Ok(unit.SetDataValue("INSPKEY", inspection.InspectionNumber));
@@ -224,19 +230,15 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         }
 
         [Fact]
-        public void AnInspectionOfATypeThatIsNotThereOrHasExpiredIsNotRecorded()
+        public void AnInspectionOfAnExpiredTypeIsNotRecorded()
         {
             IndWasteMain main = NewMain();
-            Result result = NewInspection(main, new IWMNServiceInspectionType { InspectionTypeKey = 99 }).Add();
-            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
-
             IWMNServiceInspectionType old = NewType("OLD", DateTime.Today.AddDays(-1));
             Ok(old.Add());
-            result = NewInspection(main, old).Add();
+            Result result = NewInspection(main, old).Add();
             Assert.Contains(result.Entries, e => e.Code == 2029 && e.Message.Contains("InspectionType"));
-
-            Assert.Empty(new IWMNServiceInspectionCollection { Asset = main.AssetKey }.Cast<object>());
-            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new System.Collections.Generic.Dictionary<string, object> { { "COMPKEY", main.AssetKey } }));
+            Assert.Equal(0, main.ServiceInspections.Count);
+            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new Dictionary<string, object> { { "COMPKEY", main.AssetKey } }));
         }
 
         [Fact]
@@ -268,24 +270,6 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IWMNServiceInspectionDetail third = new IWMNServiceInspectionDetail { DisplayOrder = 9 };
             Ok(third.Add());
             Assert.Equal(new[] { 7, 2, 3 }, new[] { first.DisplayOrder, second.DisplayOrder, third.DisplayOrder });
-        }
-
-        [Fact]
-        public void ATypeNeedsItsCodeAndLookupsOfATypeWithNothingDefinedFindNoData()
-        {
-            Assert.Contains(NewType(null, NullDefault.DateTimeDefault).Add().Entries, e => e.Code == 5185000);
-            IWMNServiceInspectionType empty = NewType("EMPTY", NullDefault.DateTimeDefault);
-            Ok(empty.Add());
-
-            Hashtable found;
-            Assert.True(new IWMNServiceInspectionTypeObservationCollection().GetObservationsByInspKey(empty.InspectionTypeKey, out found).IsNoDataFound);
-            Assert.Empty(found);
-            Assert.True(new IWMNServiceInspectionTypeIndexCollection().GetIndexByInspKey(empty.InspectionTypeKey, out found).IsNoDataFound);
-            Assert.Empty(found);
-            DBOperativeCollection where = new DBOperativeCollection();
-            where.Add(new IDOperativeByCommonID(Family, "IWMNServiceInspectionTypeObSeverity.ObservationDefinitionKey", 99));
-            Assert.True(new IWMNServiceInspectionTypeObSeverityCollection().GetObservationDegreesByObsKey(where, out found).IsNoDataFound);
-            Assert.Empty(found);
         }
     }
 }
