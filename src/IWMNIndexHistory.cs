@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.UtilityClasses;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
@@ -67,7 +66,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Creates the Industrial Waste Index History.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public Result AddIndexHistory()
         {
             Result result = Result.Success;
@@ -96,7 +95,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Updates the Industrial Waste Index History.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public Result UpdateIndex()
         {
             Result result = Result.Success;
