@@ -98,7 +98,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             assetInspection.AssetType = inspection.Asset.AssetType;
             assetInspection.Source = AssetInspectionSource.Critter;
             assetInspection.Asset.AssetKey = inspection.Asset.AssetKey;
-            return assetInspection.LoadByID().IsSuccess ? assetInspection : null;
+            Result result = assetInspection.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? assetInspection : null;
         }
 
         private static IWSLInspectionObservationPosition AddPosition(string code)
