@@ -185,6 +185,11 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             typeIndex.Index = index;
             Ok(typeIndex.Add());
 
+            IWSLServiceInspection noType = NewInspection(line, 99);
+            Assert.Contains(noType.Add().Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
+            Assert.Equal(0, new IWSLServiceInspectionCollection { Asset = line.AssetKey }.Count);
+            Assert.Null(LoadAssetInspection(noType));
+
             IWSLServiceInspection inspection = NewInspection(line, type.InspectionTypeKey);
             Ok(inspection.Add());
             int key = inspection.InspectionNumber;
@@ -276,24 +281,11 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         }
 
         [Fact]
-        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothingBehind()
-        {
-            IndWasteServiceLine line = AddServiceLine();
-            IWSLServiceInspection inspection = NewInspection(line, 99);
-            Result result = inspection.Add();
-            Assert.False(result.IsSuccess);
-            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
-            Assert.Null(LoadInspection(inspection.InspectionNumber));
-            Assert.Null(LoadAssetInspection(inspection));
-        }
-
-        [Fact]
         public void ATypeNeedsItsName()
         {
             IWSLServiceInspectionType type = New<IWSLServiceInspectionType>();
-            Result result = type.Add();
-            Assert.False(result.IsSuccess);
-            Assert.Equal(5241000, result.Entries.First(e => e.IsFailure).Code);
+            Assert.Contains(type.Add().Entries, e => e.IsFailure && e.Code == 5241000);
+            Assert.False(type.CheckInDatabase().IsSuccess);
         }
 
         [Fact]
