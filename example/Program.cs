@@ -10,8 +10,9 @@ namespace Welririx.AssetManagement.IndWaste.Example
 {
     public static class Program
     {
-        private const string District = "Welririx.AssetManagement.IndWaste.IndWasteDistrict";
-        private const string Manhole = "Welririx.AssetManagement.IndWaste.IndWasteManhole";
+        private const string Kind = "Welririx.AssetManagement.IndWaste.";
+        private const string District = Kind + "IndWasteDistrict";
+        private const string Manhole = Kind + "IndWasteManhole";
 
         public static int Main()
         {
@@ -56,6 +57,35 @@ namespace Welririx.AssetManagement.IndWaste.Example
             Report("Load manhole " + manhole.AssetKey, loadedManhole.LoadByKey());
             Console.WriteLine("  {0} in district {1} ({2}), depth {3}", loadedManhole.GetDataValue("UNITID"),
                 loadedManhole.District.Code, loadedManhole.District.Description, loadedManhole.Depth);
+
+            // One manhole inspection with one observation, recorded through the monikers and loaded back.
+            IWMHServiceInspectionType type = (IWMHServiceInspectionType)ServerApplication.NewComponent(Kind + "IWMHServiceInspectionType", null, null);
+            type.InspectionType = "CCTV";
+            Report("Add inspection type CCTV", type.Add());
+            IWMHServiceInspectionTypeObservation crack = (IWMHServiceInspectionTypeObservation)ServerApplication.NewComponent(Kind + "IWMHServiceInspectionTypeObservation", null, null);
+            crack.InspectionType = type;
+            crack.ObservationCode = "CRK";
+            crack.ObservationDescription = "Crack";
+            Report("Add observation CRK", crack.Add());
+            IWMHServiceInspection inspection = (IWMHServiceInspection)ServerApplication.NewComponent(Kind + "IWMHServiceInspection", null, null);
+            inspection.Asset.AssetKey = manhole.AssetKey;
+            inspection.InspectionType = type;
+            inspection.StartDateTime = DateTime.Today;
+            Report("Add inspection of manhole MH-100", inspection.Add());
+            IWMHServiceInspectionObservation seen = (IWMHServiceInspectionObservation)ServerApplication.NewComponent(Kind + "IWMHServiceInspectionObservation", null, null);
+            seen.InspectionKey = inspection;
+            seen.ObservationDefinition = crack;
+            seen.StartDistance = 1.5;
+            Report("Add its observation CRK", seen.Add());
+            IWMHServiceInspection back = (IWMHServiceInspection)ServerApplication.NewComponent(Kind + "IWMHServiceInspection", null, null);
+            back.InspectionNumber = inspection.InspectionNumber;
+            Report("Load inspection " + inspection.InspectionNumber, back.LoadByKey());
+            Console.WriteLine("  {0} inspection of asset {1}, started {2:yyyy-MM-dd}", back.InspectionType.InspectionType, back.Asset.AssetKey, back.StartDateTime);
+            foreach (IWMHServiceInspectionObservation observation in back.Observations)
+            {
+                IWMHServiceInspectionTypeObservation definition = (IWMHServiceInspectionTypeObservation)observation.ObservationDefinition;
+                Console.WriteLine("  Observation {0} ({1}) at {2}", definition.ObservationCode, definition.ObservationDescription, observation.StartDistance);
+            }
             return 0;
         }
 
