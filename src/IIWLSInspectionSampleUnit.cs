@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public partial interface IIWLSInspectionSampleUnitCollection : IIWLSInspectionSampleUnitCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWLSServiceInspectionCollection : IIWLSServiceInspectionCollectionBase
@@ -19,5 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
+		int InspectionType { get; set; }
 	}
 }

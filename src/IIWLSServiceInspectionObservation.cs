@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWLSServiceInspectionObservationCollection : IIWLSServiceInspectionObservationCollectionBase
@@ -19,5 +20,8 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
+		int ObservationDefinition { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

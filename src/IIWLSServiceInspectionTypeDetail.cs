@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
 	{
+		int InspTypeKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public partial interface IIWLSServiceInspectionTypeObSeverityCollection : IIWLSServiceInspectionTypeObSeverityCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionTypeObservationBase : IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWLSServiceInspectionTypeObservationCollection : IIWLSServiceInspectionTypeObservationCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionTypeObservationCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

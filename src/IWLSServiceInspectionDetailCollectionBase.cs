@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Security.Permissions;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
