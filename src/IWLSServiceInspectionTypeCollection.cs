@@ -111,14 +111,14 @@ namespace Welririx.AssetManagement.IndWaste
             DBOperativeCollection oOpInner = new DBOperativeCollection();
             oOpInner.Add(new IDOperativeByCommonID("AssetManagement.IndWaste",
                "IWLSServiceInspectionType.ExpireDate",
-               ComparisonOperator.EqualExp,
+               ComparisonOperator.GreaterThanOrEqual,
                ServerApplication.GetDateToday()));
 
-            // The NOT NULL test is a separate operative on the same column as the EqualExp test
-            // against today.
+            // The NULL test is a separate operative on the same column as the test against today:
+            // a type that never expires is kept.
             oOpInner.Add(new IDOperativeByCommonID("AssetManagement.IndWaste",
                "IWLSServiceInspectionType.ExpireDate",
-               ComparisonOperator.IS_NOT_NULL,
+               ComparisonOperator.IsNull,
                true));
 
             oOperativeCol.Add(new IDOpNestCollection(oOpInner, Concatinator.Or, Concatinator.And));
