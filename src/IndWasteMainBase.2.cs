@@ -1,11 +1,9 @@
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Resources;
 using Welririx.AssetManagement;
-using Welririx.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {
