@@ -2,10 +2,7 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Cache;
 using Welririx.Core.Data;
-using Welririx.Error;
-using Welririx.Core.Types;
 
 //These classes are generated, DO NOT modify them directly - extend instead!
 

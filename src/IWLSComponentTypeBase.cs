@@ -3,9 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Cache;
-using Welririx.Error;
-using Welririx.Core.Types;
 
 
 //These classes are generated, DO NOT modify them directly - extend instead!

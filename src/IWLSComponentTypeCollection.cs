@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.UnitOfWork;
 	using Welririx.AssetManagement ;
 
 	/// <summary>

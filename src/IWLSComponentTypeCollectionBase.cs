@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.Core.UnitOfWork;
 	using Welririx.AssetManagement ;
 
 	/// <summary>

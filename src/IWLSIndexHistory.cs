@@ -4,12 +4,9 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Data;
     using Welririx.Core;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.AccessControl;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 #if !IPS
-    using Welririx.AssetManagement.Attachments;
-    using Welririx.AssetManagement.FinancialManagement;
 #endif
     using System;
     using System.Runtime.Serialization;

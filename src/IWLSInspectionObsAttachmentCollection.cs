@@ -2,14 +2,9 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Enums;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
-using Welririx.Common.Interfaces;
-using Welririx.Foundation.Utilities;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Resources;
-using Welririx.AssetManagement.BusinessInterfaces;
 using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Business;
 

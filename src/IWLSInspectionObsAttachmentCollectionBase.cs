@@ -5,12 +5,7 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Exceptions;
-using Welririx.Core.Utilities;
-using Welririx.Core.Models;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
-using Welririx.Core.Validation;
 using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 

@@ -4,11 +4,7 @@ using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Broker;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Business.Security;
-using Welririx.Core.Prefs;
 using Welririx.AssetManagement;
 
 

@@ -3,10 +3,8 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Broker;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

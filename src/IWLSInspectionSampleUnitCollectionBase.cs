@@ -4,10 +4,8 @@ using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Broker;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,15 +4,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.SystemAdmin;
-using Welririx.Core.Utilities;
 using Welririx.Core.Attributes;
-using Welririx.Core.UserDatabaseSchema;
 using Welririx.AssetManagement;
-using Welririx.Core.SystemAdmin;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Asset;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

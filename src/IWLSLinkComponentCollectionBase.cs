@@ -8,15 +8,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Parsing;
-	using Welririx.Core.Data.Internal.LUDecode;
-	using Welririx.Core.Patterns;
-	using Welririx.Core.Rules;
-	using Welririx.Core.Utility;
-	using Welririx.Core.DataAccess;
-	using Welririx.Core.Authorization;
-	using Welririx.Core.Logging;
-	using Welririx.AssetManagement.Config;
 
 	/// <summary>
 	/// The generated collection class of <see cref="IWLSLinkComponent"/> components.

@@ -2,23 +2,10 @@ using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Welririx.AssetManagement.Common.Business;
-using Welririx.Assets.Business;
-using Welririx.Common.Jobs.Business;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Business.V8;
-using Welririx.Core.Business.V8.Attributes;
-using Welririx.Core.Business.V8.Loader;
 using Welririx.Core.Data;
-using Welririx.Core.OID;
-using Welririx.Core.Validation;
-using Welririx.Core.Validation.V8;
 using Welririx.GISLib;
-using Welririx.Resources.Business;
-using Welririx.Security;
-using Welririx.Services;
-using Welririx.Services.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -100,7 +100,7 @@ namespace Welririx.AssetManagement.IndWaste {
                     _iWLSServiceInspectionAttachmentBaseData.ATTCHMTKEY = 1;
                     _iWLSServiceInspectionAttachmentBaseData.SetNotNull("ATTCHMTKEY");
                 }
-                result = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", out childComponent, true);
+                result = GetChild("Welririx.Core.Attachments.Attachment", "Attachment", ref childComponent, true);
                 // Result code 30 from GetChild is treated as the case where the child was newly
                 // created; the link's own key is pushed into the new child. In every other case
                 // the key flows the other way, from a found child into this link.
@@ -174,7 +174,7 @@ namespace Welririx.AssetManagement.IndWaste {
                     _iWLSServiceInspectionAttachmentBaseData.INSPKEY = 1;
                     _iWLSServiceInspectionAttachmentBaseData.SetNotNull("INSPKEY");
                 }
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", "Inspection", out childComponent, true);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", "Inspection", ref childComponent, true);
                 if ((result[0].Code == 30L)) {
                     ((Welririx.AssetManagement.IndWaste.IIWLSServiceInspectionBase)((Welririx.AssetManagement.IndWaste.IIWLSServiceInspection)(childComponent))).InspectionNumber = _iWLSServiceInspectionAttachmentBaseData.INSPKEY;
                 }

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Reflection;
-using Welririx.Core.BpmnEngine.BusinessObject;
 using Welririx.AssetManagement.IndWaste;
 
 

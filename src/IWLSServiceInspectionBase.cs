@@ -5,14 +5,10 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Utils;
 	using Welririx.Core.Attributes;
 	using Welririx.AssetManagement;
 	using Welririx.AssetManagement.IndWaste;
-	using Welririx.Attachments;
-	using Welririx.Core.Serialization;
 	using Welririx.Resources;
-	using Welririx.Core.SystemAdministration;
 	using Welririx.Planning;
 	
 	[System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Data.DataElements;
 
 namespace Welririx.AssetManagement.IndWaste
 {

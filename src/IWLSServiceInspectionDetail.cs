@@ -4,12 +4,9 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Utility;
-using Welririx.Core.Types;
-using Welririx.Attachments;
 using AM = Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste{

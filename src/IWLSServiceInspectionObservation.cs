@@ -5,15 +5,8 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data;
-using Welririx.Core.Logon;
-using Welririx.Core.Security;
-using Welririx.Core.Utility;
 
-using Welririx.AssetManagement.AssetTypeDefinition;
-using Welririx.AssetManagement.AssetInventory;
-using Welririx.AssetManagement.AssetLogging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

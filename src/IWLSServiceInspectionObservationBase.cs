@@ -5,7 +5,6 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
@@ -131,7 +130,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSComponentType", "ComponentType", out oIWLSComponentType, true);
+				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSComponentType", "ComponentType", ref oIWLSComponentType, true);
 
 				if (oResult[0].Code == 30L)
 				{
@@ -241,7 +240,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", "InspectionKey", out oIWLSServiceInspection, true);
+				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspection", "InspectionKey", ref oIWLSServiceInspection, true);
 
 				if (oResult[0].Code == 30L)
 				{
@@ -437,7 +436,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionTypeObservation", "ObservationDefinition", out oIWLSServiceInspectionTypeObservation, true);
+				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionTypeObservation", "ObservationDefinition", ref oIWLSServiceInspectionTypeObservation, true);
 
 				if (oResult[0].Code == 30L)
 				{
@@ -547,7 +546,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionTypeObSeverity", "ObservationSeverity", out oIWLSServiceInspectionTypeObSeverity, true);
+				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionTypeObSeverity", "ObservationSeverity", ref oIWLSServiceInspectionTypeObSeverity, true);
 
 				if (oResult[0].Code == 30L)
 				{
@@ -872,7 +871,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
 				}
 
-				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSInspectionSampleUnit", "SampleUnit", out oIWLSInspectionSampleUnit, true);
+				oResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWLSInspectionSampleUnit", "SampleUnit", ref oIWLSInspectionSampleUnit, true);
 
 				if (oResult[0].Code == 30L)
 				{
@@ -1068,7 +1067,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWLSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
 				}
 
-				oResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out oWorkOrder, true);
+				oResult = this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref oWorkOrder, true);
 
 				if (oResult[0].Code == 30L)
 				{

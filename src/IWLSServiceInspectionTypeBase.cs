@@ -7,12 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
    	using Welririx.Core;
    	using Welririx.Core.Attributes;
    	using Welririx.Core.Data;
-   	using Welririx.Core.Dataset;
-   	using Welririx.Core.Logging;
-   	using Welririx.Core.Security;
-   	using Welririx.Core.Utilities;
    	using Welririx.Core.Business;
-   	using Welririx.Core.Scripting;
 	using Welririx.AssetManagement;
  	
 	/// <summary>

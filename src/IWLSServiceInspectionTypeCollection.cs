@@ -5,7 +5,6 @@ using Welririx.Core.Data.Paging;
 using Welririx.Core.Data;
 using System.Collections;
 using System.Data;
-using Welririx.Core.Utils;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Resources;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 

@@ -8,13 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Schema;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Util;
-using Welririx.Core.ExceptionHandling;
-using Welririx.Core.Business.Security;
-using Welririx.Core.Business.Logging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

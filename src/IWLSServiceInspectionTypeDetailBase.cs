@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Util;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Workflow;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 

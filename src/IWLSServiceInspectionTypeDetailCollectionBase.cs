@@ -5,11 +5,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ExceptionHandling;
 using Welririx.Core.Business;
-using Welririx.Core.Authorization;
-using Welririx.Core.Util;
-using Welririx.Core.Data.Schema;
 
 using Welririx.Core.Attributes;
 

@@ -1,14 +1,7 @@
 using System;
-using Welririx.AM;
-using Welririx.AM.Table;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Common;
-using Welririx.Core.Common.Unmanaged;
-using Welririx.Core.Exception;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.PaymentEngine;
 
 namespace Welririx.AssetManagement.IndWaste
 {

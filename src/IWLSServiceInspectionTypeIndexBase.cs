@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using LSO.Dorveren.Security;
 using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste
 {

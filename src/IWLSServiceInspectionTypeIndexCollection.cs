@@ -6,11 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
-using Welririx.Core.Exception;
-using Welririx.Core.Common;
-using Welririx.AM;
-using Welririx.AM.Table;
 
 namespace Welririx.AssetManagement.IndWaste
 {

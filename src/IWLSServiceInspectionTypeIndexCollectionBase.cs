@@ -1,15 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
-using Welririx.AM;
-using Welririx.AM.Table;
 using Welririx.Core;
-using Welririx.Core.Common;
-using Welririx.Core.Extensibility;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Exception;
-using Welririx.Core.Localization;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -8,7 +8,6 @@ namespace Welririx.AssetManagement.IndWaste
   using Welririx.Core.Business;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Common.Types;
 
   ///<summary>
   /// A ICollection of IWLSServiceInspectionTypeObSeverity objects, all the items in the collection are type of IWLSServiceInspectionTypeObSeverity which is a object

@@ -6,12 +6,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
 using Welririx.Core.Data;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Documents;
-using Welririx.AssetManagement.Measurements;
-using Welririx.AssetManagement.Geometry;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -5,7 +5,6 @@ using System.Collections;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement.IndWaste;
-using Welririx.AssetManagement.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {
