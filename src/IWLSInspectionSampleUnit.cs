@@ -5,6 +5,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Prefs;
 using Welririx.AssetManagement;
 
 

@@ -8,7 +8,7 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
-    public interface IReadOnlyComponent
+    public partial interface IReadOnlyComponent
     {
         bool IsLoaded { get; }
         object GetDataValue(string name);

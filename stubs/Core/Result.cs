@@ -10,12 +10,12 @@ namespace Welririx.Core
         Success, Information, Debug, Verbose, Warning, WARNING, ClientFeedback,
         Error, ERROR, Critical, CRITICAL, Fatal, FATAL, FatalError, Failure, Fail, Severe, SevereError,
         Exception, Extreme, Retryable, Unexpected, ValidationError, MustCorrect, NonFatal, Stop,
-        UserCorrectable, EndUserError, ApplicationError, ApplicationCriticalError
+        UserCorrectable, EndUserError, ApplicationError, ApplicationCriticalError, Error16, Error64
     }
 
     /// <summary>One code, severity and message of a result.</summary>
     [Serializable]
-    public class ResultEntry
+    public partial class ResultEntry
     {
         public long Code { get; set; }
         public ResultSeverity Severity { get; set; }

@@ -8,7 +8,7 @@ namespace Welririx.Core.Data
     public enum TableType
     {
         Unknown = 0,
-        ASSOCIATED, Access, ActivityBusinessDataComponent, Admin, AttachmentLink, Attachments, AttributesCaching, BASE, Base, BaseIWSLServiceInspectionTypeObSeverity, BaseTable, BusinessObject, BusinessTable, CHILD, COMP, CSYS, ClassificationTable, Code, CodeTable, CodeValue, Component, ComponentTable, Compound, ContentOwned, DBLevel, Data, DataTable, DatabaseTable, Definition, ExtendedTable, GTable, HardTable, HasFlexFields, HasProductFamilyCommonID, Hbt, HistoryTable, Id, Include, InheritLinkage, IsDimension, L, LINK, Link, LinkTable, Local, Lookup, LookupTable, MainComponent, MasterRequest, MetaEntity, NonTransaction, Normal, NormalTable, ObjectTable, ParentKeyChildNamedByParent, PhysicalTable, Primary, PrimaryMetadata, PrimarySystemTable, PrimaryTable, REFR, Reference, Regular, Relational, Restricted, Setup, Standard, StandardAppTable, StandardSource, Storage, System, TABLE, Table, TableWithModifiedDateTimeHistorical, TranHistory, Transaction, TransactionAndContext, Transactional, TransactionalMulti, UdfChoice, UpdatableView, UseAsCOMPExt, User, UserLoadTable, UserTable, VERSIONING, Validate, Validation, VersionData, Versionable, View, WorkTable, tabUsrTbl, userTable
+        ASSOCIATED, Access, ActivityBusinessDataComponent, Admin, AttachmentLink, Attachments, AttributesCaching, BASE, Base, BaseIWSLServiceInspectionTypeObSeverity, BaseTable, BusinessObject, BusinessTable, CHILD, COMP, CSYS, ClassificationTable, Code, CodeTable, CodeValue, Component, ComponentTable, Compound, ContentOwned, DBLevel, Data, DataTable, DatabaseTable, Definition, ExtendedTable, GTable, HardTable, HasFlexFields, HasProductFamilyCommonID, Hbt, HistoryTable, Id, Include, InheritLinkage, IsDimension, L, LINK, Link, LinkTable, Local, Lookup, LookupTable, MainComponent, MasterRequest, MetaEntity, NonTransaction, Normal, NormalTable, ObjectTable, ParentKeyChildNamedByParent, PhysicalTable, Primary, PrimaryMetadata, PrimarySystemTable, PrimaryTable, REFR, Reference, Regular, Relational, Restricted, Setup, Standard, StandardAppTable, StandardSource, Storage, System, TABLE, Table, TableWithModifiedDateTimeHistorical, TranHistory, Transaction, TransactionAndContext, Transactional, TransactionalMulti, UdfChoice, UpdatableView, UseAsCOMPExt, User, UserLoadTable, UserTable, VERSIONING, Validate, Validation, VersionData, Versionable, View, WorkTable, tabUsrTbl, userTable, Normal64
     }
 
     /// <summary>The columns of a schema table by name, in the order they were added.</summary>
@@ -125,7 +125,7 @@ namespace Welririx.Core.Data
 
     /// <summary>The foreign-key relations of components, by key.</summary>
     [Serializable]
-    public class RelationPool : Dictionary<string, CRelation>
+    public partial class RelationPool : Dictionary<string, CRelation>
     {
     }
 }
