@@ -11,7 +11,7 @@ using AM = Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste{
   [Serializable()]
-  public class IWLSServiceInspectionDetail : IWLSServiceInspectionDetailBase
+  public class IWLSServiceInspectionDetail : IWLSServiceInspectionDetailBase, IIWLSServiceInspectionDetail
   {
     #region 'Constructors'
 

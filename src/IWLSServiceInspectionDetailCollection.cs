@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.IndWaste{
   /// all come from the base class.
   /// </summary>
   [Serializable()]
-  public class IWLSServiceInspectionDetailCollection : IWLSServiceInspectionDetailCollectionBase
+  public class IWLSServiceInspectionDetailCollection : IWLSServiceInspectionDetailCollectionBase, IIWLSServiceInspectionDetailCollection
   {
     #region 'Constructors'
     public IWLSServiceInspectionDetailCollection() : base()

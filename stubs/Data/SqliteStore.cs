@@ -226,7 +226,7 @@ namespace Welririx.Core.Data
             if (type == typeof(decimal)) return isNull ? 0m : Convert.ToDecimal(value, CultureInfo.InvariantCulture);
             if (type == typeof(bool)) return !isNull && Convert.ToInt64(value, CultureInfo.InvariantCulture) != 0;
             if (type == typeof(DateTime))
-                return isNull ? NullDefault.DateTimeDefault : DateTime.ParseExact(Convert.ToString(value, CultureInfo.InvariantCulture), DateFormat, CultureInfo.InvariantCulture);
+                return isNull ? NullDefault.DateTimeDefault : value is DateTime dt ? dt : DateTime.ParseExact(Convert.ToString(value, CultureInfo.InvariantCulture), DateFormat, CultureInfo.InvariantCulture);
             return isNull ? null : value;
         }
 
