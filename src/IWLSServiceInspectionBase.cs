@@ -195,7 +195,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.Asset", "Asset", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IAssetBase)((IAsset)component)).AssetKey = _iWLSServiceInspectionBaseData.COMPKEY;
 					}
@@ -440,7 +440,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.Resources.Employee", "AssignedTo", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IEmployeeBase)((IEmployee)component)).EmployeeID = _iWLSServiceInspectionBaseData.ASSIGNTO;
 					}
@@ -509,7 +509,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.Resources.BudgetNumber", "BudgetNumber", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IBudgetNumberBase)((IBudgetNumber)component)).BudgetNumberKey = _iWLSServiceInspectionBaseData.BUDGETNUMBER;
 					}
@@ -666,7 +666,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.Resources.Employee", "CompletedBy", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IEmployeeBase)((IEmployee)component)).EmployeeID = _iWLSServiceInspectionBaseData.COMPBY;
 					}
@@ -823,7 +823,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.GroupInspection", "GroupInspection", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IGroupInspectionBase)((IGroupInspection)component)).GroupInspectionKey = _iWLSServiceInspectionBaseData.GROUPINSPKEY;
 					}
@@ -892,7 +892,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.GroupInspectionSchedule", "GroupInspectionSchedule", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IGroupInspectionScheduleBase)((IGroupInspectionSchedule)component)).GroupInspectionScheduleKey = _iWLSServiceInspectionBaseData.GRPINSPSCHEDKEY;
 					}
@@ -961,7 +961,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.Resources.Employee", "InitiatedBy", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IEmployeeBase)((IEmployee)component)).EmployeeID = _iWLSServiceInspectionBaseData.INITBY;
 					}
@@ -1059,7 +1059,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent component = null;
 				Result res = GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionAttachmentCollection", "InspectionAttachments", ref component);
-				if (res[0].Code == (int)ResultSeverity.Success)
+				if (res[0].Code == 30)
 				{
 					((IIWLSServiceInspectionAttachmentCollectionBase)((IIWLSServiceInspectionAttachmentCollection)component)).Inspection = _iWLSServiceInspectionBaseData.INSPKEY;
 				}
@@ -1133,7 +1133,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.InspectionSchedule", "InspectionSchedule", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IInspectionScheduleBase)((IInspectionSchedule)component)).InspectionScheduleKey = _iWLSServiceInspectionBaseData.INSPSCHEDKEY;
 					}
@@ -1202,7 +1202,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.AssetSource", "InspectionSource", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IComponentCode)((IAssetSource)component)).Code = _iWLSServiceInspectionBaseData.INSPSOURCE;
 					}
@@ -1271,7 +1271,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionType", "InspectionType", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IIWLSServiceInspectionTypeBase)((IIWLSServiceInspectionType)component)).InspectionTypeKey = _iWLSServiceInspectionBaseData.INSPTYPEKEY;
 					}
@@ -1325,7 +1325,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent component = null;
 				Result res = GetChild("Welririx.AssetManagement.IndWaste.IWLSServiceInspectionObservationCollection", "Observations", ref component);
-				if (res[0].Code == (int)ResultSeverity.Success)
+				if (res[0].Code == 30)
 				{
 					((IIWLSServiceInspectionObservationCollectionBase)((IIWLSServiceInspectionObservationCollection)component)).InspectionKey = _iWLSServiceInspectionBaseData.INSPKEY;
 				}
@@ -1405,7 +1405,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.Planning.Plan", "PlanKey", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IPlanBase)((IPlan)component)).PlanKey = _iWLSServiceInspectionBaseData.PLANKEY;
 					}
@@ -1474,7 +1474,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.AssetPriority", "Priority", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IComponentCode)((IAssetPriority)component)).Code = _iWLSServiceInspectionBaseData.PRIORITY;
 					}
@@ -1543,7 +1543,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.AssetProblem", "Problem", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IComponentCode)((IAssetProblem)component)).Code = _iWLSServiceInspectionBaseData.PROBLEM;
 					}
@@ -1612,7 +1612,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.AssetProject", "Project", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IComponentCode)((IAssetProject)component)).Code = _iWLSServiceInspectionBaseData.PROJECT;
 					}
@@ -1725,7 +1725,7 @@ namespace Welririx.AssetManagement.IndWaste
 				
 							res = GetChild("Welririx.AssetManagement.AssetResponsibility", "Responsibility", ref component);
 							
-					if (res[0].Code == (int)ResultSeverity.Success)
+					if (res[0].Code == 30)
 					{
 						((IComponentCode)((IAssetResponsibility)component)).Code = _iWLSServiceInspectionBaseData.RESPONSIBILITY;
 					}
@@ -1779,7 +1779,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent component = null;
 				Result res = GetChild("Welririx.AssetManagement.IndWaste.IWLSInspectionSampleUnitCollection", "SampleUnits", ref component);
-				if (res[0].Code == (int)ResultSeverity.Success)
+				if (res[0].Code == 30)
 				{
 					((IIWLSInspectionSampleUnitCollectionBase)((IIWLSInspectionSampleUnitCollection)component)).InspectionKey = _iWLSServiceInspectionBaseData.INSPKEY;
 				}

@@ -112,5 +112,127 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(old.Delete());
             Assert.False(old.CheckInDatabase().IsSuccess);
         }
-    }
+    
+        private static IndWasteLiftStation NewStation()
+        {
+            foreach (IComponentCode code in new IComponentCode[] { new IndWasteDistrict { Code = "N" }, new IndWasteArea { Code = "A1" }, new IndWasteOwnership { Code = "CITY" } })
+            {
+                code.Description = code.Code;
+                Ok(code.Add());
+            }
+            IndWasteLiftStation station = New<IndWasteLiftStation>();
+            station.District = new IndWasteDistrict { Code = "N" };
+            station.Area = new IndWasteArea { Code = "A1" };
+            station.Ownership = new IndWasteOwnership { Code = "CITY" };
+            Ok(station.Add());
+            return station;
+        }
+
+        private static IWLSServiceInspection NewInspection(IndWasteLiftStation station, int typeKey)
+        {
+            IWLSServiceInspection inspection = New<IWLSServiceInspection>();
+            inspection.Asset = new Asset { AssetKey = station.AssetKey };
+            IWLSServiceInspectionType type = New<IWLSServiceInspectionType>();
+            type.InspectionTypeKey = typeKey;
+            type.LoadByKey();
+            inspection.InspectionType = type;
+            inspection.ReferenceNumber = "R-1";
+            return inspection;
+        }
+
+        private static AssetInspection AssetInspectionOf(IWLSServiceInspection inspection)
+        {
+            AssetInspection found = new AssetInspection();
+            found.InspectionNumber = inspection.InspectionNumber;
+            found.AssetType = inspection.Asset.AssetType;
+            found.Source = AssetInspectionSource.IndWasteLSInspection;
+            found.Asset.AssetKey = inspection.Asset.AssetKey;
+            return found.LoadByID().IsSuccess ? found : null;
+        }
+
+        private static IWLSServiceInspection LoadInspection(int key)
+        {
+            IWLSServiceInspection inspection = New<IWLSServiceInspection>();
+            inspection.InspectionNumber = key;
+            return inspection.LoadByKey().IsSuccess ? inspection : null;
+        }
+
+        [Fact]
+        public void RecordLiftStationServiceInspections()
+        {
+            IndWasteLiftStation station = NewStation();
+            Ok(NewType(10, "PUMP").Add());
+            IWLSServiceInspectionTypeObservation definition = New<IWLSServiceInspectionTypeObservation>();
+            definition.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
+            definition.ObservationCode = "LEAK";
+            Ok(definition.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION" };
+            Ok(index.Add());
+            IWLSServiceInspectionTypeIndex typeIndex = New<IWLSServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+
+            IWLSServiceInspection inspection = NewInspection(station, 10);
+            Ok(inspection.Add());
+            int key = inspection.InspectionNumber;
+            Assert.Equal(InspectionObservation.FirstObservation, inspection.ObservationSetting);
+            Assert.Equal("R-1", AssetInspectionOf(inspection).ReferenceNumber);
+
+            IWLSInspectionSampleUnit unit = New<IWLSInspectionSampleUnit>();
+            unit.InspectionKey = inspection;
+            unit.SampleUnitNumber = "U1";
+            Ok(unit.Add());
+            IWLSServiceInspectionObservation observation = New<IWLSServiceInspectionObservation>();
+            observation.InspectionKey = inspection;
+            observation.ObservationDefinition = definition;
+            observation.SampleUnit = unit;
+            observation.Comments = "Seal leaks";
+            Ok(observation.Add());
+            Welririx.Core.Attachments.Attachment file = new Welririx.Core.Attachments.Attachment { FileName = "leak.jpg" };
+            Ok(file.Add());
+            IWLSInspectionObsAttachment obsAttachment = New<IWLSInspectionObsAttachment>();
+            obsAttachment.Observation = observation;
+            obsAttachment.Attachment = file;
+            Ok(obsAttachment.Add());
+            IWLSServiceInspectionAttachment attachment = New<IWLSServiceInspectionAttachment>();
+            attachment.Inspection = inspection;
+            attachment.Attachment = file;
+            Ok(attachment.Add());
+
+            IWLSComponentType pump = New<IWLSComponentType>();
+            pump.Code = "PUMP1";
+            pump.Description = "Pump";
+            Ok(pump.Add());
+            IWLSLinkComponent link = New<IWLSLinkComponent>();
+            link.Asset = new Asset { AssetKey = station.AssetKey };
+            link.ComponentType = pump;
+            Ok(link.Add());
+            IWLSIndexHistory history = New<IWLSIndexHistory>();
+            history.Asset = new Asset { AssetKey = station.AssetKey };
+            history.Index = index;
+            history.Inspection = key;
+            history.IndexValue = 7.5;
+            Ok(history.Add());
+
+            IWLSServiceInspection loaded = LoadInspection(key);
+            IWLSServiceInspectionObservation loadedObservation = (IWLSServiceInspectionObservation)loaded.Observations[0];
+            Assert.Equal("Seal leaks", loadedObservation.Comments);
+            Assert.Equal(1, loadedObservation.InspectionAttachments.Count);
+            Assert.Equal(new[] { "U1" }, loaded.SampleUnits.Cast<IWLSInspectionSampleUnit>().Select(u => u.SampleUnitNumber));
+            Assert.Equal(1, loaded.InspectionAttachments.Count);
+            Hashtable observations, indexes;
+            Ok(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations));
+            Assert.Equal(new object[] { "LEAK" }, observations.Values.Cast<object>().ToArray());
+            Ok(New<IWLSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(10, out indexes));
+            Assert.Equal(new object[] { "CONDITION" }, indexes.Values.Cast<object>().ToArray());
+
+            loaded.ReferenceNumber = "R-2";
+            Ok(loaded.Update());
+            Assert.Equal("R-2", AssetInspectionOf(loaded).ReferenceNumber);
+            Ok(loaded.Delete());
+            Assert.Null(LoadInspection(key));
+            Assert.Null(AssetInspectionOf(loaded));
+        }
+}
 }
