@@ -174,9 +174,11 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(typeIndex.Add());
 
             IWLSServiceInspection inspection = NewInspection(station, 10);
+            inspection.UsesComponents = false;
             Ok(inspection.Add());
             int key = inspection.InspectionNumber;
             Assert.Equal(InspectionObservation.FirstObservation, inspection.ObservationSetting);
+            Assert.True(inspection.UsesComponents);
             Assert.Equal("R-1", AssetInspectionOf(inspection).ReferenceNumber);
 
             IWLSInspectionSampleUnit unit = New<IWLSInspectionSampleUnit>();
@@ -216,6 +218,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(history.Add());
 
             IWLSServiceInspection loaded = LoadInspection(key);
+            Assert.Equal(new[] { station.AssetKey, 10 }, new[] { loaded.Asset.AssetKey, loaded.InspectionType.InspectionTypeKey });
             IWLSServiceInspectionObservation loadedObservation = (IWLSServiceInspectionObservation)loaded.Observations[0];
             Assert.Equal("Seal leaks", loadedObservation.Comments);
             Assert.Equal(1, loadedObservation.InspectionAttachments.Count);
@@ -233,6 +236,85 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(loaded.Delete());
             Assert.Null(LoadInspection(key));
             Assert.Null(AssetInspectionOf(loaded));
+        }
+
+        [Fact]
+        public void ExcludingExpiredTypesKeepsThoseThatExpireTodayOrLaterOrNever()
+        {
+            DateTime?[] expiries = { null, DateTime.Today.AddDays(-1), DateTime.Today, DateTime.Today.AddDays(30) };
+            for (int i = 0; i < expiries.Length; i++)
+            {
+                IWLSServiceInspectionType type = NewType(20 + i, "T" + i);
+                if (expiries[i].HasValue)
+                    type.ExpireDate = expiries[i].Value;
+                Ok(type.Add());
+            }
+            Hashtable all, current;
+            Ok(New<IWLSServiceInspectionTypeCollection>().GetServiceInspTypes(false, out all));
+            Ok(New<IWLSServiceInspectionTypeCollection>().GetServiceInspTypes(true, out current));
+            Assert.Equal(new[] { 20, 21, 22, 23 }, all.Keys.Cast<int>().OrderBy(k => k));
+            Assert.Equal(new[] { 20, 22, 23 }, current.Keys.Cast<int>().OrderBy(k => k));
+        }
+
+        [Fact]
+        public void LookupsOfATypeWithNothingUnderItFindNoData()
+        {
+            Ok(NewType(10, "PUMP").Add());
+            Hashtable observations, indexes, degrees;
+            Assert.True(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations).IsNoDataFound);
+            Assert.True(New<IWLSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(10, out indexes).IsNoDataFound);
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWLSServiceInspectionTypeObSeverity.ObservationDefinitionKey", 42));
+            Assert.True(New<IWLSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees).IsNoDataFound);
+            Assert.Empty(observations);
+            Assert.Empty(indexes);
+            Assert.Empty(degrees);
+        }
+
+        [Fact]
+        public void WhatHangsUnderATypeNeedsTheTypeAndItsOwnCode()
+        {
+            IWLSServiceInspectionTypeObservation orphan = New<IWLSServiceInspectionTypeObservation>();
+            orphan.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 99 };
+            orphan.ObservationCode = "LEAK";
+            Assert.False(orphan.Add().IsSuccess);
+
+            Ok(NewType(10, "PUMP").Add());
+            IWLSServiceInspectionTypeObservation noCode = New<IWLSServiceInspectionTypeObservation>();
+            noCode.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
+            Result noCodeResult = noCode.Add();
+            Assert.True(noCodeResult.Entries.Any(e => e.Code == 8246002), noCodeResult.ToString());
+
+            IWLSServiceInspectionTypeObSeverity severity = New<IWLSServiceInspectionTypeObSeverity>();
+            severity.ObservationDefinitionKey = new IWLSServiceInspectionTypeObservation { ObservationDefinitionKey = 77 };
+            severity.ObservationSeverity = "HIGH";
+            Assert.False(severity.Add().IsSuccess);
+            Assert.Empty(New<IWLSServiceInspectionTypeObSeverityCollection>().Cast<object>());
+        }
+
+        [Fact]
+        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothing()
+        {
+            IndWasteLiftStation station = NewStation();
+            Result result = NewInspection(station, 99).Add();
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.Code == 138985953831081L);
+            Assert.Equal(0, New<IWLSServiceInspectionCollection>().Count);
+            Assert.Equal(0, SqliteStore.SelectRows(new AssetInspection().SchemaTable, new System.Collections.Generic.Dictionary<string, object>()).Count);
+        }
+
+        [Fact]
+        public void ANewDetailLineGoesAfterTheLinesThatAreThere()
+        {
+            int[] orders = new int[3];
+            for (int i = 0; i < orders.Length; i++)
+            {
+                IWLSServiceInspectionDetail detail = New<IWLSServiceInspectionDetail>();
+                Ok(detail.SetDataValue("TITLE", "Line " + i));
+                Ok(detail.Add());
+                orders[i] = detail.DisplayOrder;
+            }
+            Assert.Equal(new[] { NullDefault.IntDefault, 2, 3 }, orders);
         }
 }
 }

@@ -104,7 +104,9 @@ namespace Welririx.Core.Business
 
         public bool IsNull(string name)
         {
-            return UnderlyingDataStore != null && UnderlyingDataStore.IsNull(name);
+            // A column still at its null default is null too (it is written as NULL): a new component's unset columns.
+            return UnderlyingDataStore != null
+                && (UnderlyingDataStore.IsNull(name) || NullDefault.IsEmptyValue(UnderlyingDataStore.GetValue(name)));
         }
 
         public virtual void SetDefaultValues()
