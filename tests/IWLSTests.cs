@@ -1,21 +1,21 @@
 using System;
 using System.Collections;
+using System.Collections.Generic;
 using System.Linq;
-using Welririx.AssetManagement;
 using Welririx.Core;
+using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Xunit;
 
 namespace Welririx.AssetManagement.IndWaste.Tests
 {
+    /// <summary>The jobs of the lift station inspections (IWLS): define inspection types, record service inspections.</summary>
     public class IWLSTests : TestDatabase
     {
-        private const string Moniker = "Welririx.AssetManagement.IndWaste.";
-
         private static T New<T>() where T : class
         {
-            return (T)ServerApplication.NewComponent(Moniker + typeof(T).Name, null, null);
+            return (T)ServerApplication.NewComponent("Welririx.AssetManagement.IndWaste." + typeof(T).Name, null, null);
         }
 
         private static void Ok(Result result)
@@ -23,97 +23,101 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.True(result.IsSuccess, result.ToString());
         }
 
-        private static IWLSServiceInspectionType NewType(int key, string code)
+        private static IWLSServiceInspectionType Type(int key)
+        {
+            IWLSServiceInspectionType type = New<IWLSServiceInspectionType>();
+            type.InspectionTypeKey = key;
+            type.LoadByKey();
+            return type;
+        }
+
+        private static void AddType(int key, string code, DateTime? expires = null)
         {
             IWLSServiceInspectionType type = New<IWLSServiceInspectionType>();
             type.InspectionTypeKey = key;
             type.InspectionType = code;
-            type.Description = "Type " + code;
             type.ObservationSetting = InspectionObservation.FirstObservation;
             type.UsesComponents = true;
-            return type;
+            if (expires.HasValue)
+                type.ExpireDate = expires.Value;
+            Ok(type.Add());
+        }
+
+        /// <summary>Adds an observation definition "LEAK" to the type, and an index "CONDITION" (key 5).</summary>
+        private static IWLSServiceInspectionTypeObservation AddObservationAndIndex(int typeKey)
+        {
+            IWLSServiceInspectionTypeObservation observation = New<IWLSServiceInspectionTypeObservation>();
+            observation.InspectionType = Type(typeKey);
+            observation.ObservationCode = "LEAK";
+            Ok(observation.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION" };
+            Ok(index.Add());
+            IWLSServiceInspectionTypeIndex typeIndex = New<IWLSServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = Type(typeKey);
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+            return observation;
+        }
+
+        private static IWLSComponentType AddComponentType()
+        {
+            IWLSComponentType pump = New<IWLSComponentType>();
+            pump.Code = "PUMP1";
+            pump.Description = "Pump";
+            Ok(pump.Add());
+            return pump;
         }
 
         [Fact]
         public void DefineLiftStationInspectionTypes()
         {
-            Ok(NewType(10, "PUMP").Add());
-            IWLSServiceInspectionType expired = NewType(11, "OLD");
-            expired.ExpireDate = DateTime.Today.AddDays(-1);
-            Ok(expired.Add());
-
-            IWLSServiceInspectionTypeObservation observation = New<IWLSServiceInspectionTypeObservation>();
-            observation.InspectionType = NewType(10, "PUMP");
-            observation.ObservationCode = "LEAK";
-            Ok(observation.Add());
-            int obKey = observation.ObservationDefinitionKey;
-
+            AddType(10, "PUMP");
+            AddType(11, "OLD", DateTime.Today.AddDays(-1));
+            AddType(12, "TODAY", DateTime.Today);
+            IWLSServiceInspectionTypeObservation observation = AddObservationAndIndex(10);
             IWLSServiceInspectionTypeObSeverity severity = New<IWLSServiceInspectionTypeObSeverity>();
             severity.ObservationDefinitionKey = observation;
             severity.ObservationSeverity = "HIGH";
             Ok(severity.Add());
-
-            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION" };
-            Ok(index.Add());
-            IWLSServiceInspectionTypeIndex typeIndex = New<IWLSServiceInspectionTypeIndex>();
-            typeIndex.InspectionType = NewType(10, "PUMP");
-            typeIndex.Index = index;
-            Ok(typeIndex.Add());
-
             IWLSServiceInspectionDetail detail = New<IWLSServiceInspectionDetail>();
             Ok(detail.SetDataValue("TITLE", "Wet well"));
             Ok(detail.Add());
             IWLSServiceInspectionTypeDetail typeDetail = New<IWLSServiceInspectionTypeDetail>();
-            typeDetail.InspTypeKey = NewType(10, "PUMP");
+            typeDetail.InspTypeKey = Type(10);
             typeDetail.ServiceInspDetailKey = detail;
             Ok(typeDetail.Add());
-
-            IWLSComponentType pump = New<IWLSComponentType>();
-            pump.Code = "PUMP1";
-            pump.Description = "Pump";
-            Ok(pump.Add());
             IWLSServiceInspectionTypeComp typeComp = New<IWLSServiceInspectionTypeComp>();
-            typeComp.InspectionType = NewType(10, "PUMP");
-            typeComp.ComponentType = pump;
+            typeComp.InspectionType = Type(10);
+            typeComp.ComponentType = AddComponentType();
             Ok(typeComp.Add());
 
-            IWLSServiceInspectionType loaded = New<IWLSServiceInspectionType>();
-            loaded.InspectionTypeKey = 10;
-            Ok(loaded.LoadByKey());
-            Assert.Equal(InspectionObservation.FirstObservation, loaded.ObservationSetting);
-            Assert.True(loaded.UsesComponents);
-            Assert.Equal(new[] { obKey }, loaded.ObservationDefinitions.Cast<IWLSServiceInspectionTypeObservation>().Select(o => o.ObservationDefinitionKey));
-            Assert.Equal(new[] { "HIGH" }, ((IWLSServiceInspectionTypeObservation)loaded.ObservationDefinitions[0]).ObservationDegrees.Cast<IWLSServiceInspectionTypeObSeverity>().Select(d => d.ObservationSeverity));
-            Assert.Equal(1, loaded.ServiceInspectionTypeIndexType.Count);
-            Assert.Equal(1, loaded.ServiceInspTypeDetailLinkType.Count);
-            Assert.Equal(1, loaded.ServiceInspectionTypeComp.Count);
+            IWLSServiceInspectionType pump = Type(10);
+            Assert.Equal(InspectionObservation.FirstObservation, pump.ObservationSetting);
+            Assert.True(pump.UsesComponents);
+            IWLSServiceInspectionTypeObservation definition = (IWLSServiceInspectionTypeObservation)pump.ObservationDefinitions.Cast<object>().Single();
+            Assert.Equal("HIGH", ((IWLSServiceInspectionTypeObSeverity)definition.ObservationDegrees[0]).ObservationSeverity);
+            Assert.Equal(new[] { 1, 1, 1 }, new[] { pump.ServiceInspectionTypeIndexType.Count, pump.ServiceInspTypeDetailLinkType.Count, pump.ServiceInspectionTypeComp.Count });
 
             IWLSServiceInspectionTypeCollection types = New<IWLSServiceInspectionTypeCollection>();
             Ok(types.GetServiceInspTypes());
-            Assert.Equal(2, types.Count);
+            Assert.Equal(3, types.Count);
             Hashtable current;
             Ok(types.GetServiceInspTypes(true, out current));
-            Assert.Equal(new object[] { "PUMP" }, current.Values.Cast<object>().ToArray());
-
+            Assert.Equal(new[] { 10, 12 }, current.Keys.Cast<int>().OrderBy(k => k));
             DBOperativeCollection where = new DBOperativeCollection();
-            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWLSServiceInspectionTypeObSeverity.ObservationDefinitionKey", obKey));
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWLSServiceInspectionTypeObSeverity.ObservationDefinitionKey", definition.ObservationDefinitionKey));
             Hashtable degrees;
             Ok(New<IWLSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees));
-            Assert.Equal(new object[] { "HIGH" }, degrees.Values.Cast<object>().ToArray());
+            Assert.Equal(new object[] { "HIGH" }, degrees.Values.Cast<object>());
 
-            loaded.Description = "Pump station";
-            Ok(loaded.Update());
-            IWLSServiceInspectionType again = New<IWLSServiceInspectionType>();
-            again.InspectionTypeKey = 10;
-            Ok(again.LoadByKey());
-            Assert.Equal("Pump station", again.Description);
-            IWLSServiceInspectionType old = New<IWLSServiceInspectionType>();
-            old.InspectionTypeKey = 11;
-            Ok(old.Delete());
-            Assert.False(old.CheckInDatabase().IsSuccess);
+            pump.InspectionType = "PUMPS";
+            Ok(pump.Update());
+            Assert.Equal("PUMPS", Type(10).InspectionType);
+            Ok(Type(11).Delete());
+            Assert.False(Type(11).IsLoaded);
         }
-    
-        private static IndWasteLiftStation NewStation()
+
+        private static IndWasteLiftStation AddStation()
         {
             foreach (IComponentCode code in new IComponentCode[] { new IndWasteDistrict { Code = "N" }, new IndWasteArea { Code = "A1" }, new IndWasteOwnership { Code = "CITY" } })
             {
@@ -132,14 +136,19 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         {
             IWLSServiceInspection inspection = New<IWLSServiceInspection>();
             inspection.Asset = new Asset { AssetKey = station.AssetKey };
-            IWLSServiceInspectionType type = New<IWLSServiceInspectionType>();
-            type.InspectionTypeKey = typeKey;
-            type.LoadByKey();
-            inspection.InspectionType = type;
+            inspection.InspectionType = Type(typeKey);
             inspection.ReferenceNumber = "R-1";
             return inspection;
         }
 
+        private static IWLSServiceInspection Inspection(int key)
+        {
+            IWLSServiceInspection inspection = New<IWLSServiceInspection>();
+            inspection.InspectionNumber = key;
+            return inspection.LoadByKey().IsSuccess ? inspection : null;
+        }
+
+        /// <summary>The asset inspection kept with a service inspection, found the way the service inspection finds it.</summary>
         private static AssetInspection AssetInspectionOf(IWLSServiceInspection inspection)
         {
             AssetInspection found = new AssetInspection();
@@ -150,35 +159,18 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             return found.LoadByID().IsSuccess ? found : null;
         }
 
-        private static IWLSServiceInspection LoadInspection(int key)
-        {
-            IWLSServiceInspection inspection = New<IWLSServiceInspection>();
-            inspection.InspectionNumber = key;
-            return inspection.LoadByKey().IsSuccess ? inspection : null;
-        }
-
         [Fact]
         public void RecordLiftStationServiceInspections()
         {
-            IndWasteLiftStation station = NewStation();
-            Ok(NewType(10, "PUMP").Add());
-            IWLSServiceInspectionTypeObservation definition = New<IWLSServiceInspectionTypeObservation>();
-            definition.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
-            definition.ObservationCode = "LEAK";
-            Ok(definition.Add());
-            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION" };
-            Ok(index.Add());
-            IWLSServiceInspectionTypeIndex typeIndex = New<IWLSServiceInspectionTypeIndex>();
-            typeIndex.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
-            typeIndex.Index = index;
-            Ok(typeIndex.Add());
+            IndWasteLiftStation station = AddStation();
+            AddType(10, "PUMP");
+            IWLSServiceInspectionTypeObservation definition = AddObservationAndIndex(10);
 
             IWLSServiceInspection inspection = NewInspection(station, 10);
             inspection.UsesComponents = false;
             Ok(inspection.Add());
             int key = inspection.InspectionNumber;
-            Assert.Equal(InspectionObservation.FirstObservation, inspection.ObservationSetting);
-            Assert.True(inspection.UsesComponents);
+            Assert.Equal(new object[] { InspectionObservation.FirstObservation, true }, new object[] { inspection.ObservationSetting, inspection.UsesComponents });
             Assert.Equal("R-1", AssetInspectionOf(inspection).ReferenceNumber);
 
             IWLSInspectionSampleUnit unit = New<IWLSInspectionSampleUnit>();
@@ -191,130 +183,108 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             observation.SampleUnit = unit;
             observation.Comments = "Seal leaks";
             Ok(observation.Add());
-            Welririx.Core.Attachments.Attachment file = new Welririx.Core.Attachments.Attachment { FileName = "leak.jpg" };
+            Attachment file = new Attachment { FileName = "leak.jpg" };
             Ok(file.Add());
-            IWLSInspectionObsAttachment obsAttachment = New<IWLSInspectionObsAttachment>();
-            obsAttachment.Observation = observation;
-            obsAttachment.Attachment = file;
-            Ok(obsAttachment.Add());
-            IWLSServiceInspectionAttachment attachment = New<IWLSServiceInspectionAttachment>();
-            attachment.Inspection = inspection;
-            attachment.Attachment = file;
-            Ok(attachment.Add());
-
-            IWLSComponentType pump = New<IWLSComponentType>();
-            pump.Code = "PUMP1";
-            pump.Description = "Pump";
-            Ok(pump.Add());
+            IWLSInspectionObsAttachment observationFile = New<IWLSInspectionObsAttachment>();
+            observationFile.Observation = observation;
+            observationFile.Attachment = file;
+            Ok(observationFile.Add());
+            IWLSServiceInspectionAttachment inspectionFile = New<IWLSServiceInspectionAttachment>();
+            inspectionFile.Inspection = inspection;
+            inspectionFile.Attachment = file;
+            Ok(inspectionFile.Add());
+            IWLSServiceInspectionDetail detail = New<IWLSServiceInspectionDetail>();
+            Ok(detail.SetDataValue("TITLE", "Wet well"));
+            Ok(detail.Add());
             IWLSLinkComponent link = New<IWLSLinkComponent>();
             link.Asset = new Asset { AssetKey = station.AssetKey };
-            link.ComponentType = pump;
+            link.ComponentType = AddComponentType();
             Ok(link.Add());
             IWLSIndexHistory history = New<IWLSIndexHistory>();
             history.Asset = new Asset { AssetKey = station.AssetKey };
-            history.Index = index;
+            history.Index = new AssetInspectionIndex { InspectionIndexKey = 5 };
             history.Inspection = key;
             history.IndexValue = 7.5;
             Ok(history.Add());
 
-            IWLSServiceInspection loaded = LoadInspection(key);
+            IWLSServiceInspection loaded = Inspection(key);
             Assert.Equal(new[] { station.AssetKey, 10 }, new[] { loaded.Asset.AssetKey, loaded.InspectionType.InspectionTypeKey });
-            IWLSServiceInspectionObservation loadedObservation = (IWLSServiceInspectionObservation)loaded.Observations[0];
+            IWLSServiceInspectionObservation loadedObservation = (IWLSServiceInspectionObservation)loaded.Observations.Cast<object>().Single();
             Assert.Equal("Seal leaks", loadedObservation.Comments);
-            Assert.Equal(1, loadedObservation.InspectionAttachments.Count);
-            Assert.Equal(new[] { "U1" }, loaded.SampleUnits.Cast<IWLSInspectionSampleUnit>().Select(u => u.SampleUnitNumber));
-            Assert.Equal(1, loaded.InspectionAttachments.Count);
+            Assert.Equal(new[] { 1, 1 }, new[] { loadedObservation.InspectionAttachments.Count, loaded.InspectionAttachments.Count });
+            Assert.Equal("U1", ((IWLSInspectionSampleUnit)loaded.SampleUnits.Cast<object>().Single()).SampleUnitNumber);
+            Assert.Equal("Wet well", New<IWLSServiceInspectionDetailCollection>().Cast<IComponent>().Single().GetDataValue("TITLE"));
+            Assert.Equal(7.5, ((IWLSIndexHistory)new IWLSIndexHistoryCollection { Inspection = key }.Cast<object>().Single()).IndexValue);
+            Assert.Equal(1, new IWLSLinkComponentCollection().Count);
             Hashtable observations, indexes;
             Ok(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations));
-            Assert.Equal(new object[] { "LEAK" }, observations.Values.Cast<object>().ToArray());
+            Assert.Equal(new object[] { "LEAK" }, observations.Values.Cast<object>());
             Ok(New<IWLSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(10, out indexes));
-            Assert.Equal(new object[] { "CONDITION" }, indexes.Values.Cast<object>().ToArray());
+            Assert.Equal(new object[] { "CONDITION" }, indexes.Values.Cast<object>());
 
             loaded.ReferenceNumber = "R-2";
             Ok(loaded.Update());
-            Assert.Equal("R-2", AssetInspectionOf(loaded).ReferenceNumber);
+            Assert.Equal("R-2", AssetInspectionOf(Inspection(key)).ReferenceNumber);
             Ok(loaded.Delete());
-            Assert.Null(LoadInspection(key));
+            Assert.Null(Inspection(key));
             Assert.Null(AssetInspectionOf(loaded));
         }
 
         [Fact]
-        public void ExcludingExpiredTypesKeepsThoseThatExpireTodayOrLaterOrNever()
+        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothing()
         {
-            DateTime?[] expiries = { null, DateTime.Today.AddDays(-1), DateTime.Today, DateTime.Today.AddDays(30) };
-            for (int i = 0; i < expiries.Length; i++)
-            {
-                IWLSServiceInspectionType type = NewType(20 + i, "T" + i);
-                if (expiries[i].HasValue)
-                    type.ExpireDate = expiries[i].Value;
-                Ok(type.Add());
-            }
-            Hashtable all, current;
-            Ok(New<IWLSServiceInspectionTypeCollection>().GetServiceInspTypes(false, out all));
-            Ok(New<IWLSServiceInspectionTypeCollection>().GetServiceInspTypes(true, out current));
-            Assert.Equal(new[] { 20, 21, 22, 23 }, all.Keys.Cast<int>().OrderBy(k => k));
-            Assert.Equal(new[] { 20, 22, 23 }, current.Keys.Cast<int>().OrderBy(k => k));
-        }
-
-        [Fact]
-        public void LookupsOfATypeWithNothingUnderItFindNoData()
-        {
-            Ok(NewType(10, "PUMP").Add());
-            Hashtable observations, indexes, degrees;
-            Assert.True(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations).IsNoDataFound);
-            Assert.True(New<IWLSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(10, out indexes).IsNoDataFound);
-            DBOperativeCollection where = new DBOperativeCollection();
-            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWLSServiceInspectionTypeObSeverity.ObservationDefinitionKey", 42));
-            Assert.True(New<IWLSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees).IsNoDataFound);
-            Assert.Empty(observations);
-            Assert.Empty(indexes);
-            Assert.Empty(degrees);
+            Result result = NewInspection(AddStation(), 99).Add();
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.Code == 138985953831081L);
+            Assert.Equal(0, New<IWLSServiceInspectionCollection>().Count);
+            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new Dictionary<string, object>()));
         }
 
         [Fact]
         public void WhatHangsUnderATypeNeedsTheTypeAndItsOwnCode()
         {
             IWLSServiceInspectionTypeObservation orphan = New<IWLSServiceInspectionTypeObservation>();
-            orphan.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 99 };
+            orphan.InspectionType = Type(99);
             orphan.ObservationCode = "LEAK";
-            Assert.False(orphan.Add().IsSuccess);
+            Assert.Contains(orphan.Add().Entries, e => e.Code == 8246001);
 
-            Ok(NewType(10, "PUMP").Add());
+            AddType(10, "PUMP");
             IWLSServiceInspectionTypeObservation noCode = New<IWLSServiceInspectionTypeObservation>();
-            noCode.InspectionType = new IWLSServiceInspectionType { InspectionTypeKey = 10 };
-            Result noCodeResult = noCode.Add();
-            Assert.True(noCodeResult.Entries.Any(e => e.Code == 8246002), noCodeResult.ToString());
+            noCode.InspectionType = Type(10);
+            Assert.Contains(noCode.Add().Entries, e => e.Code == 8246002);
 
             IWLSServiceInspectionTypeObSeverity severity = New<IWLSServiceInspectionTypeObSeverity>();
             severity.ObservationDefinitionKey = new IWLSServiceInspectionTypeObservation { ObservationDefinitionKey = 77 };
             severity.ObservationSeverity = "HIGH";
             Assert.False(severity.Add().IsSuccess);
-            Assert.Empty(New<IWLSServiceInspectionTypeObSeverityCollection>().Cast<object>());
+            Assert.Equal(0, New<IWLSServiceInspectionTypeObservationCollection>().Count + New<IWLSServiceInspectionTypeObSeverityCollection>().Count);
         }
 
         [Fact]
-        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothing()
+        public void LookupsOfATypeWithNothingUnderItFindNoData()
         {
-            IndWasteLiftStation station = NewStation();
-            Result result = NewInspection(station, 99).Add();
-            Assert.False(result.IsSuccess);
-            Assert.Contains(result.Entries, e => e.Code == 138985953831081L);
-            Assert.Equal(0, New<IWLSServiceInspectionCollection>().Count);
-            Assert.Equal(0, SqliteStore.SelectRows(new AssetInspection().SchemaTable, new System.Collections.Generic.Dictionary<string, object>()).Count);
+            AddType(10, "PUMP");
+            Hashtable observations, indexes, degrees;
+            Assert.True(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations).IsNoDataFound);
+            Assert.True(New<IWLSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(10, out indexes).IsNoDataFound);
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWLSServiceInspectionTypeObSeverity.ObservationDefinitionKey", 42));
+            Assert.True(New<IWLSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees).IsNoDataFound);
+            Assert.Equal(0, observations.Count + indexes.Count + degrees.Count);
         }
 
         [Fact]
         public void ANewDetailLineGoesAfterTheLinesThatAreThere()
         {
-            int[] orders = new int[3];
-            for (int i = 0; i < orders.Length; i++)
+            List<int> orders = new List<int>();
+            for (int i = 0; i < 3; i++)
             {
                 IWLSServiceInspectionDetail detail = New<IWLSServiceInspectionDetail>();
-                Ok(detail.SetDataValue("TITLE", "Line " + i));
                 Ok(detail.Add());
-                orders[i] = detail.DisplayOrder;
+                orders.Add(detail.DisplayOrder);
             }
+            // The first line finds no lines (no data found) and keeps the order it was given: none.
             Assert.Equal(new[] { NullDefault.IntDefault, 2, 3 }, orders);
         }
-}
+    }
 }
