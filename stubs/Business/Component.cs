@@ -8,9 +8,10 @@ using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
 {
-    public partial interface IReadOnlyComponent
+    public interface IReadOnlyComponent
     {
         bool IsLoaded { get; }
+        bool IsEffective { get; }
         object GetDataValue(string name);
     }
 
@@ -37,10 +38,9 @@ namespace Welririx.Core.Business
         Result SetDataValue(string name, object value);
         Result LoadByKey();
         Result CheckInDatabase();
-        bool IsEffective { get; }
         string SystemLicense { get; }
         IComponentData UnderlyingDataStore { get; }
-        object UserInfo { get; set; }
+        UserInfo UserInfo { get; set; }
         bool AutoLoad { get; set; }
         void SetDefaultValues();
     }
@@ -95,18 +95,18 @@ namespace Welririx.Core.Business
         /// <summary>Whether reading a field loads the row first (set on children that the component creates).</summary>
         public bool AutoLoad { get; set; }
 
-        public object UserInfo { get; set; }
+        public UserInfo UserInfo { get; set; }
 
         public bool IsDirty(string name)
         {
             return UnderlyingDataStore != null && UnderlyingDataStore.IsDirty(name);
         }
 
+        /// <summary>True where the column is marked null or holds its null default (which is kept as NULL).</summary>
         public bool IsNull(string name)
         {
-            // A column still at its null default is null too (it is written as NULL): a new component's unset columns.
             return UnderlyingDataStore != null
-                && (UnderlyingDataStore.IsNull(name) || NullDefault.IsEmptyValue(UnderlyingDataStore.GetValue(name)));
+                && (UnderlyingDataStore.IsNull(name) || (UnderlyingDataStore.GetValueType(name) != null && NullDefault.IsEmptyValue(UnderlyingDataStore.GetValue(name))));
         }
 
         public virtual void SetDefaultValues()
