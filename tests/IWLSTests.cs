@@ -156,7 +156,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             found.AssetType = inspection.Asset.AssetType;
             found.Source = AssetInspectionSource.IndWasteLSInspection;
             found.Asset.AssetKey = inspection.Asset.AssetKey;
-            return found.LoadByID().IsSuccess ? found : null;
+            Result result = found.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? found : null;
         }
 
         [Fact]
