@@ -43,14 +43,16 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(type.Add());
         }
 
-        /// <summary>Adds an observation definition "LEAK" to the type, and an index "CONDITION" (key 5).</summary>
+        /// <summary>Adds an observation definition "LEAK" to the type, and an index "CONDITION" (key 5) scored 7 by its handler.</summary>
         private static IWLSServiceInspectionTypeObservation AddObservationAndIndex(int typeKey)
         {
             IWLSServiceInspectionTypeObservation observation = New<IWLSServiceInspectionTypeObservation>();
             observation.InspectionType = Type(typeKey);
             observation.ObservationCode = "LEAK";
             Ok(observation.Add());
-            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION" };
+            SpecificEventHandler handler = new SpecificEventHandler { ClassName = typeof(IndexHandlers).FullName, MethodName = "Score" };
+            Ok(handler.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndexKey = 5, InspectionIndex = "CONDITION", EventHandler = handler };
             Ok(index.Add());
             IWLSServiceInspectionTypeIndex typeIndex = New<IWLSServiceInspectionTypeIndex>();
             typeIndex.InspectionType = Type(typeKey);
@@ -166,6 +168,10 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IndWasteLiftStation station = AddStation();
             AddType(10, "PUMP");
             IWLSServiceInspectionTypeObservation definition = AddObservationAndIndex(10);
+            Result refused = NewInspection(station, 99).Add();
+            Assert.Contains(refused.Entries, e => e.Code == 138985953831081L);
+            Assert.Equal(0, New<IWLSServiceInspectionCollection>().Count);
+            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new Dictionary<string, object>()));
 
             IWLSServiceInspection inspection = NewInspection(station, 10);
             inspection.UsesComponents = false;
@@ -205,8 +211,9 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             history.Asset = new Asset { AssetKey = station.AssetKey };
             history.Index = new AssetInspectionIndex { InspectionIndexKey = 5 };
             history.Inspection = key;
-            history.IndexValue = 7.5;
             Ok(history.Add());
+            history.IndexValue = 1.0;
+            Ok(history.Update());
 
             IWLSServiceInspection loaded = Inspection(key);
             Assert.Equal(new[] { station.AssetKey, 10 }, new[] { loaded.Asset.AssetKey, loaded.InspectionType.InspectionTypeKey });
@@ -215,7 +222,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal(new[] { 1, 1 }, new[] { loadedObservation.InspectionAttachments.Count, loaded.InspectionAttachments.Count });
             Assert.Equal("U1", ((IWLSInspectionSampleUnit)loaded.SampleUnits.Cast<object>().Single()).SampleUnitNumber);
             Assert.Equal("Wet well", New<IWLSServiceInspectionDetailCollection>().Cast<IComponent>().Single().GetDataValue("TITLE"));
-            Assert.Equal(7.5, ((IWLSIndexHistory)new IWLSIndexHistoryCollection { Inspection = key }.Cast<object>().Single()).IndexValue);
+            Assert.Equal(7.0, ((IWLSIndexHistory)new IWLSIndexHistoryCollection { Inspection = key }.Cast<object>().Single()).IndexValue);
             Assert.Equal(1, new IWLSLinkComponentCollection().Count);
             Hashtable observations, indexes;
             Ok(New<IWLSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(10, out observations));
@@ -229,16 +236,6 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(loaded.Delete());
             Assert.Null(Inspection(key));
             Assert.Null(AssetInspectionOf(loaded));
-        }
-
-        [Fact]
-        public void AnInspectionOfATypeThatIsNotThereFailsAndLeavesNothing()
-        {
-            Result result = NewInspection(AddStation(), 99).Add();
-            Assert.False(result.IsSuccess);
-            Assert.Contains(result.Entries, e => e.Code == 138985953831081L);
-            Assert.Equal(0, New<IWLSServiceInspectionCollection>().Count);
-            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new Dictionary<string, object>()));
         }
 
         [Fact]
