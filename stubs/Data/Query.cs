@@ -368,15 +368,6 @@ namespace Welririx.Core.Data
                 if (sql.Length > 0)
                     m_where = " WHERE " + sql;
             }
-            // The root table's null record is not a row to list (as in SqliteStore.SelectRows and collections).
-            SchemaTable root = m_schema.Root;
-            if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
-            {
-                SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
-                m_values.Add(key != null && string.Equals(key.DataType, "I", StringComparison.OrdinalIgnoreCase) ? (object)1L : " ");
-                string notNullRecord = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> $p" + (m_values.Count - 1);
-                m_where = m_where.Length == 0 ? " WHERE " + notNullRecord : " WHERE (" + m_where.Substring(7) + ") AND " + notNullRecord;
-            }
             return Result.Success;
         }
 
