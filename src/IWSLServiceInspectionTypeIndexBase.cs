@@ -378,7 +378,7 @@ namespace Welririx.AssetManagement.IndWaste
         {
             Result m_sResult = Result.Success;
             
-            if (!((Welririx.Core.ResourcePool)oFKRelationships).ContainsKey("FK_IWSLSERVICEINSPTYPENDX_INDE1"))
+            if (!((Welririx.Core.Data.ResourcePool)oFKRelationships).ContainsKey("FK_IWSLSERVICEINSPTYPENDX_INDE1"))
             {
                 Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
                 oRelation.Name = "FK_IWSLSERVICEINSPTYPENDX_INDE";
@@ -389,7 +389,7 @@ namespace Welririx.AssetManagement.IndWaste
                 oRelation.CommonID = "ServiceInspectionTypeIndexes";
                 oFKRelationships.Add("FK_IWSLSERVICEINSPTYPENDX_INDE1", oRelation);
             }
-            if (!((Welririx.Core.ResourcePool)oFKRelationships).ContainsKey("FK_IWSLSERVICEINSPTYPENDX_TYPE1"))
+            if (!((Welririx.Core.Data.ResourcePool)oFKRelationships).ContainsKey("FK_IWSLSERVICEINSPTYPENDX_TYPE1"))
             {
                 Welririx.Core.Data.CRelation oRelation = new Welririx.Core.Data.CRelation();
                 oRelation.Name = "FK_IWSLSERVICEINSPTYPENDX_TYPE";
