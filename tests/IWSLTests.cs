@@ -153,11 +153,11 @@ namespace Welririx.AssetManagement.IndWaste.Tests
 
             IWSLServiceInspectionTypeCollection types = New<IWSLServiceInspectionTypeCollection>();
             Ok(types.GetServiceInspTypes());
-            Assert.Subset(types.Cast<IWSLServiceInspectionType>().Select(t => t.InspectionType).ToHashSet(), new[] { "CCTV", "SMOKE" }.ToHashSet());
+            Assert.Equal(new[] { "CCTV", "SMOKE" }, types.Cast<IWSLServiceInspectionType>().Select(t => t.InspectionType).OrderBy(t => t));
             Hashtable current;
             Ok(types.GetServiceInspTypes(true, out current));
             Assert.Equal("CCTV", current[type.InspectionTypeKey]);
-            Assert.DoesNotContain("SMOKE", current.Values.Cast<object>());
+            Assert.Single(current);
 
             DBOperativeCollection where = new DBOperativeCollection();
             where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWSLServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
