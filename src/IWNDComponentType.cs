@@ -7,8 +7,6 @@ namespace Welririx.AssetManagement.IndWaste {
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Business.Engines;
-    using Welririx.Core.Business.Utilities;
     using Welririx.Core.Data;
     /// <summary>
     /// Provides access to the IWNDComponentType class.

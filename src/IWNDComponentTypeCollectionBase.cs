@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security.Cryptography;
-using Welririx.Core.Serialization;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.Xml.Schema;

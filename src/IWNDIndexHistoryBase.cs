@@ -5,10 +5,6 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
-using Welririx.Core.Server;
-using Welririx.Core.Validation;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {

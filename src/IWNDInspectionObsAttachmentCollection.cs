@@ -3,11 +3,8 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Logging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
-using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,11 +4,7 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Util;
-using Welririx.Core.Util.ComponentData.Logger;
-using Welririx.Core.Util.ComponentData;
 using Welririx.Core.Attributes;
-using Welririx.Core.Prefs;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.ColData;
-using Welririx.Core.Business.ComponentHelpers;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.AssetManagement.IndWaste;

@@ -2,10 +2,7 @@ using System;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Util;
-using Welririx.Core.Util.ComponentData;
 using Welririx.Core.Business;
-using Welririx.Core.Security;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.IndWaste;
 

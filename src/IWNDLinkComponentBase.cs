@@ -1,7 +1,6 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
 using System.Globalization;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;

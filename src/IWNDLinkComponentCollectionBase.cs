@@ -1,16 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste {
-    using Welririx.AssetManagement.Common;
-    using Welririx.AssetManagement.Common.Business;
-    using Welririx.AssetManagement.Common.Data;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.AuditTrail;
-    using Welririx.Core.Data.Command;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Data.Security.Authorization;
-    using Welririx.Core.Data.Sql;
     using System;
     using System.CodeDom.Compiler;
     using System.ComponentModel;

@@ -3,11 +3,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.DataUtils;
-using Welririx.Utility.Security;
-using Welririx.Assets.Utilities;
-using Welririx.Assets.Utilities.Logging;
-using Welririx.Core.PolicyFramework;
 using System.Runtime.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {

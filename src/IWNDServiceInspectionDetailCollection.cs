@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
-using Welririx.AssetManagement.Reports;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[

@@ -7,7 +7,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 
-using Welririx.AssetManagement.Reports;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

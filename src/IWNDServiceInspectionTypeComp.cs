@@ -4,16 +4,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Resource;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.Data.SQL.SQLServer;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Contexts;
-using Welririx.Core.Extensions;
 namespace Welririx.AssetManagement.IndWaste{
 	/// <summary>
 	/// The IWNDServiceInspectionTypeComp business component represents a child link IWNDSERVINSPTYPECOMP in the table schema and provides an insulated API to work with this table.

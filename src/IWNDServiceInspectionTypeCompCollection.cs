@@ -3,16 +3,8 @@ using System.CodeDom.Compiler;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
-using Welririx.Core.Resource;
 using Welririx.Core.Data;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.Data.SQL.SQLServer;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Contexts;
-using Welririx.Core.Extensions;
 
 namespace Welririx.AssetManagement.IndWaste{
 	/// <summary>

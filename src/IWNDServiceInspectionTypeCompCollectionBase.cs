@@ -4,16 +4,9 @@ using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Resource;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.SQL;
-using Welririx.Core.Data.SQL.SQLServer;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Contexts;
 using Welririx.Core.Attributes;
-using Welririx.Core.Interfaces;
 
 namespace Welririx.AssetManagement.IndWaste
 {

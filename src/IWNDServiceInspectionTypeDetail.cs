@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core.Data;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 
 using Welririx.Core;

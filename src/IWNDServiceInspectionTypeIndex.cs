@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.Operative;
-using Welririx.Core.Business.Localization;
-using Welririx.Common;
 
 namespace Welririx.AssetManagement.IndWaste
 {

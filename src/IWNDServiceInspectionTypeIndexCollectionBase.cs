@@ -1,10 +1,8 @@
 using System;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Business.Localization;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business.Operative;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;

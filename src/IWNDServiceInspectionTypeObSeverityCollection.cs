@@ -6,9 +6,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Collections;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,6 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;
@@ -9,7 +8,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.ObjectModel;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -2,11 +2,9 @@ using System;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.SettingsManagement;
 using Welririx.Core.Business;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Collections;
 
 
 namespace Welririx.AssetManagement.IndWaste
