@@ -15,6 +15,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDInspectionObsAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Observation { get; set; }
 	}
 
 	public partial interface IIWNDInspectionObsAttachmentBase : IComponent

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWNDServiceInspectionCollection : IIWNDServiceInspectionCollectionBase
@@ -19,5 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
+		int InspectionType { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWNDServiceInspectionObservationCollection : IIWNDServiceInspectionObservationCollectionBase
@@ -19,5 +20,8 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int ObservationDefinition { get; set; }
+		int InspectionKey { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

@@ -15,5 +15,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
 	{
+		int InspTypeKey { get; set; }
 	}
 }

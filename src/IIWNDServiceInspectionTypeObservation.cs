@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionTypeObservationBase : IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWNDServiceInspectionTypeObservationCollection : IIWNDServiceInspectionTypeObservationCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionTypeObservationCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

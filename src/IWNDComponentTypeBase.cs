@@ -473,7 +473,7 @@ namespace Welririx.AssetManagement.IndWaste {
             result = GetSchemaTable(out oTable);
             if (result.IsSuccess)
             {
-                result = this.AppendParentClassColumnsToSchema(out oTable);
+                result = this.AppendParentClassColumnsToSchema(ref oTable);
             }
             return result;
         }

@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.IndWaste {
     using Welririx.Core.Data.Paging;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     

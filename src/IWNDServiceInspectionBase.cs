@@ -8,6 +8,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
+using Welririx.Resources;
 
 namespace Welririx.AssetManagement.IndWaste
 {
@@ -15,22 +16,23 @@ namespace Welririx.AssetManagement.IndWaste
 
 	using Action = System.Action;
 	
+	using IAsset = Welririx.AssetManagement.IAsset;
 	
+	using IEmployee = Welririx.Resources.IEmployee;
 	
+	using IBudgetNumber = Welririx.Resources.IBudgetNumber;
 	
+	using IAssetSource = Welririx.AssetManagement.IAssetSource;
 	
+	using IPlan = Welririx.Planning.IPlan;
 	
+	using IAssetPriority = Welririx.AssetManagement.IAssetPriority;
 	
+	using IAssetProblem = Welririx.AssetManagement.IAssetProblem;
 	
+	using IAssetProject = Welririx.AssetManagement.IAssetProject;
 	
-	
-	
-	
-	
-	
-	
-	
-	
+	using IAssetResponsibility = Welririx.AssetManagement.IAssetResponsibility;
 	
 	#endregion
 

@@ -7,7 +7,6 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using System.Diagnostics;
-using System.ComponentModel;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement.IndWaste;
 
