@@ -1,6 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.GISLib;
 
 namespace Welririx.AssetManagement.IndWaste
 {
