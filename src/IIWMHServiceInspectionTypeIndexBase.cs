@@ -1,9 +1,8 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
-    using Welririx.Core.Diagnostics;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
+    using Welririx.Core.Business;
 
     public partial interface IIWMHServiceInspectionTypeIndexBase : ILinkComponent
     {
