@@ -5,6 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
+using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,6 +4,7 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Attachments;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste

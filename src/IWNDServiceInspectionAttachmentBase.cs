@@ -3,6 +3,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
+using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
