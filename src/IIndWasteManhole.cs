@@ -7,9 +7,14 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteManhole : IIndWasteManholeBase
 	{
+		IIWMHServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteManholeBase : ISimpleAsset
+	{
+	}
+
+	public partial interface IIndWasteManholeCollection : IIndWasteManholeCollectionBase
 	{
 	}
 
