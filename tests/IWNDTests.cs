@@ -2,6 +2,7 @@ using System;
 using System.Collections;
 using System.Linq;
 using Welririx.Core;
+using Welririx.Core.Attachments;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Xunit;
@@ -117,6 +118,145 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal("Changed", Reload(type).Description);
             Ok(old.Delete());
             Assert.Null(Reload(old));
+        }
+
+        [Fact]
+        public void RecordNodeServiceInspections()
+        {
+            IndWasteNode node = NewNode();
+            IWNDServiceInspectionType type = NewType("ND1", DateTime.MinValue);
+            IWNDServiceInspectionTypeObservation crack = NewObservation(type, "CRK");
+            IWNDServiceInspectionTypeObSeverity high = NewSeverity(crack, "H");
+
+            IWNDServiceInspection inspection = NewInspection(node, type);
+            Ok(inspection.Add());
+            int number = inspection.InspectionNumber;
+            Assert.Equal(InspectionObservation.FirstObservation, inspection.ObservationSetting);
+            Assert.True(inspection.UsesComponents);
+            Assert.Equal("ND1", Mirror(inspection).InspectionType);
+
+            IWNDServiceInspectionObservation observation = New<IWNDServiceInspectionObservation>();
+            observation.InspectionKey = inspection;
+            observation.ObservationDefinition = crack;
+            observation.ObservationSeverity = high;
+            observation.Comments = "Crack at the rim";
+            Ok(observation.Add());
+            Attachment photo = new Attachment { FileName = "rim.jpg" };
+            Ok(photo.Add());
+            IWNDInspectionObsAttachment photoOfObservation = New<IWNDInspectionObsAttachment>();
+            photoOfObservation.Observation = observation;
+            photoOfObservation.Attachment = photo;
+            Ok(photoOfObservation.Add());
+            Attachment report = new Attachment { FileName = "report.pdf" };
+            Ok(report.Add());
+            IWNDServiceInspectionAttachment reportOfInspection = New<IWNDServiceInspectionAttachment>();
+            reportOfInspection.Inspection = inspection;
+            reportOfInspection.Attachment = report;
+            Ok(reportOfInspection.Add());
+            IWNDInspectionSampleUnit sample = New<IWNDInspectionSampleUnit>();
+            sample.InspectionKey = inspection;
+            sample.SampleUnitNumber = "S1";
+            sample.LengthFeet = 10.0;
+            Ok(sample.Add());
+            IWNDServiceInspectionDetail detail = NewDetail("Depth");
+            IWNDComponentType valve = New<IWNDComponentType>();
+            valve.Code = "VALVE";
+            valve.Description = "Valve";
+            Ok(valve.Add());
+            IWNDLinkComponent link = New<IWNDLinkComponent>();
+            link.Asset = new Asset { AssetKey = node.AssetKey };
+            link.ComponentType = valve;
+            Ok(link.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = "CI" };
+            Ok(index.Add());
+            IWNDServiceInspectionTypeIndex typeIndex = New<IWNDServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+            IWNDIndexHistory history = New<IWNDIndexHistory>();
+            history.Asset = new Asset { AssetKey = node.AssetKey };
+            history.Index = index;
+            history.Inspection = number;
+            history.IndexValue = 72.5;
+            Ok(history.Add());
+
+            IWNDServiceInspection loaded = Load(number);
+            IWNDServiceInspectionObservation found = Assert.Single(loaded.Observations.Cast<IWNDServiceInspectionObservation>());
+            Assert.Equal("Crack at the rim", found.Comments);
+            Assert.Equal(high.ObservationSeverityKey, found.ObservationSeverity.ObservationSeverityKey);
+            Assert.Equal(photo.AttachmentKey, ((IWNDInspectionObsAttachment)Assert.Single(found.InspectionAttachments.Cast<object>())).Attachment.AttachmentKey);
+            Assert.Equal(report.AttachmentKey, ((IWNDServiceInspectionAttachment)Assert.Single(loaded.InspectionAttachments.Cast<object>())).Attachment.AttachmentKey);
+            Assert.Equal("S1", ((IWNDInspectionSampleUnit)Assert.Single(loaded.SampleUnits.Cast<object>())).SampleUnitNumber);
+            Assert.Equal("Depth", ((IWNDServiceInspectionDetail)Assert.Single(New<IWNDServiceInspectionDetailCollection>().Cast<object>())).GetDataValue("TITLE"));
+            IWNDLinkComponentCollection links = New<IWNDLinkComponentCollection>();
+            links.Asset = node.AssetKey;
+            Assert.Equal("VALVE", ((IWNDLinkComponent)Assert.Single(links.Cast<object>())).ComponentType.Code);
+            IWNDIndexHistoryCollection histories = New<IWNDIndexHistoryCollection>();
+            histories.Inspection = number;
+            Assert.Equal(72.5, ((IWNDIndexHistory)Assert.Single(histories.Cast<object>())).IndexValue);
+
+            Hashtable observations, indexes;
+            Ok(New<IWNDServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations));
+            Assert.Equal("CRK", observations[crack.ObservationDefinitionKey]);
+            Ok(New<IWNDServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out indexes));
+            Assert.Equal("CI", indexes[index.InspectionIndexKey]);
+
+            loaded.ReferenceNumber = "R-9";
+            Ok(loaded.Update());
+            Assert.Equal("R-9", Load(number).ReferenceNumber);
+            Assert.Equal("R-9", Mirror(loaded).ReferenceNumber);
+            Ok(Load(number).Delete());
+            Assert.Null(Load(number));
+            Assert.Null(Mirror(inspection));
+        }
+
+        private static IndWasteNode NewNode()
+        {
+            AddCode(new IndWasteDistrict(), "N");
+            AddCode(new IndWasteArea(), "A1");
+            AddCode(new IndWasteOwnership(), "CITY");
+            AddCode(new IndWasteNodeType(), "CO");
+            IndWasteNode node = New<IndWasteNode>();
+            node.District = new IndWasteDistrict { Code = "N" };
+            node.Area = new IndWasteArea { Code = "A1" };
+            node.Ownership = new IndWasteOwnership { Code = "CITY" };
+            node.UnitType = new IndWasteNodeType { Code = "CO" };
+            Ok(node.Add());
+            return node;
+        }
+
+        private static void AddCode(IComponentCode code, string value)
+        {
+            code.Code = value;
+            code.Description = "Code " + value;
+            Ok(code.Add());
+        }
+
+        private static IWNDServiceInspection NewInspection(IndWasteNode node, IWNDServiceInspectionType type)
+        {
+            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
+            inspection.Asset = new Asset { AssetKey = node.AssetKey };
+            inspection.InspectionType = type;
+            inspection.StartDateTime = new DateTime(2026, 3, 2, 9, 0, 0);
+            return inspection;
+        }
+
+        /// <summary>The asset inspection that mirrors a node inspection, or null where there is none.</summary>
+        private static AssetInspection Mirror(IWNDServiceInspection inspection)
+        {
+            AssetInspection mirror = new AssetInspection();
+            mirror.InspectionNumber = inspection.InspectionNumber;
+            mirror.AssetType = inspection.Asset.AssetType;
+            mirror.Source = AssetInspectionSource.Component;
+            mirror.Asset.AssetKey = inspection.Asset.AssetKey;
+            return mirror.LoadByID().IsSuccess ? mirror : null;
+        }
+
+        private static IWNDServiceInspection Load(int inspectionNumber)
+        {
+            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
+            inspection.InspectionNumber = inspectionNumber;
+            return inspection.LoadByKey().IsSuccess ? inspection : null;
         }
 
         private static IWNDServiceInspectionDetail NewDetail(string title)
