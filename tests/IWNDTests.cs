@@ -210,6 +210,81 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Null(Mirror(inspection));
         }
 
+        /// <summary>The event handler of the test indexes: gives 42.5 as the index value.</summary>
+        public static Result Score(object userInfo, ref object value, object[] args)
+        {
+            value = 42.5;
+            return Result.Success;
+        }
+
+        private static AssetInspectionIndex NewIndex(string name, string method)
+        {
+            SpecificEventHandler handler = new SpecificEventHandler { ClassName = typeof(IWNDTests).FullName, MethodName = method };
+            Ok(handler.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = name, EventHandler = handler };
+            Ok(index.Add());
+            return index;
+        }
+
+        [Fact]
+        public void AFailedAddLeavesNeitherTheInspectionNorItsAssetInspection()
+        {
+            IndWasteNode node = NewNode();
+            IWNDServiceInspection noType = NewInspection(node, new IWNDServiceInspectionType { InspectionTypeKey = 999 });
+            Result result = noType.Add();
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
+
+            IWNDServiceInspectionType type = NewType("ND1", DateTime.MinValue);
+            IWNDServiceInspectionTypeIndex typeIndex = New<IWNDServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = NewIndex("Broken", "NoSuchMethod");
+            Ok(typeIndex.Add());
+            IWNDServiceInspection scored = NewInspection(node, type);
+            Assert.False(scored.Add().IsSuccess);
+            Assert.Null(Mirror(scored));
+
+            Assert.Empty(node.ServiceInspections.Cast<object>());
+        }
+
+        [Fact]
+        public void UpdatingAnIndexHistoryTakesTheValueOfTheIndexHandler()
+        {
+            IndWasteNode node = NewNode();
+            IWNDIndexHistory history = New<IWNDIndexHistory>();
+            history.Asset = new Asset { AssetKey = node.AssetKey };
+            history.Index = NewIndex("Condition", nameof(Score));
+            history.Inspection = 7;
+            Ok(history.Add());
+            Assert.Equal(42.5, history.IndexValue);
+
+            history.IndexValue = 1.0;
+            Ok(history.Update());
+            IWNDIndexHistory loaded = New<IWNDIndexHistory>();
+            loaded.IndexHistoryKey = history.IndexHistoryKey;
+            Ok(loaded.LoadByKey());
+            Assert.Equal(42.5, loaded.IndexValue);
+        }
+
+        [Fact]
+        public void LinksToRowsThatAreNotThereOrExpiredAreRefused()
+        {
+            IWNDServiceInspectionType type = NewType("ND1", DateTime.MinValue);
+            IWNDServiceInspectionDetail expired = New<IWNDServiceInspectionDetail>();
+            Ok(expired.SetDataValue("EXPIREDATE", DateTime.Today.AddDays(-1)));
+            Ok(expired.Add());
+            IWNDServiceInspectionTypeDetail typeDetail = New<IWNDServiceInspectionTypeDetail>();
+            typeDetail.InspTypeKey = type;
+            typeDetail.ServiceInspDetailKey = expired;
+            Assert.Contains(typeDetail.Add().Entries, e => e.IsFailure && e.Code == 2029);
+
+            IWNDServiceInspectionTypeObSeverity orphan = New<IWNDServiceInspectionTypeObSeverity>();
+            orphan.ObservationDefinitionKey = new IWNDServiceInspectionTypeObservation { ObservationDefinitionKey = 999 };
+            orphan.ObservationSeverity = "H";
+            Result result = orphan.Add();
+            Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("ObservationDefinitionKey"));
+        }
+
         private static IndWasteNode NewNode()
         {
             AddCode(new IndWasteDistrict(), "N");
