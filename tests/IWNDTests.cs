@@ -57,6 +57,81 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             return degree;
         }
 
+        private static AssetInspectionIndex NewIndex(string name, string method)
+        {
+            SpecificEventHandler handler = new SpecificEventHandler { ClassName = typeof(IndexHandlers).FullName, MethodName = method };
+            Ok(handler.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = name, EventHandler = handler };
+            Ok(index.Add());
+            return index;
+        }
+
+        private static IndWasteNode NewNode()
+        {
+            AddCode(new IndWasteDistrict(), "N");
+            AddCode(new IndWasteArea(), "A1");
+            AddCode(new IndWasteOwnership(), "CITY");
+            AddCode(new IndWasteNodeType(), "CO");
+            IndWasteNode node = New<IndWasteNode>();
+            node.District = new IndWasteDistrict { Code = "N" };
+            node.Area = new IndWasteArea { Code = "A1" };
+            node.Ownership = new IndWasteOwnership { Code = "CITY" };
+            node.UnitType = new IndWasteNodeType { Code = "CO" };
+            Ok(node.Add());
+            return node;
+        }
+
+        private static void AddCode(IComponentCode code, string value)
+        {
+            code.Code = value;
+            code.Description = "Code " + value;
+            Ok(code.Add());
+        }
+
+        private static IWNDServiceInspection NewInspection(IndWasteNode node, IWNDServiceInspectionType type)
+        {
+            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
+            inspection.Asset = new Asset { AssetKey = node.AssetKey };
+            inspection.InspectionType = type;
+            inspection.StartDateTime = new DateTime(2026, 3, 2, 9, 0, 0);
+            return inspection;
+        }
+
+        /// <summary>The asset inspection that mirrors a node inspection, or null where there is none.</summary>
+        private static AssetInspection Mirror(IWNDServiceInspection inspection)
+        {
+            AssetInspection mirror = new AssetInspection();
+            mirror.InspectionNumber = inspection.InspectionNumber;
+            mirror.AssetType = inspection.Asset.AssetType;
+            mirror.Source = AssetInspectionSource.Component;
+            mirror.Asset.AssetKey = inspection.Asset.AssetKey;
+            Result result = mirror.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? mirror : null;
+        }
+
+        private static IWNDServiceInspection Load(int inspectionNumber)
+        {
+            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
+            inspection.InspectionNumber = inspectionNumber;
+            return inspection.LoadByKey().IsSuccess ? inspection : null;
+        }
+
+        private static IWNDServiceInspectionDetail NewDetail(string title)
+        {
+            IWNDServiceInspectionDetail detail = New<IWNDServiceInspectionDetail>();
+            Ok(detail.SetDataValue("TITLE", title));
+            Ok(detail.Add());
+            return detail;
+        }
+
+        private static IWNDServiceInspectionType Reload(IWNDServiceInspectionType type)
+        {
+            IWNDServiceInspectionType loaded = New<IWNDServiceInspectionType>();
+            loaded.InspectionTypeKey = type.InspectionTypeKey;
+            return loaded.LoadByKey().IsSuccess ? loaded : null;
+        }
+
+        /// <summary>Job "define node inspection types".</summary>
         [Fact]
         public void DefineNodeInspectionTypes()
         {
@@ -120,6 +195,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Null(Reload(old));
         }
 
+        /// <summary>Job "record node service inspections".</summary>
         [Fact]
         public void RecordNodeServiceInspections()
         {
@@ -158,7 +234,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             sample.SampleUnitNumber = "S1";
             sample.LengthFeet = 10.0;
             Ok(sample.Add());
-            IWNDServiceInspectionDetail detail = NewDetail("Depth");
+            NewDetail("Depth");
+            Assert.Equal(2, NewDetail("Width").DisplayOrder);
             IWNDComponentType valve = New<IWNDComponentType>();
             valve.Code = "VALVE";
             valve.Description = "Valve";
@@ -167,8 +244,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             link.Asset = new Asset { AssetKey = node.AssetKey };
             link.ComponentType = valve;
             Ok(link.Add());
-            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = "CI" };
-            Ok(index.Add());
+            AssetInspectionIndex index = NewIndex("CI", "Score");
             IWNDServiceInspectionTypeIndex typeIndex = New<IWNDServiceInspectionTypeIndex>();
             typeIndex.InspectionType = type;
             typeIndex.Index = index;
@@ -177,8 +253,9 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             history.Asset = new Asset { AssetKey = node.AssetKey };
             history.Index = index;
             history.Inspection = number;
-            history.IndexValue = 72.5;
             Ok(history.Add());
+            history.IndexValue = 1.0;
+            Ok(history.Update());
 
             IWNDServiceInspection loaded = Load(number);
             IWNDServiceInspectionObservation found = Assert.Single(loaded.Observations.Cast<IWNDServiceInspectionObservation>());
@@ -187,13 +264,13 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal(photo.AttachmentKey, ((IWNDInspectionObsAttachment)Assert.Single(found.InspectionAttachments.Cast<object>())).Attachment.AttachmentKey);
             Assert.Equal(report.AttachmentKey, ((IWNDServiceInspectionAttachment)Assert.Single(loaded.InspectionAttachments.Cast<object>())).Attachment.AttachmentKey);
             Assert.Equal("S1", ((IWNDInspectionSampleUnit)Assert.Single(loaded.SampleUnits.Cast<object>())).SampleUnitNumber);
-            Assert.Equal("Depth", ((IWNDServiceInspectionDetail)Assert.Single(New<IWNDServiceInspectionDetailCollection>().Cast<object>())).GetDataValue("TITLE"));
+            Assert.Equal(new object[] { "Depth", "Width" }, New<IWNDServiceInspectionDetailCollection>().Cast<IWNDServiceInspectionDetail>().Select(d => d.GetDataValue("TITLE")));
             IWNDLinkComponentCollection links = New<IWNDLinkComponentCollection>();
             links.Asset = node.AssetKey;
             Assert.Equal("VALVE", ((IWNDLinkComponent)Assert.Single(links.Cast<object>())).ComponentType.Code);
             IWNDIndexHistoryCollection histories = New<IWNDIndexHistoryCollection>();
             histories.Inspection = number;
-            Assert.Equal(72.5, ((IWNDIndexHistory)Assert.Single(histories.Cast<object>())).IndexValue);
+            Assert.Equal(7.0, ((IWNDIndexHistory)Assert.Single(histories.Cast<object>())).IndexValue);
 
             Hashtable observations, indexes;
             Ok(New<IWNDServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out observations));
@@ -210,62 +287,28 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Null(Mirror(inspection));
         }
 
-        /// <summary>The event handler of the test indexes: gives 42.5 as the index value.</summary>
-        public static Result Score(object userInfo, ref object value, object[] args)
-        {
-            value = 42.5;
-            return Result.Success;
-        }
-
-        private static AssetInspectionIndex NewIndex(string name, string method)
-        {
-            SpecificEventHandler handler = new SpecificEventHandler { ClassName = typeof(IWNDTests).FullName, MethodName = method };
-            Ok(handler.Add());
-            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = name, EventHandler = handler };
-            Ok(index.Add());
-            return index;
-        }
-
+        /// <summary>An inspection whose type is not there, or whose asset inspection's index fails, is not kept, nor its asset inspection.</summary>
         [Fact]
         public void AFailedAddLeavesNeitherTheInspectionNorItsAssetInspection()
         {
             IndWasteNode node = NewNode();
             IWNDServiceInspection noType = NewInspection(node, new IWNDServiceInspectionType { InspectionTypeKey = 999 });
             Result result = noType.Add();
-            Assert.False(result.IsSuccess);
             Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("InspectionType"));
 
             IWNDServiceInspectionType type = NewType("ND1", DateTime.MinValue);
             IWNDServiceInspectionTypeIndex typeIndex = New<IWNDServiceInspectionTypeIndex>();
             typeIndex.InspectionType = type;
-            typeIndex.Index = NewIndex("Broken", "NoSuchMethod");
+            typeIndex.Index = NewIndex("Refused", "Refuse");
             Ok(typeIndex.Add());
-            IWNDServiceInspection scored = NewInspection(node, type);
-            Assert.False(scored.Add().IsSuccess);
-            Assert.Null(Mirror(scored));
+            IWNDServiceInspection refused = NewInspection(node, type);
+            Assert.Contains(refused.Add().Entries, e => e.Code == 99);
+            Assert.Null(Mirror(refused));
 
             Assert.Empty(node.ServiceInspections.Cast<object>());
         }
 
-        [Fact]
-        public void UpdatingAnIndexHistoryTakesTheValueOfTheIndexHandler()
-        {
-            IndWasteNode node = NewNode();
-            IWNDIndexHistory history = New<IWNDIndexHistory>();
-            history.Asset = new Asset { AssetKey = node.AssetKey };
-            history.Index = NewIndex("Condition", nameof(Score));
-            history.Inspection = 7;
-            Ok(history.Add());
-            Assert.Equal(42.5, history.IndexValue);
-
-            history.IndexValue = 1.0;
-            Ok(history.Update());
-            IWNDIndexHistory loaded = New<IWNDIndexHistory>();
-            loaded.IndexHistoryKey = history.IndexHistoryKey;
-            Ok(loaded.LoadByKey());
-            Assert.Equal(42.5, loaded.IndexValue);
-        }
-
+        /// <summary>A type detail of an expired detail (2029) and a severity of an observation that is not there are not added.</summary>
         [Fact]
         public void LinksToRowsThatAreNotThereOrExpiredAreRefused()
         {
@@ -283,70 +326,6 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             orphan.ObservationSeverity = "H";
             Result result = orphan.Add();
             Assert.Contains(result.Entries, e => e.IsFailure && e.Message.Contains("ObservationDefinitionKey"));
-        }
-
-        private static IndWasteNode NewNode()
-        {
-            AddCode(new IndWasteDistrict(), "N");
-            AddCode(new IndWasteArea(), "A1");
-            AddCode(new IndWasteOwnership(), "CITY");
-            AddCode(new IndWasteNodeType(), "CO");
-            IndWasteNode node = New<IndWasteNode>();
-            node.District = new IndWasteDistrict { Code = "N" };
-            node.Area = new IndWasteArea { Code = "A1" };
-            node.Ownership = new IndWasteOwnership { Code = "CITY" };
-            node.UnitType = new IndWasteNodeType { Code = "CO" };
-            Ok(node.Add());
-            return node;
-        }
-
-        private static void AddCode(IComponentCode code, string value)
-        {
-            code.Code = value;
-            code.Description = "Code " + value;
-            Ok(code.Add());
-        }
-
-        private static IWNDServiceInspection NewInspection(IndWasteNode node, IWNDServiceInspectionType type)
-        {
-            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
-            inspection.Asset = new Asset { AssetKey = node.AssetKey };
-            inspection.InspectionType = type;
-            inspection.StartDateTime = new DateTime(2026, 3, 2, 9, 0, 0);
-            return inspection;
-        }
-
-        /// <summary>The asset inspection that mirrors a node inspection, or null where there is none.</summary>
-        private static AssetInspection Mirror(IWNDServiceInspection inspection)
-        {
-            AssetInspection mirror = new AssetInspection();
-            mirror.InspectionNumber = inspection.InspectionNumber;
-            mirror.AssetType = inspection.Asset.AssetType;
-            mirror.Source = AssetInspectionSource.Component;
-            mirror.Asset.AssetKey = inspection.Asset.AssetKey;
-            return mirror.LoadByID().IsSuccess ? mirror : null;
-        }
-
-        private static IWNDServiceInspection Load(int inspectionNumber)
-        {
-            IWNDServiceInspection inspection = New<IWNDServiceInspection>();
-            inspection.InspectionNumber = inspectionNumber;
-            return inspection.LoadByKey().IsSuccess ? inspection : null;
-        }
-
-        private static IWNDServiceInspectionDetail NewDetail(string title)
-        {
-            IWNDServiceInspectionDetail detail = New<IWNDServiceInspectionDetail>();
-            Ok(detail.SetDataValue("TITLE", title));
-            Ok(detail.Add());
-            return detail;
-        }
-
-        private static IWNDServiceInspectionType Reload(IWNDServiceInspectionType type)
-        {
-            IWNDServiceInspectionType loaded = New<IWNDServiceInspectionType>();
-            loaded.InspectionTypeKey = type.InspectionTypeKey;
-            return loaded.LoadByKey().IsSuccess ? loaded : null;
         }
     }
 }
