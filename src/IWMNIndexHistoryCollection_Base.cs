@@ -3,7 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.UtilityClasses;
 using System.Runtime.Serialization;
 using Welririx.AssetManagement;
 
@@ -251,7 +250,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// A reference to the underlying data manager for this component.
         /// </summary>
-        [ClientVisibility(Attributes.ClientVisibility.VisibilityLevel.Public)]
+        [ClientVisibility(ClientVisibility.VisibilityLevel.Public)]
         public override IComponentData UnderlyingDataStore
         {
             get

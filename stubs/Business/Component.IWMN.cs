@@ -1,6 +1,7 @@
-// Stand-in (not the platform's code): the members of the component base that the node inspection classes need.
-// IWNDServiceInspectionType(Collection) and IWNDServiceInspectionTypeObSeverityBase name IDisposable and
-// IXmlSerializable among the interfaces of a component, and implement none of their members: the component base holds them.
+// Stand-in (not the platform's code): the members of the component base that the main inspection classes need.
+// IWMNIndexHistoryBase names IDisposable and IXmlSerializable among the interfaces of a component, and implements
+// none of their members: the component base holds them (the same as the IWMS/IWND/IWSL parts add; one is kept).
+// IWMNServiceInspectionTypeObservationCollectionBase sets the valid and loaded flags as m_bIsValid/m_bIsLoaded.
 using System;
 using System.Xml;
 using System.Xml.Schema;
@@ -11,6 +12,20 @@ namespace Welririx.Core.Business
 {
     public abstract partial class Component : IDisposable, IXmlSerializable
     {
+        /// <summary>The valid flag under the name the main type observation collection sets it by.</summary>
+        protected bool m_bIsValid
+        {
+            get { return IsValid; }
+            set { IsValid = value; }
+        }
+
+        /// <summary>The loaded flag under the name the main type observation collection sets it by.</summary>
+        protected bool m_bIsLoaded
+        {
+            get { return IsLoaded; }
+            set { IsLoaded = value; }
+        }
+
         /// <summary>A component holds no unmanaged resource: nothing to release.</summary>
         public void Dispose()
         {
