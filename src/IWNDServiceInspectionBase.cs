@@ -18,19 +18,35 @@ namespace Welririx.AssetManagement.IndWaste
 	
 	using IAsset = Welririx.AssetManagement.IAsset;
 	
+	using Employee = Welririx.Resources.Employee;
+	
 	using IEmployee = Welririx.Resources.IEmployee;
+	
+	using BudgetNumber = Welririx.Resources.BudgetNumber;
 	
 	using IBudgetNumber = Welririx.Resources.IBudgetNumber;
 	
+	using AssetSource = Welririx.AssetManagement.AssetSource;
+	
 	using IAssetSource = Welririx.AssetManagement.IAssetSource;
+	
+	using Plan = Welririx.Planning.Plan;
 	
 	using IPlan = Welririx.Planning.IPlan;
 	
+	using AssetPriority = Welririx.AssetManagement.AssetPriority;
+	
 	using IAssetPriority = Welririx.AssetManagement.IAssetPriority;
+	
+	using AssetProblem = Welririx.AssetManagement.AssetProblem;
 	
 	using IAssetProblem = Welririx.AssetManagement.IAssetProblem;
 	
+	using AssetProject = Welririx.AssetManagement.AssetProject;
+	
 	using IAssetProject = Welririx.AssetManagement.IAssetProject;
+	
+	using AssetResponsibility = Welririx.AssetManagement.AssetResponsibility;
 	
 	using IAssetResponsibility = Welririx.AssetManagement.IAssetResponsibility;
 	
