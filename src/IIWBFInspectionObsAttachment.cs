@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFInspectionObsAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Observation { get; set; }
 	}
 }

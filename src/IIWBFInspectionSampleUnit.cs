@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public partial interface IIWBFInspectionSampleUnitCollection : IIWBFInspectionSampleUnitCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

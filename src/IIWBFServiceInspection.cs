@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWBFServiceInspectionCollection : IIWBFServiceInspectionCollectionBase
@@ -19,5 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
+		int InspectionType { get; set; }
 	}
 }

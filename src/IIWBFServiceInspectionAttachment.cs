@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

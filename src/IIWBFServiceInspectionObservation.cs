@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWBFServiceInspectionObservationCollection : IIWBFServiceInspectionObservationCollectionBase
@@ -19,5 +20,8 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
+		int ObservationDefinition { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

@@ -11,6 +11,10 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionTypeBase : IComponent
 	{
+		int InspectionTypeKey { get; set; }
+		string InspectionType { get; set; }
+		InspectionObservation ObservationSetting { get; set; }
+		bool UsesComponents { get; set; }
 	}
 
 	public partial interface IIWBFServiceInspectionTypeCollection : IIWBFServiceInspectionTypeCollectionBase

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 
 	public partial interface IIWBFServiceInspectionTypeObSeverityCollection : IIWBFServiceInspectionTypeObSeverityCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWBFServiceInspectionTypeObservationBase : IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWBFServiceInspectionTypeObservationCollection : IIWBFServiceInspectionTypeObservationCollectionBase

@@ -1,6 +1,5 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 //custom using statements
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;

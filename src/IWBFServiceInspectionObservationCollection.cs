@@ -20,7 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// </summary>
 	[Serializable]
 	public class IWBFServiceInspectionObservationCollection
-		: IWBFServiceInspectionObservationCollectionBase
+		: IWBFServiceInspectionObservationCollectionBase, IIWBFServiceInspectionObservationCollection
 	{
 		#region Constructors
 

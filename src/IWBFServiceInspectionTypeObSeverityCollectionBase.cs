@@ -4,7 +4,6 @@ using System.Runtime.Remoting;
 using System.Runtime.Remoting.Messaging;
 using System.Data.OleDb;
 using System.Data.SqlClient;
-using System.ComponentModel;
 using System.Security.Principal;
 using Welririx.Core;
 using Welririx.Core.Data;
