@@ -75,7 +75,7 @@ namespace Welririx.AssetManagement.IndWaste
 	/// </remarks>
 	[Serializable]
 	public class IWBFServiceInspectionObservation
-		: IWBFServiceInspectionObservationBase
+		: IWBFServiceInspectionObservationBase, IIWBFServiceInspectionObservation
 	{
 		#region Constructors
 

@@ -89,7 +89,7 @@ namespace Welririx.AssetManagement.IndWaste
 				equalsDate.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.IndWaste","IWBFServiceInspectionType.ExpireDate", ComparisonOperator.NULL, true));
 				// The two expiry conditions form one nested group so that they are tested together
 				// against the rest of the where clause.
-				whereParameters.Add(new IDOpNestCollection(equalsDate, Concatinator.And, Concatinator.None)); 
+				whereParameters.Add(new IDOpNestCollection(equalsDate, Concatinator.Or, Concatinator.None)); 
 			}
 
 			result = schLoad.GenerateSchemaByCommonID("AssetManagement.IndWaste", "IWBFServiceInspectionType", ref oSchema);
