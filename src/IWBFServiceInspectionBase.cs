@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement.IndWaste
             {                             
                 IComponent c = null;
 
-                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionAttachmentCollection", "InspectionAttachments", ref c);
+                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionAttachmentCollection", "InspectionAttachments", out c);
                 if(res[0].Code == 30)
                 {
                     ((IIWBFServiceInspectionAttachmentCollectionBase)((IIWBFServiceInspectionAttachmentCollection) c)).Inspection = _iWBFServiceInspectionBaseData.INSPKEY;
@@ -1114,7 +1114,7 @@ namespace Welririx.AssetManagement.IndWaste
             {                             
                 IComponent c = null;
 
-                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "Observations", ref c);
+                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "Observations", out c);
                 if(res[0].Code == 30)
                 {
                     ((IIWBFServiceInspectionObservationCollectionBase)((IIWBFServiceInspectionObservationCollection) c)).InspectionKey = _iWBFServiceInspectionBaseData.INSPKEY;
@@ -1540,7 +1540,7 @@ namespace Welririx.AssetManagement.IndWaste
             {                             
                 IComponent c = null;
 
-                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFInspectionSampleUnitCollection", "SampleUnits", ref c);
+                Result res = GetChild("Welririx.AssetManagement.IndWaste.IWBFInspectionSampleUnitCollection", "SampleUnits", out c);
                 if(res[0].Code == 30)
                 {
                     ((IIWBFInspectionSampleUnitCollectionBase)((IIWBFInspectionSampleUnitCollection) c)).InspectionKey = _iWBFServiceInspectionBaseData.INSPKEY;

@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservationCollection", "ObservationDefinitions", out component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeObservationCollectionBase)(IIWBFServiceInspectionTypeObservationCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeObservationCollection)component;
@@ -254,7 +254,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeCompCollectionBase)(IIWBFServiceInspectionTypeCompCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeCompCollection)component;
@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeIndexCollectionBase)(IIWBFServiceInspectionTypeIndexCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeIndexCollection)component;
@@ -280,7 +280,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspectionTypes", ref component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspectionTypes", out component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionCollectionBase)(IIWBFServiceInspectionCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionCollection)component;
@@ -294,7 +294,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeDetailCollectionBase)(IIWBFServiceInspectionTypeDetailCollection)component).InspTypeKey = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeDetailCollection)component;

@@ -167,7 +167,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWBFServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 					_iWBFServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservation", "ObservationDefinitionKey", out child, true);
+				result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservation", "ObservationDefinitionKey", ref child, true);
 				if (result[0].Code == 30)
 				{
 					((IIWBFServiceInspectionTypeObservationBase)((IIWBFServiceInspectionTypeObservation)child)).ObservationDefinitionKey = _iWBFServiceInspectionTypeObSeverityBaseData.OBKEY;

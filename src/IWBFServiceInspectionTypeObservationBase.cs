@@ -286,7 +286,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionTypeObSeverityCollection ) roComponent).ObservationDefinitionKey = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
@@ -406,7 +406,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", ref roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", out roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionObservationCollection ) roComponent).ObservationDefinition = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
