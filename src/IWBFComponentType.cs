@@ -6,9 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.ComponentCode;
-using Welririx.Core.PropertyHandlers;
-using Welririx.Core.Utils;
 
 namespace Welririx.AssetManagement.IndWaste
 {

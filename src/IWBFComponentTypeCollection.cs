@@ -2,12 +2,9 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.LDAP;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Configuration;
 using System.Security.Principal;
-using Welririx.Security.Principal;
 
 namespace Welririx.AssetManagement.IndWaste
 {

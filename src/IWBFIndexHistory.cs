@@ -3,12 +3,8 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.AccessControl;
-using Welririx.Core.EventManagement;
-using Welririx.Core.ExceptionManagement;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
+using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -8,12 +8,10 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.UserInterface;
 using Welririx.Core.Data;
-using Welririx.Core.Framework;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Attachments;
 
+using Welririx.Core.Attachments;
 namespace Welririx.AssetManagement.IndWaste
 {
 	// ***************************************************************************************************

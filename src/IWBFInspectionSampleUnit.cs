@@ -2,10 +2,8 @@ using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Prefs;
-using Welririx.Core.Security;
-using Welririx.AssetManagement;
 
+using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -4,13 +4,8 @@ using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Logging;
-using Welririx.Core.Security;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.SystemConfiguration;
-using Welririx.Core.Localization;
-using Welririx.Core.Attachment;
 using Welririx.Core.Attributes;
 using Welririx.AssetManagement;
 

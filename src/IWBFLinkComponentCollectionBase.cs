@@ -5,13 +5,10 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Connectivity;
-using Welririx.Core.Data.Security;
+
+
 
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Serializer;
-
-
 namespace Welririx.AssetManagement.IndWaste
 {
 	//	WARNING: DO NOT MODIFY THIS FILE.

@@ -3,25 +3,16 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.ClassFactory;
+
 using Welririx.AssetManagement.Utility;
-
 using Welririx.Core;
-using Welririx.Core.Database;
 using Welririx.Core.Business;
-using Welririx.Core.SessionManagement;
 
-using Welririx.Common.Utility;
 
-using Welririx.Licence;
 
 using Welririx.Resources;
 
-using Welririx.GISAgent.GISLibrary.GISLang;
-using Welririx.Territory;
 using Welririx.GISLib;
-using Welririx.Common.Territory;
-using Welririx.GIS.Foundation.Compatibility;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
     using System;
     using System.CodeDom.Compiler;

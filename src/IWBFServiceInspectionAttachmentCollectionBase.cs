@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Configuration;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System;

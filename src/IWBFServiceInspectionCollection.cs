@@ -3,11 +3,8 @@ namespace Welririx.AssetManagement.IndWaste
     using System;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
-    using Welririx.AssetManagement.IndWaste.Properties;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Exceptions;
-    using Welririx.Core.DataAccess;
 
     /// <summary>
     /// Concrete collection type used for serialization and binding.

@@ -4,14 +4,8 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Conversion;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SchemaManagement;
-using Welririx.Core.Utilities;
 
 namespace Welririx.AssetManagement.IndWaste
 {

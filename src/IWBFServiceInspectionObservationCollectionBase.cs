@@ -4,16 +4,10 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Conversion;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SchemaManagement;
-using Welririx.Core.Utilities;
-using Welririx.AssetManagement;
 
+using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

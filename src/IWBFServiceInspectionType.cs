@@ -2,8 +2,6 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Validation;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste

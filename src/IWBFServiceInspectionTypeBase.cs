@@ -1027,9 +1027,9 @@ namespace Welririx.AssetManagement.IndWaste
                     if (CanAutoLoad(name))
                         LoadByKey();
                     //We need to handle the Enum Type
-                    if (value is Welririx.AssetManagement.IndWaste.InspectionObservation)
+                    if (value is Welririx.AssetManagement.InspectionObservation)
                     {
-                        this.SetProperty("ObservationSetting", (Welririx.AssetManagement.IndWaste.InspectionObservation)value);
+                        this.SetProperty("ObservationSetting", (Welririx.AssetManagement.InspectionObservation)value);
                     }
                     else if (value is System.String)
                     {

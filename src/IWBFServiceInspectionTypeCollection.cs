@@ -5,11 +5,8 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Activities;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Foldering;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Query;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -9,9 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
-using Welririx.Core.Validation;
-using Welririx.Core.Data.Query;
-using Welririx.Core.Business.Security;
 
 
 

@@ -4,9 +4,7 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Utility;
 using Welririx.Core.Attributes;
-using Welririx.Core.Debug;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,16 +4,11 @@ using System.Xml.Serialization;
 
 using Welririx.Core ;
 using Welririx.Core.Attributes ;
-using Welririx.Core.Base ;
 using Welririx.Core.Business ;
 using Welririx.Core.Data ;
-using Welririx.Core.Data.Manager ;
 using Welririx.Core.Data.Paging ;
-using Welririx.Core.Navigation ;
 
 using Welririx.AssetManagement ;
-using Welririx.AssetManagement.UtilityClasses;
-using Welririx.AssetManagement.Interfaces;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -6,11 +6,8 @@ using System.Xml.Serialization;
 using System.ComponentModel;
 using System.Resources;
 using Welririx.Core;
-using Welririx.Core.Crypto;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
 using Welririx.Core.Business;
-using Welririx.Security;
 
 using Welririx.AssetManagement.IndWaste;
 using Welririx.AssetManagement;

@@ -6,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DebugHandler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
-using Welririx.Core.Localization;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -3,15 +3,10 @@ using System.Data;
 using System.Runtime.Serialization;
 using System.Collections;
 
-using Welririx.Common;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
-using Welririx.AssetManagement.Collections;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.Templates;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,21 +1,13 @@
 using System;
 using System.Runtime.Serialization;
 using System.Runtime.Remoting;
-using System.Runtime.Remoting.Messaging;
-using System.Data.OleDb;
 using System.Data.SqlClient;
 using System.Security.Principal;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Common;
-using Attachments;
-using Welririx.Core.Utility;
-using Welririx.Core.Security;
 using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.Collections;
-using Welririx.Core.Business;
-using Welririx.AssetManagement.Templates;
 
+using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region Business Components

@@ -2,10 +2,7 @@ using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Core.Utils.Trace;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
-using Welririx.Core.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;

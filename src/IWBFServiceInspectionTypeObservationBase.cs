@@ -6,9 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Structures;
-using Welririx.AssetManagement.Validation;
 
 namespace Welririx.AssetManagement.IndWaste
 {

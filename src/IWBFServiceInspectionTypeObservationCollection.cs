@@ -4,14 +4,10 @@ using System.Collections;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 
-using Welririx.Core.Utils.Trace;
-using Welririx.Core.Utils;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Configuration;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Attributes;
 
 /****************************************************************************************

@@ -8,7 +8,7 @@ namespace Welririx.Core
     public enum ResultSeverity
     {
         Success, Information, Debug, Verbose, Warning, WARNING, ClientFeedback,
-        Error, ERROR, Critical, CRITICAL, Fatal, FATAL, FatalError, Failure, Fail, Severe, SevereError,
+        Error, ERROR, Critical, CRITICAL, Fatal, FATAL, FatalError, FATAL_ERROR, Failure, Fail, Severe, SevereError,
         Exception, Extreme, Retryable, Unexpected, ValidationError, MustCorrect, NonFatal, Stop,
         UserCorrectable, EndUserError, ApplicationError, ApplicationCriticalError
     }
