@@ -73,6 +73,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWBFServiceInspectionBaseData.SetDirty("COMPKEY");
 					blNotifyPropertyChanged = true;
 					this.IsValid = false;
+					this.IsLoaded = false;
 				}
 
 				if (IsEmptyValue(value))
@@ -115,6 +116,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWBFServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
 					blNotifyPropertyChanged = true;
 					this.IsValid = false;
+					this.IsLoaded = false;
 				}
 
 				if (IsEmptyValue(value))
@@ -211,6 +213,7 @@ namespace Welririx.AssetManagement.IndWaste
 						{
 							_iWBFServiceInspectionBaseData.SetDirty("COMPKEY");
 							this.IsValid = false;
+							this.IsLoaded = false;
                             _iWBFServiceInspectionBaseData.COMPKEY = (int)value;
 							InternalOnPropertyChanged(
 								"COMPKEY",
@@ -234,6 +237,7 @@ namespace Welririx.AssetManagement.IndWaste
 						{
 							_iWBFServiceInspectionBaseData.SetDirty("INSPTYPEKEY");
 							this.IsValid = false;
+							this.IsLoaded = false;
                             _iWBFServiceInspectionBaseData.INSPTYPEKEY = (int)value;
 							InternalOnPropertyChanged(
 								"INSPTYPEKEY",
