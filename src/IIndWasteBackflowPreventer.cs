@@ -7,9 +7,14 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteBackflowPreventer : IIndWasteBackflowPreventerBase
 	{
+		IIWBFServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteBackflowPreventerBase : ISimpleAsset
+	{
+	}
+
+	public partial interface IIndWasteBackflowPreventerCollection : IIndWasteBackflowPreventerCollectionBase
 	{
 	}
 
