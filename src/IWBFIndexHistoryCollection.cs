@@ -3,8 +3,8 @@ using System;
 
 using Welririx.Core;					//Contains Result, Results, & LocalizableExceptions
 using Welririx.Core.Data;					//Contains DBRef, Param, & SchemaTable
-
 using Welririx.Core.Business;				//Contain Component, ComponentCollection, and ComponentData
+
 using Welririx.AssetManagement;				// Coding for referenced types will be done in these files
 
 namespace Welririx.AssetManagement.IndWaste

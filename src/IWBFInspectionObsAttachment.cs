@@ -10,8 +10,8 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-
 using Welririx.Core.Attachments;
+
 namespace Welririx.AssetManagement.IndWaste
 {
 		// ***************************************************************************************************

@@ -6,9 +6,9 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-
-
 using Welririx.Core.Attributes;
+
+
 namespace Welririx.AssetManagement.IndWaste
 {
 	//	WARNING: DO NOT MODIFY THIS FILE.

@@ -3,8 +3,8 @@ using System.ComponentModel;
 using System.Runtime.Serialization;
 
 using Welririx.AssetManagement;
-
 using Welririx.AssetManagement.Utility;
+
 using Welririx.Core;
 using Welririx.Core.Business;
 

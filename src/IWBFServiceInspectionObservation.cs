@@ -6,8 +6,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
-
 using Welririx.AssetManagement;
+
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

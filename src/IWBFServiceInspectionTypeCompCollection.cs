@@ -7,10 +7,10 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-
-
 using Welririx.Core.Data.Paging;
+
 using Welririx.AssetManagement;
+
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

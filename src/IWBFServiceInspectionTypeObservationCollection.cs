@@ -8,6 +8,7 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Attributes;
 
 /****************************************************************************************

@@ -125,7 +125,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         {
             AssetInspection found = new AssetInspection { InspectionNumber = inspectionNumber, AssetType = preventer.AssetType, Source = AssetInspectionSource.Wastebased };
             found.Asset.AssetKey = preventer.AssetKey;
-            return found.LoadByID().IsSuccess ? found : null;
+            Result result = found.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? found : null;
         }
 
         private static IWBFServiceInspection LoadInspection(int key)
