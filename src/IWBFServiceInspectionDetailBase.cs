@@ -1,3 +1,5 @@
+// Written for the project (missing from the first commit) after IWBFServiceInspectionDetailCollection(Base): table
+// IWBFSERVICEINSPDETAIL (key SERVICEINSPDETAILKEY) with the columns its collection base sets.
 using System;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
