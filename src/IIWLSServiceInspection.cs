@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWLSServiceInspectionCollection : IIWLSServiceInspectionCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWLSServiceInspectionCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -1,7 +1,6 @@
 using Welririx.Core;
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Runtime.Serialization.Formatters.Binary;
 using System.Security.Permissions;
@@ -10,8 +9,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.DataProvider;
-using Welririx.Core.ServerConstants;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>
