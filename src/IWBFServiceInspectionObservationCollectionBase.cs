@@ -1,18 +1,11 @@
 using System;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Localization;
 using Welririx.Core.Attributes;
-using Welririx.Core.Collections;
-using Welririx.Core.Conversion;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.SchemaManagement;
-using Welririx.Core.Utilities;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste

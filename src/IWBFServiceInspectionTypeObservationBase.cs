@@ -6,9 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Data;
-using Welririx.AssetManagement.Structures;
-using Welririx.AssetManagement.Validation;
 
 namespace Welririx.AssetManagement.IndWaste
 {
@@ -286,7 +283,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionTypeObSeverityCollection ) roComponent).ObservationDefinitionKey = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
@@ -406,7 +403,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", ref roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", out roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionObservationCollection ) roComponent).ObservationDefinition = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
