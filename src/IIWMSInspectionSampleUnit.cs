@@ -7,9 +7,11 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSInspectionSampleUnitBase : IComponent
 	{
+		int InspectionSampleUnitKey { get; set; }
 	}
 
 	public partial interface IIWMSInspectionSampleUnitCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionCollection : IIWMSServiceInspectionCollectionBase
@@ -19,5 +20,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionCollectionBase : IComponentCollection
 	{
+		int Asset { get; set; }
+		int InspectionType { get; set; }
 	}
 }

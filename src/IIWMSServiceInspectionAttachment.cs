@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionAttachmentCollectionBase : ILinkComponentCollection
 	{
+		int Inspection { get; set; }
 	}
 }

@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionDetailBase : IComponent
 	{
+		int ServiceInspDetailKey { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionDetailCollection : IIWMSServiceInspectionDetailCollectionBase

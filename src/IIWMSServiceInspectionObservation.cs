@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionObservationBase : IComponent
 	{
+		int ObservationKey { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionObservationCollection : IIWMSServiceInspectionObservationCollectionBase
@@ -19,5 +20,8 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionObservationCollectionBase : IComponentCollection
 	{
+		int InspectionKey { get; set; }
+		int ObservationDefinition { get; set; }
+		int ObservationSeverity { get; set; }
 	}
 }

@@ -11,6 +11,10 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeBase : IComponent
 	{
+		string InspectionType { get; set; }
+		int InspectionTypeKey { get; set; }
+		InspectionObservation ObservationSetting { get; set; }
+		bool UsesComponents { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionTypeCollection : IIWMSServiceInspectionTypeCollectionBase

@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeCompCollectionBase : ILinkComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeDetailCollectionBase : ILinkComponentCollection
 	{
+		int InspTypeKey { get; set; }
 	}
 }

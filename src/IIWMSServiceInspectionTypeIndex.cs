@@ -19,5 +19,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

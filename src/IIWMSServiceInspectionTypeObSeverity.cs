@@ -15,9 +15,11 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeObSeverityCollectionBase : IComponentCollection
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionTypeObSeverityBase : IComponent
 	{
+		int ObservationSeverityKey { get; set; }
 	}
 }

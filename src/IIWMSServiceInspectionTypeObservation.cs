@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeObservationBase : IComponent
 	{
+		int ObservationDefinitionKey { get; set; }
 	}
 
 	public partial interface IIWMSServiceInspectionTypeObservationCollection : IIWMSServiceInspectionTypeObservationCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionTypeObservationCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

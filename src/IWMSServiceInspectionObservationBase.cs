@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.COMPONENTTYPE = " ";
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("COMPONENTTYPE");
                     }
-                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSComponentType", "ComponentType", out o,true);
+                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSComponentType", "ComponentType", ref o,true);
                     if(result[0].Code==30) {
                         ((IWMSComponentType)o).Code=_iWMSServiceInspectionObservationBaseData.COMPONENTTYPE;
                     }
@@ -248,7 +248,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.INSPKEY = 1;
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("INSPKEY");
                     }
-                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspection", "InspectionKey", out o,true);
+                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspection", "InspectionKey", ref o,true);
                     if(result[0].Code==30) {
                         ((IWMSServiceInspectionBase)o).InspectionNumber=_iWMSServiceInspectionObservationBaseData.INSPKEY;
                     }
@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.OBKEY = 1;
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("OBKEY");
                     }
-                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObservation", "ObservationDefinition", out o,true);
+                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObservation", "ObservationDefinition", ref o,true);
                     if(result[0].Code==30) {
                         ((IWMSServiceInspectionTypeObservationBase)o).ObservationDefinitionKey=_iWMSServiceInspectionObservationBaseData.OBKEY;
                     }
@@ -541,7 +541,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.OBSEVKEY = 1;
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("OBSEVKEY");
                     }
-                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObSeverity", "ObservationSeverity", out o,true);
+                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObSeverity", "ObservationSeverity", ref o,true);
                     if(result[0].Code==30) {
                         ((IWMSServiceInspectionTypeObSeverityBase)o).ObservationSeverityKey=_iWMSServiceInspectionObservationBaseData.OBSEVKEY;
                     }
@@ -856,7 +856,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.SAMPLEUNIT = 1;
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("SAMPLEUNIT");
                     }
-                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSInspectionSampleUnit", "SampleUnit", out o,true);
+                    result =  this.GetChild("Welririx.AssetManagement.IndWaste.IWMSInspectionSampleUnit", "SampleUnit", ref o,true);
                     if(result[0].Code==30) {
                         ((IWMSInspectionSampleUnitBase)o).InspectionSampleUnitKey=_iWMSServiceInspectionObservationBaseData.SAMPLEUNIT;
                     }
@@ -1042,7 +1042,7 @@ namespace Welririx.AssetManagement.IndWaste
                         _iWMSServiceInspectionObservationBaseData.HISTKEY = 1;
                         _iWMSServiceInspectionObservationBaseData.SetNotNull("HISTKEY");
                     }
-                    result =  this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", out o,true);
+                    result =  this.GetChild("Welririx.WorkManagement.WorkOrder", "WorkOrder", ref o,true);
                     if(result[0].Code==30) {
                         ((IWorkOrderBase)o).WorkOrderNumber=_iWMSServiceInspectionObservationBaseData.HISTKEY;
                     }

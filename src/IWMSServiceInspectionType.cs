@@ -3,7 +3,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;

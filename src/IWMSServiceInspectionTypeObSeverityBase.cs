@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.IndWaste
             get 
             {
                 IComponent oComp = null;
-                Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref oComp);
+                Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out oComp);
                 if (result[0].Code == 30)
                 {
                     ((IIWMSServiceInspectionObservationCollectionBase)oComp).ObservationSeverity = _iWMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;
@@ -497,7 +497,7 @@ namespace Welririx.AssetManagement.IndWaste
 				oRelation.ToProdFamAndTable = "AssetManagement.IndWaste.IWMSSERVINSPTYPEOB";
 				oRelation.ToKey = "OBKEY";
 				oRelation.CommonID = "ObservationDegrees";
-				oFKRelationships.Add((object) "FK_IWMSSERVINSPTYPEOBSEV1", (object) oRelation);
+				oFKRelationships.Add("FK_IWMSSERVINSPTYPEOBSEV1", oRelation);
 			}
 			return result;
 		}

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
 #region Using Directives
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
