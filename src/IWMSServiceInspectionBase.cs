@@ -843,7 +843,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent oChild = null;
 				Result oRes = new Result();
-				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionAttachmentCollection", "InspectionAttachments", out oChild);
+				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionAttachmentCollection", "InspectionAttachments", ref oChild);
 				if (oRes[0].Code == (long) StandardError.NotOwned)
 				{
 					//if we dont own the business object, the value we get back is from our parents cache
@@ -1109,7 +1109,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent oChild = null;
 				Result oRes = new Result();
-				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "Observations", out oChild);
+				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "Observations", ref oChild);
 				if (oRes[0].Code == (long) StandardError.NotOwned)
 				{
 					//if we dont own the business object, the value we get back is from our parents cache
@@ -1552,7 +1552,7 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				IComponent oChild = null;
 				Result oRes = new Result();
-				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSInspectionSampleUnitCollection", "SampleUnits", out oChild);
+				oRes = this.GetChild("Welririx.AssetManagement.IndWaste.IWMSInspectionSampleUnitCollection", "SampleUnits", ref oChild);
 				if (oRes[0].Code == (long) StandardError.NotOwned)
 				{
 					//if we dont own the business object, the value we get back is from our parents cache

@@ -320,7 +320,7 @@ namespace Welririx.AssetManagement.IndWaste
 		public virtual IIWMSServiceInspectionTypeObservationCollection ObservationDefinitions {
 			get {
 				IComponent child = null;
-				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObservationCollection", "ObservationDefinitions", out child);
+				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref child);
 
 				if( getResult[0].Code == 30L )
 				{
@@ -336,7 +336,7 @@ namespace Welririx.AssetManagement.IndWaste
 		public virtual IIWMSServiceInspectionTypeCompCollection ServiceInspectionTypeComp {
 			get {
 				IComponent child = null;
-				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out child);
+				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref child);
 
 				if( getResult[0].Code == 30L )
 				{
@@ -352,7 +352,7 @@ namespace Welririx.AssetManagement.IndWaste
 		public virtual IIWMSServiceInspectionTypeIndexCollection ServiceInspectionTypeIndexType {
 			get {
 				IComponent child = null;
-				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out child);
+				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref child);
 
 				if( getResult[0].Code == 30L )
 				{
@@ -368,7 +368,7 @@ namespace Welririx.AssetManagement.IndWaste
 		public virtual IIWMSServiceInspectionCollection ServiceInspectionTypes {
 			get {
 				IComponent child = null;
-				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionCollection", "ServiceInspectionTypes", out child);
+				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionCollection", "ServiceInspectionTypes", ref child);
 
 				if( getResult[0].Code == 30L )
 				{
@@ -384,7 +384,7 @@ namespace Welririx.AssetManagement.IndWaste
 		public virtual IIWMSServiceInspectionTypeDetailCollection ServiceInspTypeDetailLinkType {
 			get {
 				IComponent child = null;
-				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out child);
+				Result getResult = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref child);
 
 				if( getResult[0].Code == 30L )
 				{

@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.IndWaste
             get 
             {
                 IComponent oComp = null;
-                Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", out oComp);
+                Result result = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservationSeverity", ref oComp);
                 if (result[0].Code == 30)
                 {
                     ((IIWMSServiceInspectionObservationCollectionBase)oComp).ObservationSeverity = _iWMSServiceInspectionTypeObSeverityBaseData.OBSEVKEY;

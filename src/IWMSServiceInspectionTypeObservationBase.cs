@@ -450,7 +450,7 @@ namespace Welririx.AssetManagement.IndWaste
             get
             {
                 Welririx.Core.Business.IComponent coChild = null;
-                Welririx.Core.Result rslt = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out coChild);
+                Welririx.Core.Result rslt = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref coChild);
                 if (rslt[0].Code == 30)
                 {// the system doesn't know about it, so fill it up
                     ((Welririx.AssetManagement.IndWaste.IIWMSServiceInspectionTypeObSeverityCollectionBase)((Welririx.AssetManagement.IndWaste.IIWMSServiceInspectionTypeObSeverityCollection)coChild)).ObservationDefinitionKey = (int)_iWMSServiceInspectionTypeObservationBaseData.OBKEY;
@@ -587,7 +587,7 @@ namespace Welririx.AssetManagement.IndWaste
             get
             {
                 Welririx.Core.Business.IComponent coChild = null;
-                Welririx.Core.Result rslt = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservations", out coChild);
+                Welririx.Core.Result rslt = GetChild("Welririx.AssetManagement.IndWaste.IWMSServiceInspectionObservationCollection", "ServiceInspectionObservations", ref coChild);
                 if (rslt[0].Code == 30)
                 {// the system doesn't know about it, so fill it up
                     ((Welririx.AssetManagement.IndWaste.IIWMSServiceInspectionObservationCollectionBase)((Welririx.AssetManagement.IndWaste.IIWMSServiceInspectionObservationCollection)coChild)).ObservationDefinition = (int)_iWMSServiceInspectionTypeObservationBaseData.OBKEY;
