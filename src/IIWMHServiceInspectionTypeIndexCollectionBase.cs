@@ -2,7 +2,7 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
     using Welririx.Core.Data;
-    using Welririx.Core.Security;
+    using Welririx.Core.Business;
 
     public partial interface IIWMHServiceInspectionTypeIndexCollectionBase : ILinkComponentCollection
     {

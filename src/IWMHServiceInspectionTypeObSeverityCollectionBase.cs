@@ -1,18 +1,10 @@
 using System;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Collections;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.PersistenceLayer;
-using Welririx.Core.Security;
-using Welririx.Core.Logging;
-using Welririx.Utility.UserStatistics;
-using Welririx.Core.BusinessRuleParser;
-using Welririx.Core.Release;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste
@@ -174,7 +166,7 @@ namespace Welririx.AssetManagement.IndWaste
 		/// <summary>
 		/// Gets the UnderlyingDataStore for this collection level
 		/// </summary>
-		[ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.AssemblyOnly)]
+		[Welririx.Core.Attributes.ClientVisibility(Welririx.Core.Attributes.ClientVisibility.VisibilityLevel.AssemblyOnly)]
 		public override IComponentData UnderlyingDataStore
 		{
 			get

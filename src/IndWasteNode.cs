@@ -1,12 +1,9 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Security;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Enumeration;
-using Welririx.Core.Document;
 
 
 namespace Welririx.AssetManagement.IndWaste
@@ -38,7 +35,7 @@ namespace Welririx.AssetManagement.IndWaste
             get
             {
                 IComponent newColl = null;
-                Result myResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWNDServiceInspectionCollection", "ServiceInspections", ref newColl);
+                Result myResult = this.GetChild("Welririx.AssetManagement.IndWaste.IWNDServiceInspectionCollection", "ServiceInspections", out newColl);
                 // Code 30 in the first entry marks a newly obtained collection, which must be
                 // bound to this asset's COMPKEY before use; other codes return the collection
                 // unchanged.
