@@ -20,7 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWMSServiceInspectionCollectionBase : IComponentCollection
 	{
-		int Asset { get; set; }
 		int InspectionType { get; set; }
 	}
 }

@@ -7,7 +7,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Caching;
 using System.Xml.Serialization;
 using Welririx.AssetManagement.IndWaste;
 

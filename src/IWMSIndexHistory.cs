@@ -1,6 +1,5 @@
 using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.AccessControl;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;

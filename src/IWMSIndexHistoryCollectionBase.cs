@@ -1,12 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
-    using Welririx.Core.AccessControl;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
-    using Welririx.Core.Utility;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;

@@ -1,11 +1,9 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Misc;
 using Welririx.Core.Data;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
-using Welririx.Core.Exceptions;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 

@@ -3,14 +3,10 @@ using System.Runtime.Serialization;
 using System.Xml.Serialization;
 // Attribute Import Block
 using Welririx.Core;
-using Welririx.Core.Persistence;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Persistence;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Persistence;
 // Core.Attachments Import Block
 using Welririx.Core.Attachments;
-using Welririx.Core.Attachments.Persistence;
 namespace Welririx.AssetManagement.IndWaste
 {
 #pragma warning disable 1591

@@ -3,11 +3,9 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Misc;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using System.Runtime.Serialization;
 
 #pragma warning disable CS1591

@@ -4,14 +4,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Core.Context;
 using Welririx.Core.Data;
-using Welririx.Core.Search;
-using Welririx.Core.Internals;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Collections;
-using Welririx.Asset.Shared;
-using Welririx.Core.Runtime;
 
 namespace Welririx.AssetManagement.IndWaste
 {

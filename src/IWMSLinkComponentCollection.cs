@@ -5,14 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Interfaces;
-using Welririx.Core.Security;
-using Welririx.Core.Utils;
-using Welririx.Core.UOF;
-using Welririx.Core.UOF.Components;
-using Welririx.Core.UOF.Relations;
-using Welririx.Core.UOF.Utils;
-using Welririx.Core.QueryModeler;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -4,7 +4,6 @@ using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Caching;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
 

@@ -2,7 +2,6 @@
 using System;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
-using Welririx.Core.Utilities;
 #endregion
 namespace Welririx.AssetManagement.IndWaste
 {

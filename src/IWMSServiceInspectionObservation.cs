@@ -4,10 +4,7 @@ using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 using Welririx.Core.Attachments;
-using Welririx.Core.Validation.Messages;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -6,9 +6,6 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data; 
 using Welririx.Core.Business;
-using Welririx.Core.Validation;
-using Welririx.Core.Events;
-using Welririx.Core.Queries;
 using Welririx.Core.Attributes;
 
 using Welririx.WorkManagement;
@@ -1227,7 +1224,7 @@ namespace Welririx.AssetManagement.IndWaste
                 }
             }
 
-			if (base.UnderlyingDataStore.IsCacheDirty)
+			if (this.UnderlyingDataStore.IsCacheDirty)
             {
                 result = result.Add(this._iWMSServiceInspectionObservationBaseData.ValidateAdditionalUniqueness());
             }

@@ -5,10 +5,7 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Validation;
 using Welririx.Core.Attachments;
-using Welririx.Core.Validation.Messages;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Data;
 using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {

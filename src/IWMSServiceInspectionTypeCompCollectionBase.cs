@@ -1,9 +1,7 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Exceptions;
 using Welririx.Core.Business;
-using Welririx.Core.Business.Data;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 

@@ -5,19 +5,9 @@ using System.ComponentModel.Design;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.W2020.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Filtering;
-using Welririx.Core.Utility;
-using Welririx.Core.Locale;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement.Core;
-using Welririx.AssetManagement.Core.FieldTypes;
-using Welririx.AssetManagement.Core.Domains;
-using Welririx.AssetManagement.Core.BusinessLogic;
-using Welririx.AssetManagement.Core.DTO;
-using Welririx.AssetManagement.Core.DataAccess;
 
 namespace Welririx.AssetManagement.IndWaste
 {

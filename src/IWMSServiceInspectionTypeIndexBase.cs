@@ -3,18 +3,8 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Messaging;
-using Welririx.Core.Parallel;
-using Welririx.Core.Search;
-using Welririx.Core.Security;
-using Welririx.Core.Security.Principal;
-using Welririx.Core.UserNotification;
-using Welririx.Core.Workflow;
-using Welririx.Core.Workflow.TemplateFramework;
 using Welririx.Core.Attributes;
-using Welririx.Core.Ontology;
 using Welririx.AssetManagement;
-using Welririx.AssetManagement.Parameters;
 using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste

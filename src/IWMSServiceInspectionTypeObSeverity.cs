@@ -8,29 +8,18 @@ using System.Security.Permissions;
 
 
 using Welririx;
-using Welririx.Threading;
 using Welririx.Utility;
-using Welririx.Recursion;
-using Welririx.Utility.ExceptionSupport;
-using Welririx.Utility.Attributes;
 
 using Welririx.Core;
-using Welririx.Authentication;
 
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.DocumentManager;
-using Welririx.Core.Data.Engines;
 using Welririx.Core.Data.Paging;
 
 
-using Welririx.Licence;
 
 
-using Welririx.AssetManagement.Classification;
-using Welririx.AssetManagement.General;
-using Welririx.AssetManagement.Location;
 using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {

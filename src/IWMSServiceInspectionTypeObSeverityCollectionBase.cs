@@ -8,15 +8,11 @@ using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Engines;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Threading;
 using Welririx.Utility;
-using Welririx.Utility.ExceptionSupport;
 
-using Welririx.Authentication;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IWMSServiceInspectionTypeObSeverity Collection Class 

@@ -15,12 +15,8 @@ using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Security;
-using Welririx.Core.Security.AccessManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Utilities;
-using Welririx.SOA;
 using Welririx.Core.Attributes;
 using System.ComponentModel.Design.Serialization;
 #endregion

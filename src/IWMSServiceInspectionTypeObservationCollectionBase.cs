@@ -13,12 +13,8 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Security.AccessManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Utilities;
-using Welririx.SOA;
 using Welririx.Core.Attributes;
 using System.ComponentModel.Design.Serialization;
 #endregion

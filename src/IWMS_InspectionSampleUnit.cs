@@ -1,7 +1,6 @@
 #region Framework Using Statements
 using System;
 using Welririx.Core;
-using Welririx.Core.Prefs;
 #endregion
 
 namespace Welririx.AssetManagement.IndWaste

@@ -67,7 +67,7 @@ namespace Welririx.Core.Data
         public string Name { get; set; }
         public string CommonID { get; set; }
         public string DataType { get; set; }
-        public SchemaTable ParentObject { get; set; }
+        public object ParentObject { get; set; }
         public short Length { get; set; }
         public short UseSearchOrder { get; set; }
         public short ShowSearchOrder { get; set; }
@@ -125,7 +125,7 @@ namespace Welririx.Core.Data
 
     /// <summary>The foreign-key relations of components, by key.</summary>
     [Serializable]
-    public class RelationPool : Dictionary<string, CRelation>
+    public partial class RelationPool : Dictionary<string, CRelation>
     {
     }
 }
