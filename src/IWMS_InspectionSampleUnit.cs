@@ -1,6 +1,7 @@
 #region Framework Using Statements
 using System;
 using Welririx.Core;
+using Welririx.Core.Prefs;
 #endregion
 
 namespace Welririx.AssetManagement.IndWaste

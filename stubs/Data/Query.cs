@@ -482,7 +482,16 @@ namespace Welririx.Core.Data
                 result.Columns.Add(name, ClrType(pair.Value));
                 selected.Add(pair.Key + "." + Quote(pair.Value.Name));
             }
-            string sql = "SELECT " + string.Join(", ", selected) + " FROM " + Quote(m_schema.Root.Name) + " t0" + string.Concat(m_joinSql) + m_where;
+            string where = m_where;
+            SchemaTable root = m_schema.Root;
+            if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
+            {
+                // The null record stands for "no value": as ComponentCollection.Load, a query leaves it out.
+                string key = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> $p" + m_values.Count;
+                m_values.Add(root.Columns[root.PrimaryKeyColl[0]].DataType == "I" ? (object)1L : " ");
+                where = where.Length == 0 ? " WHERE " + key : " WHERE (" + where.Substring(" WHERE ".Length) + ") AND " + key;
+            }
+            string sql = "SELECT " + string.Join(", ", selected) + " FROM " + Quote(m_schema.Root.Name) + " t0" + string.Concat(m_joinSql) + where;
             if (m_schema.Root.PrimaryKeyColl.Count > 0)
                 sql += " ORDER BY " + string.Join(", ", m_schema.Root.PrimaryKeyColl.Select(k => "t0." + Quote(k)));
             foreach (object[] row in SqliteStore.Query(sql, m_values))
