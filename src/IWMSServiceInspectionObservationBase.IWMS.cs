@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.IndWaste
 			Result result = IWMSServiceInspectionObservationBase.GetSchemaTable(out oTable);
 			if (result.IsSuccess && oTable.UniqueConstraintColl.Count > 0)
 			{
-				result = new Result(8733008, ResultSeverity.Error, "The unique constraints " + string.Join(", ", oTable.UniqueConstraintColl) + " of IWMSServiceInspectionObservation are not checked.");
+				result = new Result(8733009, ResultSeverity.Error, "The unique constraints " + string.Join(", ", oTable.UniqueConstraintColl) + " of IWMSServiceInspectionObservation are not checked.");
 			}
 			return result;
 		}

@@ -3,6 +3,7 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
+using Welririx.Core.Attachments;
 using Xunit;
 
 namespace Welririx.AssetManagement.IndWaste.Tests
@@ -114,6 +115,123 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Ok(old.LoadByKey());
             Ok(old.Delete());
             Assert.False(old.LoadByKey().IsSuccess);
+        }
+
+        private static IndWasteMiscellaneous AddAsset()
+        {
+            foreach (IComponentCode code in new IComponentCode[] { new IndWasteDistrict(), new IndWasteArea(), new IndWasteOwnership() })
+            {
+                code.Code = "C";
+                code.Description = "Code C";
+                Ok(code.Add());
+            }
+            IndWasteMiscellaneous asset = (IndWasteMiscellaneous)ServerApplication.NewComponent(Kind + "IndWasteMiscellaneous", null, null);
+            asset.District = new IndWasteDistrict { Code = "C" };
+            asset.Area = new IndWasteArea { Code = "C" };
+            asset.Ownership = new IndWasteOwnership { Code = "C" };
+            Ok(asset.Add());
+            return asset;
+        }
+
+        private static AssetInspection FindAssetInspection(IWMSServiceInspection inspection)
+        {
+            AssetInspection found = new AssetInspection();
+            found.InspectionNumber = inspection.InspectionNumber;
+            found.AssetType = inspection.Asset.AssetType;
+            found.Source = AssetInspectionSource.IndusWasteMobile;
+            found.Asset.AssetKey = inspection.Asset.AssetKey;
+            return found.LoadByID().IsSuccess ? found : null;
+        }
+
+        [Fact]
+        public void RecordMiscellaneousAssetServiceInspections()
+        {
+            IndWasteMiscellaneous asset = AddAsset();
+            IWMSServiceInspectionType type = AddType("VIS", DateTime.MinValue);
+            IWMSServiceInspectionTypeObservation crack = New<IWMSServiceInspectionTypeObservation>();
+            crack.InspectionType = type;
+            crack.ObservationCode = "CRK";
+            Ok(crack.Add());
+            IWMSServiceInspectionTypeObSeverity high = New<IWMSServiceInspectionTypeObSeverity>();
+            high.ObservationDefinitionKey = crack;
+            high.ObservationSeverity = "HIGH";
+            Ok(high.Add());
+            AssetInspectionIndex index = new AssetInspectionIndex { InspectionIndex = "Condition" };
+            Ok(index.Add());
+            IWMSServiceInspectionTypeIndex typeIndex = New<IWMSServiceInspectionTypeIndex>();
+            typeIndex.InspectionType = type;
+            typeIndex.Index = index;
+            Ok(typeIndex.Add());
+
+            IWMSServiceInspection inspection = New<IWMSServiceInspection>();
+            inspection.Asset = new Asset { AssetKey = asset.AssetKey };
+            inspection.InspectionType = type;
+            inspection.StartDateTime = new DateTime(2026, 3, 2, 9, 0, 0);
+            inspection.Comments = "Lid cracked";
+            Ok(inspection.Add());
+            Assert.Equal(inspection.StartDateTime, FindAssetInspection(inspection).StartDateTime);
+
+            IWMSServiceInspectionObservation observation = New<IWMSServiceInspectionObservation>();
+            observation.InspectionKey = inspection;
+            observation.ObservationDefinition = crack;
+            observation.ObservationSeverity = high;
+            Ok(observation.Add());
+            Attachment photo = new Attachment { FileName = "lid.jpg" };
+            Ok(photo.Add());
+            IWMSInspectionObsAttachment obsPhoto = New<IWMSInspectionObsAttachment>();
+            obsPhoto.Observation = observation;
+            obsPhoto.Attachment = photo;
+            Ok(obsPhoto.Add());
+            IWMSServiceInspectionAttachment inspPhoto = New<IWMSServiceInspectionAttachment>();
+            inspPhoto.Inspection = inspection;
+            inspPhoto.Attachment = photo;
+            Ok(inspPhoto.Add());
+            IWMSInspectionSampleUnit sample = New<IWMSInspectionSampleUnit>();
+            sample.InspectionKey = inspection;
+            sample.SampleUnitNumber = "S1";
+            Ok(sample.Add());
+            IWMSComponentType lid = New<IWMSComponentType>();
+            lid.Code = "LID";
+            lid.Description = "Lid";
+            Ok(lid.Add());
+            IWMSLinkComponent link = New<IWMSLinkComponent>();
+            link.Asset = new Asset { AssetKey = asset.AssetKey };
+            link.ComponentType = lid;
+            Ok(link.Add());
+            IWMSIndexHistory history = New<IWMSIndexHistory>();
+            history.Asset = new Asset { AssetKey = asset.AssetKey };
+            history.Index = index;
+            history.IndexValue = 7.5;
+            Ok(history.Add());
+
+            IWMSServiceInspection loaded = New<IWMSServiceInspection>();
+            loaded.InspectionNumber = inspection.InspectionNumber;
+            Ok(loaded.LoadByKey());
+            Assert.Equal("Lid cracked", loaded.Comments);
+            Assert.Equal(InspectionObservation.FirstObservation, loaded.ObservationSetting);
+            Assert.True(loaded.UsesComponents);
+            IWMSServiceInspectionObservation loadedObservation = (IWMSServiceInspectionObservation)Assert.Single(loaded.Observations);
+            Assert.Equal("HIGH", ((IWMSServiceInspectionTypeObSeverity)loadedObservation.ObservationSeverity).ObservationSeverity);
+            Assert.Single(loadedObservation.InspectionAttachments);
+            Assert.Single(loaded.InspectionAttachments);
+            Assert.Equal("S1", ((IWMSInspectionSampleUnit)Assert.Single(loaded.SampleUnits)).SampleUnitNumber);
+            Assert.Single(asset.ServiceInspections);
+
+            Hashtable found;
+            Ok(New<IWMSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out found));
+            Assert.Equal("CRK", found[crack.ObservationDefinitionKey]);
+            Ok(New<IWMSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out found));
+            Assert.Equal("Condition", found[index.InspectionIndexKey]);
+
+            loaded.StartDateTime = new DateTime(2026, 3, 3, 9, 0, 0);
+            Ok(loaded.Update());
+            Assert.Equal(loaded.StartDateTime, FindAssetInspection(loaded).StartDateTime);
+
+            Ok(loaded.Delete());
+            IWMSServiceInspection gone = New<IWMSServiceInspection>();
+            gone.InspectionNumber = inspection.InspectionNumber;
+            Assert.True(gone.LoadByKey().IsNoDataFound);
+            Assert.Null(FindAssetInspection(loaded));
         }
 
         private static string[] Sorted(string[] values)
