@@ -7,9 +7,14 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIndWasteMiscellaneous : IIndWasteMiscellaneousBase
 	{
+		IIWMSServiceInspectionCollection ServiceInspections { get; }
 	}
 
 	public partial interface IIndWasteMiscellaneousBase : ICompoundAsset
+	{
+	}
+
+	public partial interface IIndWasteMiscellaneousCollection : IIndWasteMiscellaneousCollectionBase
 	{
 	}
 
