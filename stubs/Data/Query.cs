@@ -208,7 +208,8 @@ namespace Welririx.Core.Data
 
         /// <summary>
         /// Selects the columns named (a path of one step selects every column of that table) from the rows that pass
-        /// the filters, as one table whose columns are named as in the database, in the order of the table's key.
+        /// the filters (but the table's null record), as one table whose columns are named as in the database, in the
+        /// order of the table's key.
         /// </summary>
         public Result Select_AsSingleTable(DBOperativeCollection columns, DBOperativeCollection filters, ref DataSetPager pager)
         {
@@ -486,10 +487,12 @@ namespace Welririx.Core.Data
             SchemaTable root = m_schema.Root;
             if (root.HasNullRec && root.PrimaryKeyColl.Count == 1)
             {
-                // The null record stands for "no value": as ComponentCollection.Load, a query leaves it out.
-                string key = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> $p" + m_values.Count;
-                m_values.Add(root.Columns[root.PrimaryKeyColl[0]].DataType == "I" ? (object)1L : " ");
-                where = where.Length == 0 ? " WHERE " + key : " WHERE (" + where.Substring(" WHERE ".Length) + ") AND " + key;
+                // The table's null record stands for "no value": it is no row of the result.
+                SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
+                string parameter = "$p" + m_values.Count;
+                m_values.Add(string.Equals(key?.DataType, "I", StringComparison.OrdinalIgnoreCase) ? (object)1L : " ");
+                string notNullRecord = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> " + parameter;
+                where = where.Length == 0 ? " WHERE " + notNullRecord : " WHERE (" + where.Substring(7) + ") AND " + notNullRecord;
             }
             string sql = "SELECT " + string.Join(", ", selected) + " FROM " + Quote(m_schema.Root.Name) + " t0" + string.Concat(m_joinSql) + where;
             if (m_schema.Root.PrimaryKeyColl.Count > 0)
