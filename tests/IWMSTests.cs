@@ -140,7 +140,8 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             found.AssetType = inspection.Asset.AssetType;
             found.Source = AssetInspectionSource.IndusWasteMobile;
             found.Asset.AssetKey = inspection.Asset.AssetKey;
-            return found.LoadByID().IsSuccess ? found : null;
+            Result result = found.LoadByID();
+            return result.IsSuccess && !result.IsNoDataFound ? found : null;
         }
 
         [Fact]
@@ -201,6 +202,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IWMSIndexHistory history = New<IWMSIndexHistory>();
             history.Asset = new Asset { AssetKey = asset.AssetKey };
             history.Index = index;
+            history.Inspection = inspection.InspectionNumber;
             history.IndexValue = 7.5;
             Ok(history.Add());
 
@@ -232,6 +234,120 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             gone.InspectionNumber = inspection.InspectionNumber;
             Assert.True(gone.LoadByKey().IsNoDataFound);
             Assert.Null(FindAssetInspection(loaded));
+        }
+
+        /// <summary>A part of an inspection type that misses a required value or names a missing parent is refused with its own code, and not kept.</summary>
+        [Theory]
+        [InlineData("type without its code", 5215000)]
+        [InlineData("observation without its code", 8268002)]
+        [InlineData("observation of a missing type", 8268001)]
+        [InlineData("severity without its degree", 8148003)]
+        [InlineData("severity of a missing observation", 8148001)]
+        public void AnIncompleteTypePartIsRefused(string part, long code)
+        {
+            IWMSServiceInspectionType type = AddType("VIS", DateTime.MinValue);
+            IWMSServiceInspectionTypeObservation crack = New<IWMSServiceInspectionTypeObservation>();
+            crack.InspectionType = type;
+            crack.ObservationCode = "CRK";
+            Ok(crack.Add());
+            IWMSServiceInspectionType missingType = New<IWMSServiceInspectionType>();
+            missingType.InspectionTypeKey = 99;
+            IWMSServiceInspectionTypeObservation missingObservation = New<IWMSServiceInspectionTypeObservation>();
+            missingObservation.ObservationDefinitionKey = 99;
+
+            IComponent refused;
+            IComponentCollection kept;
+            if (part.StartsWith("type"))
+            {
+                refused = New<IWMSServiceInspectionType>();
+                kept = New<IWMSServiceInspectionTypeCollection>();
+            }
+            else if (part.StartsWith("observation"))
+            {
+                IWMSServiceInspectionTypeObservation observation = New<IWMSServiceInspectionTypeObservation>();
+                observation.InspectionType = part.EndsWith("type") ? missingType : type;
+                if (part.EndsWith("type"))
+                    observation.ObservationCode = "DEF";
+                refused = observation;
+                kept = New<IWMSServiceInspectionTypeObservationCollection>();
+            }
+            else
+            {
+                IWMSServiceInspectionTypeObSeverity severity = New<IWMSServiceInspectionTypeObSeverity>();
+                severity.ObservationDefinitionKey = part.EndsWith("observation") ? missingObservation : crack;
+                if (part.EndsWith("observation"))
+                    severity.ObservationSeverity = "HIGH";
+                refused = severity;
+                kept = New<IWMSServiceInspectionTypeObSeverityCollection>();
+            }
+            int before = kept.Count;
+
+            Result result = refused.Add();
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.Code == code && e.IsFailure);
+            Assert.Equal(before, kept.Load().IsSuccess ? kept.Count : 0);
+        }
+
+        /// <summary>
+        /// An inspection of a type or an asset that is not there fails; its row and its asset inspection are rolled
+        /// back together, so nothing of it stays.
+        /// </summary>
+        [Theory]
+        [InlineData(true, false)]
+        [InlineData(false, true)]
+        public void AnInspectionOfAMissingTypeOrAssetLeavesNothingBehind(bool typeThere, bool assetThere)
+        {
+            IndWasteMiscellaneous asset = AddAsset();
+            IWMSServiceInspectionType type = AddType("VIS", DateTime.MinValue);
+            IWMSServiceInspection inspection = New<IWMSServiceInspection>();
+            inspection.Asset = new Asset { AssetKey = assetThere ? asset.AssetKey : 99 };
+            IWMSServiceInspectionType typeOf = New<IWMSServiceInspectionType>();
+            typeOf.InspectionTypeKey = typeThere ? type.InspectionTypeKey : 99;
+            inspection.InspectionType = typeOf;
+
+            Result result = inspection.Add();
+
+            Assert.False(result.IsSuccess);
+            Assert.Contains(result.Entries, e => e.Code == (typeThere ? 138986391144102L : 138986391144111L));
+            Assert.Empty(New<IWMSServiceInspectionCollection>());
+            Assert.Empty(SqliteStore.SelectRows(new AssetInspection().SchemaTable, new System.Collections.Generic.Dictionary<string, object>()));
+        }
+
+        /// <summary>Each lookup that finds nothing says so (no data found) and hands back an empty table.</summary>
+        [Fact]
+        public void ALookupThatFindsNothingSaysSo()
+        {
+            Hashtable found;
+            Assert.True(New<IWMSServiceInspectionTypeCollection>().GetServiceInspTypes(false, out found).IsNoDataFound);
+            Assert.Empty(found);
+
+            IWMSServiceInspectionType type = AddType("VIS", DateTime.MinValue);
+            Assert.True(New<IWMSServiceInspectionTypeObservationCollection>().GetObservationsByInspKey(type.InspectionTypeKey, out found).IsNoDataFound);
+            Assert.Empty(found);
+            Assert.True(New<IWMSServiceInspectionTypeIndexCollection>().GetIndexByInspKey(type.InspectionTypeKey, out found).IsNoDataFound);
+            Assert.Empty(found);
+            DBOperativeCollection where = new DBOperativeCollection();
+            where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWMSServiceInspectionTypeObSeverity.ObservationDefinitionKey", 99));
+            Assert.True(New<IWMSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out found).IsNoDataFound);
+            Assert.Empty(found);
+        }
+
+        /// <summary>A service inspection detail added after others is placed after them.</summary>
+        [Fact]
+        public void ADetailIsPlacedAfterTheOnesBeforeIt()
+        {
+            int[] orders = new int[3];
+            for (int i = 0; i < orders.Length; i++)
+            {
+                IWMSServiceInspectionDetail detail = New<IWMSServiceInspectionDetail>();
+                Ok(detail.SetDataValue("TITLE", "Detail " + i));
+                Ok(detail.Add());
+                IWMSServiceInspectionDetail loaded = New<IWMSServiceInspectionDetail>();
+                loaded.ServiceInspDetailKey = detail.ServiceInspDetailKey;
+                Ok(loaded.LoadByKey());
+                orders[i] = loaded.DisplayOrder;
+            }
+            Assert.Equal(new[] { 2, 3 }, new[] { orders[1], orders[2] });
         }
 
         private static string[] Sorted(string[] values)

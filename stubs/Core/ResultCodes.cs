@@ -42,7 +42,7 @@ namespace Welririx.Core
         public const long COM_ERRINVALIDDATA = Errors.Component_ErrorInvalidValue;
     }
 
-    public static class ResultEnum
+    public static partial class ResultEnum
     {
         public const long COMPONENT_INVALIDVALUE = Errors.Component_ErrorInvalidValue;
     }

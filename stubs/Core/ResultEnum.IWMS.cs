@@ -1,9 +1,9 @@
 // Stand-in for the platform's result numbers (Welririx.Core): not the platform's code, written from its callers.
 namespace Welririx.Core
 {
-    /// <summary>Result numbers; <c>Component.ResultTable</c> gives the message key of each.</summary>
-    public enum ResultEnum : long
+    public static partial class ResultEnum
     {
-        Component_ErrorInvalidValue = 28011
+        /// <summary>The number of a value of the wrong type given to a column (IWMSServiceInspectionDetailCollectionBase).</summary>
+        public const long Component_ErrorInvalidValue = Errors.Component_ErrorInvalidValue;
     }
 }
