@@ -1,5 +1,6 @@
 using System;
 using System.Collections;
+using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -40,7 +41,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         public void DefineMiscellaneousAssetInspectionTypes()
         {
             IWMSServiceInspectionType type = AddType("VIS", DateTime.MinValue);
-            AddType("OLD", DateTime.Today.AddDays(-1));
+            IWMSServiceInspectionType expired = AddType("OLD", DateTime.Today.AddDays(-1));
 
             IWMSServiceInspectionTypeObservation crack = New<IWMSServiceInspectionTypeObservation>();
             crack.InspectionType = type;
@@ -90,7 +91,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWMSServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
             Hashtable degrees;
             Ok(New<IWMSServiceInspectionTypeObSeverityCollection>().GetObservationDegreesByObsKey(where, out degrees));
-            Assert.Equal(new[] { "HIGH", "LOW" }, new ArrayList(degrees.Values).ToArray(typeof(string)) is string[] d ? Sorted(d) : null);
+            Assert.Equal(new[] { "HIGH", "LOW" }, degrees.Values.Cast<string>().OrderBy(v => v));
 
             IWMSServiceInspectionType loaded = New<IWMSServiceInspectionType>();
             loaded.InspectionTypeKey = type.InspectionTypeKey;
@@ -111,10 +112,10 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal("Visual", again.Description);
 
             IWMSServiceInspectionType old = New<IWMSServiceInspectionType>();
-            old.InspectionTypeKey = type.InspectionTypeKey + 1;
+            old.InspectionTypeKey = expired.InspectionTypeKey;
             Ok(old.LoadByKey());
             Ok(old.Delete());
-            Assert.False(old.LoadByKey().IsSuccess);
+            Assert.True(old.LoadByKey().IsNoDataFound);
         }
 
         private static IndWasteMiscellaneous AddAsset()
@@ -348,12 +349,6 @@ namespace Welririx.AssetManagement.IndWaste.Tests
                 orders[i] = loaded.DisplayOrder;
             }
             Assert.Equal(new[] { 2, 3 }, new[] { orders[1], orders[2] });
-        }
-
-        private static string[] Sorted(string[] values)
-        {
-            Array.Sort(values);
-            return values;
         }
     }
 }
