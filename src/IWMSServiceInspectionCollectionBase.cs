@@ -191,7 +191,7 @@ namespace Welririx.AssetManagement.IndWaste
 		/// </summary>
 		/// <param name="oTable">The collection's schema definition.</param>
 		/// <returns>A result object indicating the success or failure of the operation.</returns>
-		public static new Result GetSchemaTable(out SchemaTable oTable)
+		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
 			return IWMSServiceInspectionBase.GetSchemaTable(out oTable);
 		}
