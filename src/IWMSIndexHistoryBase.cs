@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Data;
 
     /// <summary>
