@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Prefs;
-using Welririx.Core.Security;
 using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
