@@ -1,13 +1,11 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
     using System.Xml.Serialization;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
-    using Welririx.Core.Collections;
     using Welririx.Core.Data;
 
     /// <summary>

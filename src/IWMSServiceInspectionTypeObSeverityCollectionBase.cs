@@ -2,22 +2,17 @@ using System;
 using System.Runtime.Serialization;
 using System.Security.Permissions;
 using System.Xml.Serialization;
-using System.ComponentModel;
 using System.CodeDom.Compiler;
 
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Engines;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data.Paging;
 
-using Welririx.Threading;
 using Welririx.Utility;
-using Welririx.Utility.ExceptionSupport;
 
-using Welririx.Authentication;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IWMSServiceInspectionTypeObSeverity Collection Class 

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
 #region Using Directives
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
 using System.Data.SqlTypes;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
@@ -14,12 +13,8 @@ using System.Text.RegularExpressions;
 using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Security;
-using Welririx.Core.Security.AccessManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;
-using Welririx.Utilities;
-using Welririx.SOA;
 using Welririx.Core.Attributes;
 using System.ComponentModel.Design.Serialization;
 #endregion
