@@ -4,9 +4,6 @@
 // transaction; deleting it deletes both.
 using System;
 using System.Runtime.Serialization;
-using System.Xml;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
@@ -15,7 +12,7 @@ namespace Welririx.AssetManagement
 {
     /// <summary>What the three kinds of asset share: the asset row, the asset type, the links to other assets.</summary>
     [Serializable]
-    public abstract class BaseAsset : Component, IBaseAsset, INonValidateComponent, IDisposable, IXmlSerializable,
+    public abstract class BaseAsset : Component, IBaseAsset, INonValidateComponent,
         IAssetHasAddress, IAssetHasComplex, IAssetHasParcel, IAssetHasSite, IAssetHasMainLine
     {
         private Asset m_asset;
@@ -269,57 +266,6 @@ namespace Welririx.AssetManagement
             m_asset = null;
             return base.LoadByKey();
         }
-
-        public void Dispose()
-        {
-        }
-
-        #region IXmlSerializable
-
-        public XmlSchema GetSchema()
-        {
-            return null;
-        }
-
-        /// <summary>Reads the values of the schema's columns from the elements named after them.</summary>
-        public void ReadXml(XmlReader reader)
-        {
-            SchemaTable table = SchemaTable;
-            bool empty = reader.IsEmptyElement;
-            reader.ReadStartElement();
-            if (empty)
-                return;
-            while (reader.NodeType == XmlNodeType.Element)
-            {
-                string name = reader.LocalName;
-                string text = reader.ReadElementContentAsString();
-                Type type = UnderlyingDataStore.GetValueType(name);
-                if (table.Columns.ContainsKey(name) && type != null)
-                    SetDataValue(name, type == typeof(DateTime)
-                        ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind)
-                        : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture));
-            }
-            reader.ReadEndElement();
-        }
-
-        /// <summary>Writes each schema column that holds a value as an element named after it.</summary>
-        public void WriteXml(XmlWriter writer)
-        {
-            foreach (SchemaColumn column in SchemaTable.Columns)
-            {
-                object value = UnderlyingDataStore.GetValue(column.Name);
-                if (UnderlyingDataStore.GetValueType(column.Name) == null || NullDefault.IsEmptyValue(value))
-                    continue;
-                writer.WriteStartElement(column.Name);
-                if (value is DateTime date)
-                    writer.WriteString(XmlConvert.ToString(date, XmlDateTimeSerializationMode.RoundtripKind));
-                else
-                    writer.WriteString(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
-                writer.WriteEndElement();
-            }
-        }
-
-        #endregion
     }
 
     /// <summary>An asset kept in one table (manholes, service lines, nodes, backflow preventers).</summary>
