@@ -11,6 +11,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionBase : IComponent
 	{
+		int InspectionNumber { get; set; }
 	}
 
 	public partial interface IIWNDServiceInspectionCollection : IIWNDServiceInspectionCollectionBase
@@ -19,5 +20,6 @@ namespace Welririx.AssetManagement.IndWaste
 
 	public partial interface IIWNDServiceInspectionCollectionBase : IComponentCollection
 	{
+		int InspectionType { get; set; }
 	}
 }

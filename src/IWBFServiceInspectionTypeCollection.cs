@@ -5,11 +5,8 @@ using System.Data.SqlClient;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Activities;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Foldering;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Data.Query;
 
 namespace Welririx.AssetManagement.IndWaste
 {
@@ -89,7 +86,7 @@ namespace Welririx.AssetManagement.IndWaste
 				equalsDate.Add(new Welririx.Core.Data.IDOperativeByCommonID("AssetManagement.IndWaste","IWBFServiceInspectionType.ExpireDate", ComparisonOperator.NULL, true));
 				// The two expiry conditions form one nested group so that they are tested together
 				// against the rest of the where clause.
-				whereParameters.Add(new IDOpNestCollection(equalsDate, Concatinator.And, Concatinator.None)); 
+				whereParameters.Add(new IDOpNestCollection(equalsDate, Concatinator.Or, Concatinator.None)); 
 			}
 
 			result = schLoad.GenerateSchemaByCommonID("AssetManagement.IndWaste", "IWBFServiceInspectionType", ref oSchema);

@@ -5,8 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Xml;
-using Welririx.Core.Localization;
 using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
@@ -167,7 +165,7 @@ namespace Welririx.AssetManagement.IndWaste
 					_iWBFServiceInspectionTypeObSeverityBaseData.OBKEY = 1;
 					_iWBFServiceInspectionTypeObSeverityBaseData.SetNotNull("OBKEY");
 				}
-				result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservation", "ObservationDefinitionKey", out child, true);
+				result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservation", "ObservationDefinitionKey", ref child, true);
 				if (result[0].Code == 30)
 				{
 					((IIWBFServiceInspectionTypeObservationBase)((IIWBFServiceInspectionTypeObservation)child)).ObservationDefinitionKey = _iWBFServiceInspectionTypeObSeverityBaseData.OBKEY;
