@@ -1,9 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.AssetManagement;
 
 	public partial interface IIWBFComponentType : IIWBFComponentTypeBase
 	{

@@ -1,9 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System;
-	using Welririx.Core;
 	using Welririx.Core.Business;
-	using Welririx.AssetManagement;
 
 	public partial interface IIWLSServiceInspectionTypeIndex : IIWLSServiceInspectionTypeIndexBase
 	{

@@ -2,11 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.Resources;
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public interface IIWMHIndexHistoryBase : Welririx.Core.Business.ILinkComponent

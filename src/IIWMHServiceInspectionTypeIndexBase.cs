@@ -1,7 +1,5 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using Welririx.Core;
-    using Welririx.Core.Data;
     using Welririx.Core.Business;
 
     public partial interface IIWMHServiceInspectionTypeIndexBase : ILinkComponent

@@ -1,7 +1,5 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System;
-	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.AssetManagement;
 

@@ -1,17 +1,10 @@
 using System;
-using System.Data.SqlClient;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.Utility;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
-using Welririx.Resources;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,11 +1,6 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

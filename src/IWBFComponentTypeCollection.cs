@@ -1,14 +1,6 @@
-using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using System.Security.Principal;
 
 namespace Welririx.AssetManagement.IndWaste
 {
-	using Welririx.AssetManagement;
 
 
 	/// <summary>

@@ -1,8 +1,5 @@
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste

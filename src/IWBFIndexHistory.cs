@@ -1,10 +1,6 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,7 +2,6 @@ using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 
-using Welririx.AssetManagement;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -1,6 +1,4 @@
-using System;
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attachments;

@@ -1,15 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Prefs;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

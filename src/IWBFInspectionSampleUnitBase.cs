@@ -2,12 +2,10 @@
 // IWBFSAMPLEUNIT (key CONDSAMPLEUNITKEY), the columns its collection base sets.
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IWBFInspectionSampleUnitBase

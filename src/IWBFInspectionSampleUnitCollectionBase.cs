@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Serialization;
 //custom using statements
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
@@ -7,7 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,4 @@
 using Welririx.Core;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

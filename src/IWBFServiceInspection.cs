@@ -1,16 +1,11 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.Utility;
 
 using Welririx.Core;
-using Welririx.Core.Business;
 
 
 
-using Welririx.Resources;
 
 using Welririx.GISLib;
 

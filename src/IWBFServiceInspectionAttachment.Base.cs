@@ -1,5 +1,4 @@
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste

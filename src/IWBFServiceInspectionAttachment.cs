@@ -1,12 +1,8 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core;
-    using Welririx.Core.Attributes;
-    using Welririx.Core.Data;
     using System;
-    using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
 
     /// <summary>

@@ -4,12 +4,9 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
 
     /// <summary>

@@ -1,7 +1,6 @@
 // Written for the project (missing from the first commit) after its sibling IWMHServiceInspectionBase: the generated base
 // of IWBFServiceInspection, table IWBFSERVICEINSP (key INSPKEY), the same columns as the service inspections of the other kinds.
 using System;
-using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data; 

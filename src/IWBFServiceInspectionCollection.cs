@@ -2,9 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using System;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
 
     /// <summary>
     /// Concrete collection type used for serialization and binding.

@@ -1,7 +1,4 @@
 using System;
-using System.Linq;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,7 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,14 +1,11 @@
 using System;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,16 +1,8 @@
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Security.Permissions;
 
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
-using Welririx.AssetManagement;
 
 
 namespace Welririx.AssetManagement.IndWaste

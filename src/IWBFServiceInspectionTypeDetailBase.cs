@@ -3,19 +3,14 @@
 namespace Welririx.AssetManagement.IndWaste {
 	using System;
 // System.Data brings in the entire ADO.Net namespace used by any Partial class.
-	using System.Data.OleDb;
-    using System.Resources;
     using System.Runtime.Serialization;
 
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 
-	using Welririx.AssetManagement.IndWaste;
 
-	using Welririx.Core.Data;
 
-	using Welririx.AssetManagement;
 
 	/// <summary>
     /// IWBFServiceInspectionTypeDetailBase is a generated class which normalizes access to the database columns for the underlying

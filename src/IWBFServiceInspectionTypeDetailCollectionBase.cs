@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 

@@ -1,16 +1,9 @@
 using System;
-using System.Data.Common;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.Resources;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement.IndWaste;
-using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste {
   [System.CodeDom.Compiler.GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0","8.4.0.0")]
   public abstract class IWBFServiceInspectionTypeIndexBase: Welririx.Core.Business.LinkComponent, IIWBFServiceInspectionTypeIndexBase {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

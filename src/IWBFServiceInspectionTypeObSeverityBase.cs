@@ -5,7 +5,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste 

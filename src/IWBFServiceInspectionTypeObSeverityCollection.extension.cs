@@ -6,7 +6,6 @@ using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

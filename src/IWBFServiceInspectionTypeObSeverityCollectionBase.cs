@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Remoting;
-using System.Data.OleDb;
-using System.Data.SqlClient;
-using System.Security.Principal;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste

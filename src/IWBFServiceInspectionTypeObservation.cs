@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
-using Welririx.Core.Data;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Attributes;
 
 /****************************************************************************************
  *

@@ -1,11 +1,9 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,14 +2,10 @@ using System;
 using System.Data;
 using System.Collections;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Attributes;
 
 /****************************************************************************************
  *

@@ -1,8 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 //These classes are generated, DO NOT modify them directly - extend instead!
 

@@ -1,10 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Attributes;
-	using Welririx.AssetManagement ;
 
 	/// <summary>
 	/// <c>IWLSComponentTypeCollection</c> component of the Welririx Framework.

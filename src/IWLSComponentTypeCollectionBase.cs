@@ -9,7 +9,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
-	using Welririx.AssetManagement ;
 
 	/// <summary>
 	/// This type supports the Dorveren Public Sector infrastructure and is not intended to be called directly from your code.

@@ -1,11 +1,5 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core;
-    using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 #if !IPS
 #endif
     using System;

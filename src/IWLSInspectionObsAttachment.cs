@@ -2,11 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attachments;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Business;
 
 
 

@@ -1,6 +1,4 @@
 using System;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;

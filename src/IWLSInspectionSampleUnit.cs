@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core.Prefs;
-using Welririx.AssetManagement;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,14 +1,10 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,11 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System;
 
-	using Welririx.Core;
-	using Welririx.Core.Business;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 
 	/// <summary>
 	/// Serializable so the collection can cross serialization boundaries; the paired constructor

@@ -1,13 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.XPath;
-	using System.Xml.Serialization;
 
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 
 	/// <summary>
 	/// The generated collection class of <see cref="IWLSLinkComponent"/> components.

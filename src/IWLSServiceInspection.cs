@@ -1,11 +1,7 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.GISLib;
 
 namespace Welririx.AssetManagement.IndWaste
 {

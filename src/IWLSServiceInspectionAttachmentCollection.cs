@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -6,7 +6,6 @@ using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 

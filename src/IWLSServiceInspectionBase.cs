@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.IndWaste;
 	using Welririx.Resources;
 	using Welririx.Planning;
 	

@@ -1,14 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Security.Permissions;
-using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Utility;
-using AM = Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

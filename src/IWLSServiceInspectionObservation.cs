@@ -1,11 +1,7 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 
 namespace Welririx.AssetManagement.IndWaste

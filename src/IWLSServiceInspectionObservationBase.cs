@@ -2,7 +2,6 @@
 
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
 using Welririx.Core;

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.Serialization;
 	
 
    	using Welririx.Core;

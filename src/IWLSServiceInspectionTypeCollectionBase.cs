@@ -1,10 +1,7 @@
 using System;
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Business;

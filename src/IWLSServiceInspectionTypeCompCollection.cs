@@ -1,11 +1,5 @@
 using System;
-using System.Data.Common;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

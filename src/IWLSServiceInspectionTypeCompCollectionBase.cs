@@ -1,13 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Data.Common;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

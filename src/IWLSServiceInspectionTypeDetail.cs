@@ -1,14 +1,9 @@
 using System;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 
 
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,6 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;

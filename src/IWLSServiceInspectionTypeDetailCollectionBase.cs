@@ -1,10 +1,8 @@
 using System;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 
 using Welririx.Core.Attributes;

@@ -1,13 +1,9 @@
 using System;
-using System.Xml.Serialization;
-using System.Data.Common;
-using System.Runtime;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
 namespace Welririx.AssetManagement.IndWaste
 {
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

@@ -5,7 +5,6 @@ using System.Data;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

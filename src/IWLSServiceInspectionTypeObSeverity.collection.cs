@@ -1,13 +1,11 @@
 namespace Welririx.AssetManagement.IndWaste
 {
   using System;
-  using System.Collections;
   using System.CodeDom.Compiler;
   using Welririx.Core;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
   using Welririx.Core.Data;
-  using Welririx.Core.Data.Paging;
 
   ///<summary>
   /// A ICollection of IWLSServiceInspectionTypeObSeverity objects, all the items in the collection are type of IWLSServiceInspectionTypeObSeverity which is a object

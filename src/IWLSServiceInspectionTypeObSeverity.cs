@@ -2,9 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
   using System;
   using Welririx.Core;
-  using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
-  using Welririx.Core.Attributes;
 
   /// <summary>
   ///  Data object that represents a row in the database table IWLSSERVINSPTYPEOBSEV

@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.IndWaste
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Data.Paging;
-  using Welririx.Core.Attributes;
   using System.Collections;
 
   /// <summary>

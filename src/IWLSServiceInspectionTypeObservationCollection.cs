@@ -1,10 +1,4 @@
 using System;
-using System.Data;
-using System.Data.SqlClient;
-using System.Collections;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

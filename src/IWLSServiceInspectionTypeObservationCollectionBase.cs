@@ -1,8 +1,4 @@
 using System;
-using System.Data.SqlClient;
-using System.Xml.Serialization;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,13 +1,8 @@
 using System;
-using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
-using System.Runtime.Serialization.Formatters.Binary;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -4,11 +4,8 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 
-using Welririx.AssetManagement;
 
 #endregion
 

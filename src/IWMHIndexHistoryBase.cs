@@ -2,10 +2,7 @@ namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
 	using System.CodeDom.Compiler;
-	using System.ComponentModel;
-	using System.Resources;
 	using System.Runtime.Serialization;
-	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;

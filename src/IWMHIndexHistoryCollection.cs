@@ -3,10 +3,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 #endregion
 

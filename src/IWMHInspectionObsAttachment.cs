@@ -1,9 +1,6 @@
 using System;
-using System.Runtime.Serialization;
 using Welririx.Core; 
-using Welririx.Core.Attributes;
 
-using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -1,13 +1,10 @@
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -3,12 +3,10 @@
 // those that IWMHInspectionSampleUnitCollectionBase and IWMHServiceInspectionObservationBase name.
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IWMHInspectionSampleUnitBase

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Data;
 
 
 namespace Welririx.AssetManagement.IndWaste

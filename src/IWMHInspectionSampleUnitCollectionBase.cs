@@ -1,15 +1,11 @@
 using System;
-using System.Data.Common;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
-using System.Xml.Schema;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Prefs;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,13 +1,6 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core.Attributes;
 
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,16 +1,11 @@
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 using Welririx.Core.Attributes;
 
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

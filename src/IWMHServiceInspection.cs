@@ -1,9 +1,5 @@
 using System;
-using Welririx.AssetManagement;
-using Welririx.Resources;
 using Welririx.Core;
-using Welririx.Core.Business;
-using System;
 using System.Text;
 
 

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Diagnostics.CodeAnalysis;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -2,7 +2,6 @@
 // base of IWMHServiceInspectionCollection, the service inspections of a manhole (IndWasteManhole.ServiceInspections sets
 // Asset) or of an inspection type (IWMHServiceInspectionTypeBase.ServiceInspectionTypes sets InspectionType). Table and
 // columns are those of IWMHServiceInspectionBase.
-using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;

@@ -3,7 +3,6 @@ using System.Runtime.Serialization;
 using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Business;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,4 +1,3 @@
-using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;

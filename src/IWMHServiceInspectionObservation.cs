@@ -1,15 +1,6 @@
 using System;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.Core.Attachments;
-using System.Web;
 using System.Runtime.Serialization;
-using System.Linq.Expressions;
-using System.Security.Cryptography;
-using System.Security.Permissions;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -2,9 +2,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

@@ -1,15 +1,11 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml.Schema;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.Utility;
 
 
 namespace Welririx.AssetManagement.IndWaste

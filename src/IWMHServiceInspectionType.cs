@@ -1,11 +1,6 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

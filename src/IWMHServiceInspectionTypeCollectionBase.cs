@@ -1,11 +1,8 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 

@@ -1,14 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.Security;
     using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
 
-    using System.Xml.Serialization;
 
     /// <summary>
     /// Business component for one link record between a service inspection type and an inspection

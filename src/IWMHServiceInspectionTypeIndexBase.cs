@@ -1,8 +1,6 @@
 using System;
 using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

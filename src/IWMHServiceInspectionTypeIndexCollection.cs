@@ -3,15 +3,12 @@ namespace Welririx.AssetManagement.IndWaste
     using System;
     using System.Data;
     using System.Runtime.Serialization;
-    using System.Collections;
 
     using Welririx.Core;
-    using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
 
 
-    using System.Xml.Serialization;
 
     [Serializable()]
     public class IWMHServiceInspectionTypeIndexCollection :

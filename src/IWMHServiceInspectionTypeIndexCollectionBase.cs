@@ -7,9 +7,7 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
 
-    using System.Xml.Serialization;
 
     [GeneratedCodeAttribute("Example Vendor - Code Generator Rev 8.4.0."
 		+ "0", "8.4.0.0")]

@@ -1,6 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;

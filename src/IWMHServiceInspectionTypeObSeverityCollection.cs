@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System.Collections;

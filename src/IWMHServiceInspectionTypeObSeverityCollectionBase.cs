@@ -1,10 +1,8 @@
 using System;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste

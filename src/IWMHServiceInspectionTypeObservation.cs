@@ -1,15 +1,7 @@
 #region Using Directives
 
 using System;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
-using Welririx.Core.Attachments;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 #endregion Using Directives
 

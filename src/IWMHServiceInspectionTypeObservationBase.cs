@@ -4,7 +4,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,13 +3,7 @@
 using System;
 using System.Collections;
 using System.Data;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
-using Welririx.Core.Attachments;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

@@ -1,9 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using Welririx.Core;
-using Welririx.Core.Data;
 using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {

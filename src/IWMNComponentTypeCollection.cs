@@ -1,9 +1,5 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 
 
 namespace Welririx.AssetManagement.IndWaste

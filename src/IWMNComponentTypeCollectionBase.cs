@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

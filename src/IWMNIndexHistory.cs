@@ -1,9 +1,6 @@
 using System;
 using Welririx.Core;
 using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

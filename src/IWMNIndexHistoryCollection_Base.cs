@@ -3,8 +3,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

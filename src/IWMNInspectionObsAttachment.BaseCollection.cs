@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using System;
 using System.ComponentModel;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
 using System.Xml.Serialization;
 using System.CodeDom.Compiler;

@@ -1,7 +1,4 @@
 namespace Welririx.AssetManagement.IndWaste {
-    using System.Data.SqlTypes;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
     using Welririx.Core;

@@ -1,8 +1,5 @@
-using Welririx.Core.Attributes;
 using System;
-using System.Data.OleDb;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,7 +2,6 @@
 // service line kind (IWSLInspectionObservationPositionBase); its table and columns come from its callers
 // (IWMNInspectionObservationPositionCollectionBase, the PositionFrom/PositionTo links of the observation).
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 using Welririx.Core;

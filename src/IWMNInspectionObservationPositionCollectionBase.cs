@@ -1,7 +1,5 @@
 using System;
-using System.ComponentModel;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;

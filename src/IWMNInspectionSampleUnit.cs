@@ -1,9 +1,5 @@
 using System;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Prefs;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,14 +1,5 @@
 using System;
-using System.Linq;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using Common = Welririx.Core;
-using Assembler = Welririx.Core.Business;
-using DBFrame = Welririx.Core.Data;
-using AM = Welririx.AssetManagement;
-using Welririx;
-using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -3,9 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.Runtime.Serialization;
 	
-	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Business;
 	
 	/// <summary>
 	/// The component implementation class for <see cref="IWMNLinkComponentCollection"/> that represents the Business Entity IWMNLinkComponentCollection.

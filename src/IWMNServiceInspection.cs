@@ -1,11 +1,6 @@
 using System;
 
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Resources;
 using Welririx.GISLib;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,7 +1,6 @@
 // The collection base of the main service inspections, written for this project in the style of the collection
 // bases of this kind (IWMNServiceInspectionTypeCollectionBase); table and key from IWMNServiceInspectionBase, the
 // Asset filter from its caller (IndWasteMain.ServiceInspections).
-using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;

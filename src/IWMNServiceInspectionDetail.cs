@@ -1,6 +1,5 @@
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

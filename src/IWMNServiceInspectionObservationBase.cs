@@ -4,14 +4,11 @@ namespace Welririx.AssetManagement.IndWaste
 {
     using System;
     using System.CodeDom.Compiler;
-    using System.ComponentModel;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using System.Data;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
 	public abstract class IWMNServiceInspectionObservationBase : Welririx.Core.Business.Component, IIWMNServiceInspectionObservationBase

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -1,8 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Security.Permissions;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

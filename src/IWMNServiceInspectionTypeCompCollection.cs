@@ -1,10 +1,5 @@
 using System;
-using System.Runtime.Remoting;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,11 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste
 {

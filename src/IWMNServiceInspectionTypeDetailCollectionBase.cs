@@ -4,7 +4,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using Welririx.Core.Data.Paging;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste

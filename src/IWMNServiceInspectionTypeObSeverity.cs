@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Data;
 using System;
 using System.Runtime.Serialization;
 

@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
 namespace Welririx.AssetManagement.IndWaste

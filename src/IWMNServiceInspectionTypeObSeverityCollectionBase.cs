@@ -2,7 +2,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;

@@ -1,14 +1,8 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using System.Resources;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

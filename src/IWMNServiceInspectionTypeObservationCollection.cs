@@ -2,13 +2,7 @@ using Welririx.Core;
 using System;
 using System.Collections;
 using System.Data;
-using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Permissions;
-using System.Xml.Serialization;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste

@@ -2,13 +2,9 @@ using Welririx.Core;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Permissions;
-using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

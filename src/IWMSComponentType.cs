@@ -1,14 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using System.Xml.Serialization;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
 #region BusinessObject - IWMSComponentType

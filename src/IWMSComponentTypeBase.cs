@@ -1,5 +1,4 @@
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
@@ -7,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using System.Xml.Serialization;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

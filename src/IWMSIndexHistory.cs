@@ -1,7 +1,4 @@
-using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using System;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,10 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.Runtime.Serialization;
-    using System.Xml.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
 

@@ -1,14 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using Welririx.Core;
-    using Welririx.Core.Attributes;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using System;
-    using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
     [Serializable]
     public class IWMSIndexHistoryCollection : IWMSIndexHistoryCollectionBase

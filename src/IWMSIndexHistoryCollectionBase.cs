@@ -4,11 +4,9 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.Core.Data;
-    using Welririx.Core.Data.Paging;
     using System;
     using System.CodeDom.Compiler;
     using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
     [GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public class IWMSIndexHistoryCollectionBase : LinkComponentCollection

@@ -1,10 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attachments;
-using Welririx.Core.Attributes;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste

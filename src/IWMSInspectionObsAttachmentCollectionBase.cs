@@ -1,9 +1,6 @@
 using System;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;

@@ -4,11 +4,8 @@ namespace Welririx.AssetManagement.IndWaste
 	using System.Runtime.Serialization;
 
 	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Attributes;
 
 	//using statements for all the parent Tables of this table
-	using Welririx.AssetManagement;
 
 
 	/// <summary>

@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
-	using System.Xml.Serialization;
 
 	using Welririx.Core;
 	using Welririx.Core.Business;

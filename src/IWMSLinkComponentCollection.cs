@@ -1,11 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

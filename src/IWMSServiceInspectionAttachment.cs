@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

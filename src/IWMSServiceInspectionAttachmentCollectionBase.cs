@@ -1,11 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Attachments;

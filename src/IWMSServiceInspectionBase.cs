@@ -1,6 +1,4 @@
 using System;
-using System.Security;
-using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -1,7 +1,6 @@
 #region Using
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 #endregion
 namespace Welririx.AssetManagement.IndWaste
 {

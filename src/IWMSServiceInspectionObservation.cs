@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

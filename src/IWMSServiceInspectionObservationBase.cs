@@ -1,12 +1,10 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 
 using Welririx.Core;
 using Welririx.Core.Data; 
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 
 using Welririx.WorkManagement;
 namespace Welririx.AssetManagement.IndWaste

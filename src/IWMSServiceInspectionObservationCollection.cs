@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attachments;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

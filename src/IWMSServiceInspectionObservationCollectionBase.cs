@@ -1,11 +1,8 @@
-using System;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attachments;
 
 
 namespace Welririx.AssetManagement.IndWaste

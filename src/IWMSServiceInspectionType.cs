@@ -5,7 +5,6 @@ using Welririx.Core.Data;
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {
     #region IWMSServiceInspectionType Class

@@ -4,8 +4,6 @@ using Welririx.Core ;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data ;
 using Welririx.Core.Business ;
-using Welririx.AssetManagement;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

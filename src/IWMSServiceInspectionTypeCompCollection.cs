@@ -1,9 +1,4 @@
 using System;
-using System.ComponentModel;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

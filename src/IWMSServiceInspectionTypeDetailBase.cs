@@ -1,9 +1,7 @@
 using System;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

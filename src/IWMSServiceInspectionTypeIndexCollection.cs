@@ -1,13 +1,8 @@
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System;
 using System.Data;
-using System.Collections;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
  
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,13 +1,10 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
-using System.Runtime.CompilerServices;
 
 namespace Welririx.AssetManagement.IndWaste
 {

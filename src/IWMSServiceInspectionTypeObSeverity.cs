@@ -1,26 +1,16 @@
 using System;
-using System.Xml.Serialization;
 
-using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
 
 
 
-using Welririx;
-using Welririx.Utility;
 
 using Welririx.Core;
 
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 
 
 
 
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IWMSServiceInspectionTypeObSeverity Class 

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 
@@ -9,9 +7,7 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
 
-using Welririx.Utility;
 
 namespace Welririx.AssetManagement.IndWaste
 {

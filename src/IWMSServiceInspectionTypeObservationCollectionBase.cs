@@ -3,20 +3,10 @@ namespace Welririx.AssetManagement.IndWaste
 #region Using Directives
 using System;
 using System.CodeDom.Compiler;
-using System.Data.SqlTypes;
-using System.Diagnostics.CodeAnalysis;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Security.Cryptography;
-using System.Security.AccessControl;
-using System.Text.RegularExpressions;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Attachments;
-using Welririx.Core.Attributes;
-using System.ComponentModel.Design.Serialization;
 #endregion
 
 /// <summary>

@@ -1,9 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste {
     using System;
     using System.CodeDom.Compiler;
-    using System.Runtime.Serialization;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;

@@ -1,14 +1,6 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 
-using Welririx.Core.Attributes;
-using System.Data.SqlClient;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,12 +1,9 @@
 using System;
-using System.Security;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

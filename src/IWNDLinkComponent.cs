@@ -1,11 +1,7 @@
 #region Using directives
 
 using System;
-using System.ComponentModel;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 
 #endregion

@@ -1,14 +1,11 @@
 #region Using directives
 
 using System;
-using System.Globalization;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement;
 
 #endregion
 

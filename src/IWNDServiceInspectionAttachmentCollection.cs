@@ -1,8 +1,4 @@
 using System;
-using System.CodeDom.Compiler;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 using System.Runtime.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {

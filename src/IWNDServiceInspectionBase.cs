@@ -1,24 +1,18 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Linq;
-using System.Runtime;
-using System.Resources;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.Resources;
 
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region Using directives
 
-	using Action = System.Action;
 	
 	using IAsset = Welririx.AssetManagement.IAsset;
 	
-	using Employee = Welririx.Resources.Employee;
 	
 	using IEmployee = Welririx.Resources.IEmployee;
 	
@@ -26,27 +20,21 @@ namespace Welririx.AssetManagement.IndWaste
 	
 	using IBudgetNumber = Welririx.Resources.IBudgetNumber;
 	
-	using AssetSource = Welririx.AssetManagement.AssetSource;
 	
 	using IAssetSource = Welririx.AssetManagement.IAssetSource;
 	
-	using Plan = Welririx.Planning.Plan;
 	
 	using IPlan = Welririx.Planning.IPlan;
 	
-	using AssetPriority = Welririx.AssetManagement.AssetPriority;
 	
 	using IAssetPriority = Welririx.AssetManagement.IAssetPriority;
 	
-	using AssetProblem = Welririx.AssetManagement.AssetProblem;
 	
 	using IAssetProblem = Welririx.AssetManagement.IAssetProblem;
 	
-	using AssetProject = Welririx.AssetManagement.AssetProject;
 	
 	using IAssetProject = Welririx.AssetManagement.IAssetProject;
 	
-	using AssetResponsibility = Welririx.AssetManagement.AssetResponsibility;
 	
 	using IAssetResponsibility = Welririx.AssetManagement.IAssetResponsibility;
 	

@@ -2,8 +2,6 @@ using System;
 using System.Runtime.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

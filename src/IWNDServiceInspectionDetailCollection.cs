@@ -1,10 +1,5 @@
 using System;
-using System.Data.SqlTypes;
-using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

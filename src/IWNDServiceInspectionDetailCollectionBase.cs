@@ -1,10 +1,8 @@
 using System;
-using System.Data.SqlTypes;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,13 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

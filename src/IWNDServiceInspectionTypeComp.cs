@@ -1,11 +1,6 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 namespace Welririx.AssetManagement.IndWaste{
 	/// <summary>
 	/// The IWNDServiceInspectionTypeComp business component represents a child link IWNDSERVINSPTYPECOMP in the table schema and provides an insulated API to work with this table.

@@ -1,13 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
   using System.CodeDom.Compiler;
-  using System.Runtime.Serialization;
-  using System.Threading;
-  using System.Xml.Serialization;
-  using Welririx.Core;
   using Welririx.Core.Attributes;
-  using Welririx.Core.Business;
-  using Welririx.Core.Data;
   
   [GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
   public abstract class IWNDServiceInspectionTypeCompBase : Welririx.Core.Business.LinkComponent, Welririx.AssetManagement.IndWaste.IIWNDServiceInspectionTypeCompBase

@@ -1,10 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste{
 	/// <summary>

@@ -1,11 +1,9 @@
 using System;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,12 +1,8 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 using Welririx.Core;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -3,7 +3,6 @@ using System.Collections;
 using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 

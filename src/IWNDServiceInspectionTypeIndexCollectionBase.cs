@@ -2,13 +2,9 @@ using System;
 using Welririx.Core.Business;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
-using System.Diagnostics;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,10 +2,8 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 
 namespace Welririx.AssetManagement.IndWaste

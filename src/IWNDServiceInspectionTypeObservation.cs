@@ -1,7 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
 
 

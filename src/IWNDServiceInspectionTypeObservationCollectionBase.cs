@@ -2,7 +2,6 @@ using System;
 using System.Collections;
 using System.Data;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using Welririx.Core;
-	using Welririx.AssetManagement.IndWaste;
 	using System;
 	using System.Runtime.Serialization;
 	

@@ -3,11 +3,9 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.CodeDom.Compiler;
 	using System.Runtime.Serialization;
-    using System.Xml.Serialization;
 
     using Welririx.Core;
     using Welririx.Core.Business;
-	using Welririx.AssetManagement;
 	using Welririx.Core.Attributes;
     using Welririx.Core.Data;
 	/// <summary><para>Collection of: IWSLComponentTypeBase</para></summary>

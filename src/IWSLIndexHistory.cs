@@ -1,10 +1,8 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using Welririx.Core.Business;
-    using Welririx.Core.Data;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.AssetManagement;
     using System;
     using System.Runtime.Serialization;
     

@@ -1,12 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste {
     using System;
-    using System.Xml.Serialization;
-    using System.Xml.Schema;
-    using System.Runtime.Serialization;
     using Welririx.Core;
-    using Welririx.Core.Data;
-    using Welririx.Core.Business;
-    using Welririx;
     
     
     /// Generated from the Database.

@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
-using Welririx.Core.Attachments;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,10 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.AssetManagement;
-using Welririx.Core.Attachments;
-using Welririx.Core.Attributes;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,6 +1,4 @@
 using System;
-using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 using Welririx.Core.Attachments;
 using Welririx.Core;
 using Welririx.Core.Attributes;

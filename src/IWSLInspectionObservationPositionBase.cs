@@ -1,5 +1,4 @@
 using System;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;
 

@@ -1,5 +1,4 @@
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data.Paging;
 using System;

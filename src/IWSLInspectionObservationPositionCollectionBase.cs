@@ -5,13 +5,8 @@ using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 using System;
 using System.CodeDom.Compiler;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Runtime.Serialization;
-using System.Security.Permissions;
-using System.Xml;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[GeneratedCode("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]

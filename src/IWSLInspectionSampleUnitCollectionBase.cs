@@ -1,8 +1,6 @@
 using System;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Prefs;
 using Welririx.Core.Business;
 using System.Runtime.Serialization;
 using System.CodeDom.Compiler;

@@ -3,10 +3,6 @@ using System.Runtime.Serialization;
 using System.Text;
 using Welririx.Core;
 using Welririx.GISLib;
-using Welririx.AssetManagement;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Resources;
 
 namespace Welririx.AssetManagement.IndWaste
 {

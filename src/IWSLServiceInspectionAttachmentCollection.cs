@@ -1,14 +1,6 @@
 using System;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Utility;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 
 using System.Runtime.Serialization;
-using Welririx.Core.Attachments;
 
 namespace Welririx.AssetManagement.IndWaste
 {

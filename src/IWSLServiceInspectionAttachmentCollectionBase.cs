@@ -1,11 +1,8 @@
 using System;
-using System.Xml.Serialization;
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attachments;
 using System.Runtime.Serialization;
 

@@ -1,14 +1,7 @@
 using System;
-using System.Runtime.CompilerServices;
 using System.Collections;
-using System.Collections.Generic;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,12 +1,5 @@
 using System;
-using System.Runtime.CompilerServices;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
 
 namespace Welririx.AssetManagement.IndWaste
 {

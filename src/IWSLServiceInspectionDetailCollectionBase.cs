@@ -1,7 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters.Binary;
-using System.Security.Cryptography;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

@@ -1,6 +1,5 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {
     /// <summary>

@@ -1,12 +1,8 @@
-using System;
 using System.Runtime.Serialization;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.WorkManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

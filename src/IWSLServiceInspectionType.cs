@@ -1,12 +1,6 @@
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using System;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[Serializable]

@@ -1,19 +1,13 @@
 namespace Welririx.AssetManagement.IndWaste
 {
   using System;
-  using System.Runtime.Serialization;
-  using System.Xml.Serialization;
-  using System.Security;
   using System.CodeDom.Compiler;
-  using System.Resources;
   
-  using Welririx.Utility;
   using Welririx.Core;
   using Welririx.Core.Data;
   using Welririx.Core.Attributes;
   using Welririx.Core.Business;
   using Welririx.AssetManagement;
-  using Welririx.AssetManagement.IndWaste;
   
   
   #region IWSLServiceInspectionTypeBase

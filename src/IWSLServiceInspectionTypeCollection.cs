@@ -1,12 +1,7 @@
-using System.Collections;
 using System.Data;
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste

@@ -1,10 +1,6 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste {
 	/// <summary>

@@ -6,7 +6,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste {
 	/// <summary>

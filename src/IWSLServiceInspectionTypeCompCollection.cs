@@ -1,9 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste {

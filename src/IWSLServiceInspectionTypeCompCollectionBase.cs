@@ -2,10 +2,8 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste {

@@ -1,8 +1,5 @@
 using System;
-using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,9 +1,4 @@
 using System;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

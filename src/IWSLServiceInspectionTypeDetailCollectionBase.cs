@@ -1,10 +1,7 @@
 using System;
-using System.Runtime.Serialization;
-using System.Linq;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

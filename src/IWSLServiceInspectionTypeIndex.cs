@@ -1,16 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.Serialization;				
 	using System.Runtime.Serialization;	
-	using System.Data.SqlTypes;		
 	
 	
 	using Welririx.Core;
-	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
 					/// <summary>
 	/// Link component relating an inspection index to a service inspection type.
 	/// </summary>	

@@ -2,14 +2,10 @@ namespace Welririx.AssetManagement.IndWaste
 {    
     using System;
     using System.Runtime.Serialization;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
 
     using Welririx.Core;
     using Welririx.Core.Data;
     using Welririx.Core.Business;
-    using Welririx.Core.Attributes;
-    using Welririx.AssetManagement;
 
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Component Code Generator Rev 8.4.0.0", "8.4.0.0")]

@@ -3,16 +3,12 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.Collections;
 	using System.Data;				
-	using System.Xml.Serialization;				
 	using System.Runtime.Serialization;	
-	using System.Data.SqlTypes;		
 	
 	
 	using Welririx.Core;
 	using Welririx.Core.Data;
 	using Welririx.Core.Data.Paging;
-	using Welririx.Core.Business;
-	using Welririx.Core.Attributes;
 						/// <summary>
 	/// Collection of links between inspection indexes and service inspection types.
 	/// </summary>	

@@ -1,14 +1,11 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.Serialization;				
 	using System.Runtime.Serialization;	
-	using System.Data.SqlTypes;		
 	
 	
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 				/// <summary>

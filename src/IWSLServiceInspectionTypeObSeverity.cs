@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,13 +1,10 @@
 using System;
 using System.Data;
-using System.ComponentModel;
 using System.Runtime.Serialization;
 using System.Collections;
 using Welririx.Core;
-using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
    
 namespace Welririx.AssetManagement.IndWaste
 {

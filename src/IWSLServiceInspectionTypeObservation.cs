@@ -1,13 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste {
     using System;
     using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
-    using Welririx.Core.Attributes;
-    using Welririx.Core.Data.Paging;
     using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 
     #region Class IWSLServiceInspectionTypeObservation
     // IF YOU ALTER THIS FILE TO "FIX" PROBLEMS YOUR SOLUTION MAY NO LONGER BE SUPPORTABLE.

@@ -1,13 +1,11 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.Serialization;
 	using System.Runtime.Serialization;
 	using Welririx.Core;	
 	using Welririx.Core.Data;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
-	using System.Xml.XPath;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("Dorveren Global Solutions - Dorveren Public Sector Rev 8.4.0.0", "8.4.0.0")]
     public abstract class IWSLServiceInspectionTypeObservationBase :

@@ -1,7 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste {
     using System;
     using Welririx.Core;
-    using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.Core.Data.Paging;
     using System.Collections;

@@ -3,11 +3,9 @@ using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
-using Welririx.Core.Data.Paging;
 using System.Runtime.Serialization;
 
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 
 
 namespace Welririx.AssetManagement.IndWaste

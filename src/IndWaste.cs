@@ -6,8 +6,6 @@ using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -3,8 +3,6 @@ using System.Runtime.Serialization;
 
 
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

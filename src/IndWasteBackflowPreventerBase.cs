@@ -3,8 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
     using System;
     using Welririx.Core;
     using Welririx.Core.Attributes;
-    using Welririx.Core.Business;
-    using Welririx.Core.Data;
     
     ///<Summary>
     ///Generated component base.

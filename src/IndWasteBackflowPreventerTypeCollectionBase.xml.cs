@@ -6,7 +6,6 @@ using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	[GeneratedCode("Example Vendor Solutions - Example Public Sector Rev 8.4.0.0", "8.4.0.0")]

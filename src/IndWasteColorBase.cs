@@ -1,7 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;

@@ -1,7 +1,6 @@
 using System;
 
 using Welririx.Core;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste 
 {

@@ -1,12 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using Welririx.Core.Data;
 	using Welririx.Core.Attributes;
 	using Welririx.Core;
 	using Welririx.Core.Business;
-	using System.Xml.Schema;
 	using System;
-	using System.Runtime.Serialization;
 	
 	/// <summary>
 	/// Collection class to handle all interactions with IndWasteConditionCollection objects.

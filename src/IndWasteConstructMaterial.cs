@@ -1,12 +1,6 @@
 using System;
-using System.CodeDom.Compiler;
 
-using Welririx;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

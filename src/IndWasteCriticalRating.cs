@@ -2,10 +2,7 @@ namespace Welririx.AssetManagement.IndWaste
 {
   using System;
   using Welririx.Core;
-  using System.Xml.Serialization;
   using System.Runtime.Serialization;
-  using Welririx.AssetManagement.IndWaste;
-  using System.CodeDom.Compiler;
 
   /// <summary>
   /// IndWasteCriticalRating

@@ -3,14 +3,11 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Xml.Serialization;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Data;
-	using System.Runtime.Serialization;
 
-	using Welririx.Core.Data.Paging;
 	/// <summary>
 	/// Represents a collection of <see cref="IndWasteDirection"/>
 	/// </summary>

@@ -4,9 +4,6 @@ namespace Welririx.AssetManagement.IndWaste
     using System.Runtime.Serialization;
 
     using Welririx.Core;
-    using Welririx.Core.Data;
-    using Welririx.Core.Business;
-    using Welririx.Core.Attributes;
 
     /// <summary>
     /// Add, update and delete each wrap the base work in a transaction named by its own prefix, A,

@@ -1,11 +1,5 @@
 #region Using Statements
 using System;
-using System.ComponentModel;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Core = Welririx.Core;
-using AssetManagement = Welririx.AssetManagement;
-using Welririx.Core;
 #endregion
 
 namespace Welririx.AssetManagement.IndWaste {

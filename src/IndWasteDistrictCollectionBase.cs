@@ -1,17 +1,9 @@
 #region Using Statements
-using System;
-using System.ComponentModel;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
-using Core = Welririx.Core;
 
-using AssetManagement = Welririx.AssetManagement;
-using Welririx.AssetManagement;
 #endregion
 
 namespace Welririx.AssetManagement.IndWaste {

@@ -1,11 +1,8 @@
 using System;
-using System.Collections.ObjectModel;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Attributes;
 using System.CodeDom.Compiler;
 

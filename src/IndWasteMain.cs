@@ -1,15 +1,11 @@
 using System;
-using System.Data.Common;
 using System.Runtime.Serialization;
 
 
-using System.Xml.Serialization;
 
 using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement;
 using Welririx.AssetManagement.Utility;
 
 namespace Welririx.AssetManagement.IndWaste 

@@ -1,10 +1,6 @@
 using System;
 using Welririx.Core;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

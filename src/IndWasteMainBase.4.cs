@@ -1,14 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System.Xml.Serialization;
-    using System.CodeDom.Compiler;
 
-	using Welririx;
 	using Welririx.Core;
     using Welririx.Core.Business;
-	using Welririx.Resources;
 	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.Building;
 
 	/// <summary>
 	/// Base class for an industrial waste main line asset.

@@ -1,10 +1,5 @@
-using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,11 +1,8 @@
 #region Using Directives
 
 using System;
-using System.Xml.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.AssetManagement;
 
 #endregion
 

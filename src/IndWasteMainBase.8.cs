@@ -1,12 +1,6 @@
-using System;
-using System.Xml.Serialization;
 
-using Welririx.Core;
-using Welririx.Utility;
 using Welririx.Core.Business;
 
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.Utility;
 
 namespace Welririx.AssetManagement.IndWaste 
 {

@@ -1,14 +1,8 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using System.Resources;
-using System.Runtime.Serialization;
 
 
 namespace Welririx.AssetManagement.IndWaste{  
-    using Welririx.Core.Data.Paging;
-	using Welririx.Core.Attributes;
 
 	// Class IndWasteMainLineType
     

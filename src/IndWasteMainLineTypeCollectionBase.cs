@@ -2,12 +2,9 @@ using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using System.Resources;
-using System.Runtime.Serialization;
 
 
 namespace Welririx.AssetManagement.IndWaste{
-    using Welririx.Core.Data.Paging;
 	using Welririx.Core.Attributes;
 		
 	// Class IndWasteMainLineTypeCollectionBase

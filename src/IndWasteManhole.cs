@@ -6,7 +6,6 @@ namespace Welririx.AssetManagement.IndWaste
     using Welririx.AssetManagement;
     //----------------------------------------------------------------------//
     using Welririx.Core;
-    using Welririx.Core.Business;
     
     /// <summary>
     /// Serializable with the SerializationInfo constructor, so both constructors must stay for

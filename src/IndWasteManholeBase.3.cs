@@ -1,11 +1,4 @@
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.Building;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Resources;
-using System.CodeDom.Compiler;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 
 namespace Welririx.AssetManagement.IndWaste
 {

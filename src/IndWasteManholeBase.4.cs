@@ -1,13 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System;
-    using System.Diagnostics.CodeAnalysis;
-    using System.Xml.Schema;
-    using System.Xml.Serialization;
-    using System.Xml.Xsl;
     using Welririx.AssetManagement;
-    using Welririx.Core;
-    using Welririx.Core.Business;
 
     public abstract partial class IndWasteManholeBase : SimpleAsset, IIndWasteManholeBase
     {

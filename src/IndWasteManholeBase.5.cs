@@ -1,11 +1,5 @@
-using System.Data.SqlTypes;
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 
 
 namespace Welririx.AssetManagement.IndWaste

@@ -2,10 +2,8 @@ namespace Welririx.AssetManagement.IndWaste
 {
     #region Using Directives
 
-    using System.Resources;
 
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.IndWaste;
     using Welririx.Core;
     using Welririx.Core.Data;
     #endregion

@@ -1,7 +1,5 @@
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,9 +1,7 @@
 #region Using Directives
 
 using System;
-using System.CodeDom.Compiler;
 
-using Welririx.AssetManagement;
 using Welririx.Core;
 using Welririx.Core.Business;
 

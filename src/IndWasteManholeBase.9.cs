@@ -1,9 +1,5 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System;
-    using Welririx.Core;
-    using Welririx.Core.Business;
-    using Welririx.AssetManagement;
 
     public abstract partial class IndWasteManholeBase : Welririx.AssetManagement.SimpleAsset, Welririx.AssetManagement.IndWaste.IIndWasteManholeBase
     {

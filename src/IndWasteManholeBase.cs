@@ -1,11 +1,9 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,12 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Collections.ObjectModel;
-	using System.Runtime.CompilerServices;
-	using System.Runtime.Serialization;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
-	using Welririx.Core.Data;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 	using Welririx.Core.Attributes;

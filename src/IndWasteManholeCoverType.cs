@@ -1,8 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using Welririx.Core;
 
 namespace Welririx.AssetManagement.IndWaste

@@ -1,9 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.Core;
 
 namespace Welririx.AssetManagement.IndWaste
 {

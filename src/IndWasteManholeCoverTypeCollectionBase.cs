@@ -1,10 +1,7 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Data.OleDb;
-using System.Data.SqlClient;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
-using Welririx.Core.Data.Paging;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 using Welririx.Core;

@@ -1,12 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Data.SqlTypes;
 
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

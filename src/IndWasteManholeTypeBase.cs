@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Data.SqlTypes;
 
 using Welririx.Core;
 using Welririx.Core.Data;

@@ -1,11 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,8 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;

@@ -1,11 +1,6 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,12 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.Runtime.Serialization.Formatters;
 using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

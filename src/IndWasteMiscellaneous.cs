@@ -3,7 +3,6 @@ namespace Welririx.AssetManagement.IndWaste
 	using System;
 	using System.Runtime.Serialization;
 	
-	using Welririx;
 	using Welririx.Core;
 	using Welririx.Core.Business;
 

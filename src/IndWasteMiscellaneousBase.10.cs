@@ -1,8 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using Welririx.Core;
-	using Welririx;
 	using Welririx.Core.Business;
 	/// <summary>
 	/// Base component for the industrial waste miscellaneous asset.

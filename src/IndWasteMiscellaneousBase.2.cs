@@ -1,10 +1,4 @@
-using System.CodeDom.Compiler;
 
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
-using Welririx.AssetManagement;
-using Welririx.Resources;
 
 
 namespace Welririx.AssetManagement.IndWaste

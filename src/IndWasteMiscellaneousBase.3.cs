@@ -1,7 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
-using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste

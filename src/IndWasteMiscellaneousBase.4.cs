@@ -1,10 +1,5 @@
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Utility;
-using Welririx.AssetManagement;
-using Welririx.Resources;
 
 namespace Welririx.AssetManagement.IndWaste
 {

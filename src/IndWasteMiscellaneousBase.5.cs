@@ -1,11 +1,5 @@
-using Welririx;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System;
-    using System.Xml.Serialization;
-    using Welririx.Core.Business;
     
     
     /// <summary>

@@ -1,13 +1,7 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System.Xml.Serialization;
-	using System.Data.SqlClient;
-	using Welririx.Utility;
 	using Welririx.Core;
 	using Welririx.Core.Data;
-	using Welririx.Core.Business;
-	using Welririx.AssetManagement;
-	using Welririx.AssetManagement.IndWaste;
 
 	/// <summary>
 	/// Implementation of IndWasteMiscellaneousBase based upon CompoundAsset.

@@ -1,11 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System.CodeDom.Compiler;
-    using System.Data.OleDb;
-    using System.Data.SqlClient;
-    using Welririx.Utility;
     using Welririx.Core;
-    using Welririx.Core.Business;
     using Welririx.Core.Data;
     using Welririx.AssetManagement;
 

@@ -1,6 +1,5 @@
 using Welririx.Core;
 using Welririx.Core.Data;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
     public abstract partial class IndWasteMiscellaneousBase : Welririx.AssetManagement.CompoundAsset, IIndWasteMiscellaneousBase

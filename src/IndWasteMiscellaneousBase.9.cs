@@ -1,9 +1,6 @@
 using System;
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -2,10 +2,6 @@
 
 namespace Welririx.AssetManagement.IndWaste
 {
-	using System.Runtime.Serialization;
-	using System.Security.Permissions;
-	using System.Xml.Schema;
-	using System.Xml.Serialization;
 	
 	using Welririx.Core;
 	using Welririx.Core.Business;

@@ -1,16 +1,10 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core;
-using System.Runtime.ConstrainedExecution;
-using System.Security.Permissions;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.CodeDom.Compiler;
 using Welririx.Core.Attributes;
-using System.Xml.Schema;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.Core.Data.Paging;
 namespace Welririx.AssetManagement.IndWaste
 {
 	#region IndWasteMiscellaneousCollectionBase Class

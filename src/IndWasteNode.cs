@@ -1,9 +1,7 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
 using Welririx.Core.Business;
 using Welririx.Core;
-using Welririx.AssetManagement;
 
 
 namespace Welririx.AssetManagement.IndWaste

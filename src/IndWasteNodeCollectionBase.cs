@@ -1,15 +1,12 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-	using System.Runtime.Serialization;
 	using System.CodeDom.Compiler;
 	
 	using Welririx.Core;
 	using Welririx.Core.Attributes;
 	using Welririx.Core.Business;
 	using Welririx.Core.Data;
-	using Welririx.Core.Data.Paging;
-	using Welririx.AssetManagement;
 	
 	[GeneratedCode("Example Code Generator Rev 8.4.0.0", "8.4.0.0")]
 	public class IndWasteNodeCollectionBase: Welririx.AssetManagement.SimpleAssetCollection, IIndWasteNodeCollectionBase

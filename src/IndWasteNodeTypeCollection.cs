@@ -1,10 +1,6 @@
 using System;
 using System.Runtime.Serialization;
 
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,15 +1,7 @@
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Data;
 using System;
-using System.Runtime.Serialization.Formatters.Binary;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Data.SqlClient;
-using System.Security;
-using System.Security.Cryptography.X509Certificates;
 
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -4,7 +4,6 @@ using Welririx.Core.Business;
 using Welririx.Core.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Attributes;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

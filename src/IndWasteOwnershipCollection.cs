@@ -1,10 +1,5 @@
 using System;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

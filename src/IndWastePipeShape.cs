@@ -1,8 +1,6 @@
 using System;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,6 @@
 // Auto generated code
 using System;
 using System.CodeDom.Compiler;
-using System.Data.SqlTypes;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -1,11 +1,5 @@
 using System;
-using System.CodeDom.Compiler;
-using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Attributes;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
 namespace Welririx.AssetManagement.IndWaste
 {
     ///<summary>

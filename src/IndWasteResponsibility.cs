@@ -1,12 +1,8 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
-    using System.Xml.Schema;
     using System.Runtime.Serialization;
 	using Welririx.Core;
-    using Welririx.Core.Data;
-    using Welririx.Core.Business;
-	using Welririx.AssetManagement;
 
 	#region Business Class: IndWasteResponsibility
 	/// <summary>

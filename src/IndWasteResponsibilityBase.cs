@@ -1,8 +1,6 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.Data.Common;
-    using System.Xml.Schema;
     using System.Runtime.Serialization;
     
     using Welririx.Core;
@@ -12,7 +10,6 @@ namespace Welririx.AssetManagement.IndWaste
     
 
 
-    using Welririx.AssetManagement;
     
     /// <summary>
     /// Base class for the IndWasteResponsibility component implementation.<br />

@@ -1,11 +1,7 @@
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
-using Welririx.Core.Attributes;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,7 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.ComponentModel;
-using System.Runtime;
 using System.Runtime.Serialization;
 using Welririx.Core;
 using Welririx.Core.Business;

@@ -1,12 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.Resources;
     using System.Runtime.Serialization;
     using Welririx.Core;
     using Welririx.Core.Business;
-    using Welririx.AssetManagement;
-    using Welririx.AssetManagement.IndWaste;
     
     /// <summary>
     /// This code was genereated by generator version 8.4.0.0

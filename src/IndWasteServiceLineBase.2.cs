@@ -2,14 +2,7 @@
 
 namespace Welririx.AssetManagement.IndWaste
 {
-    using System.CodeDom.Compiler;
-    using System.Xml.Serialization;
-    using Welririx.Core;
-    using Welririx.Core.Data;
-    using Welririx.Core.Business;
     using Welririx.AssetManagement;
-    using Welririx.Resources;
-    using Welririx.AssetManagement.IndWaste;
     public abstract partial class IndWasteServiceLineBase : SimpleAsset, IIndWasteServiceLineBase
     {
         #region Navigation Properties Implementation

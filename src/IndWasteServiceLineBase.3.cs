@@ -1,13 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.CodeDom.Compiler;
-    using System.Data.SqlTypes;
     using Welririx.Core;
     using Welririx.Core.Attributes;
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
-    using Welririx.Property;
     
     /// <summary>
     /// This class is the base representation of the Industrial Waste Service Line business object.

@@ -1,7 +1,5 @@
 using System;
-using Welririx.AssetManagement;
 using Welririx.Core;
-using Welririx.Core.Business;
 using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste

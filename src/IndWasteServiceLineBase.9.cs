@@ -1,11 +1,8 @@
 namespace Welririx.AssetManagement.IndWaste
 {
     using System;
-    using System.Resources;
-    using Welririx.Core;
     using Welririx.Core.Business;
     using Welririx.AssetManagement;
-    using Welririx.AssetManagement.IndWaste;
     
     public abstract partial class IndWasteServiceLineBase : SimpleAsset, IIndWasteServiceLineBase
     {

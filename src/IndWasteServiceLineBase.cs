@@ -1,13 +1,7 @@
-using System.Resources;
 using System.Runtime.Serialization;
-using System.Xml.Serialization;
-using System.Data.Common;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
-using Welririx.AssetManagement;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.AssetManagement.Building;
 
 namespace Welririx.AssetManagement.IndWaste
 {

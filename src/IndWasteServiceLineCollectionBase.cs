@@ -1,9 +1,6 @@
 using System;
 using System.CodeDom.Compiler;
-using System.Diagnostics.CodeAnalysis;
-using System.Resources;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 
 using Welririx.Core;
 using Welririx.Core.Attributes;

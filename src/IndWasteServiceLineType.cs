@@ -2,7 +2,6 @@ namespace Welririx.AssetManagement.IndWaste
 {
 	using System;
 	using Welririx.Core;
-	using Welririx.Core.Business;
 
 	/// <summary>
 	/// A single service line type code record whose add, change and delete each run inside one

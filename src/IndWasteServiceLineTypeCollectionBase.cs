@@ -1,18 +1,12 @@
 #region
 
 using System;
-using System.Resources;
-using System.Runtime.Serialization;
-using System.Xml.Serialization;
 
 using Welririx.Core;
 using Welririx.Core.Data;
 using Welririx.Core.Attributes;
 using Welririx.Core.Business;
 
-using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.IndWaste;
-using Welririx.AssetManagement;
 
 #endregion
 

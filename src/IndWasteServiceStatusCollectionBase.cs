@@ -1,12 +1,8 @@
-using System;
-using System.Data.Common;
 
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
-using Welririx.Core.Data.Paging;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

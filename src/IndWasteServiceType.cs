@@ -1,11 +1,5 @@
 using System;
-using System.Runtime.Serialization;
-using System.ComponentModel;
 using Welririx.Core;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using Welririx.Core.Data;
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

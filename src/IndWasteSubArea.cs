@@ -1,11 +1,6 @@
 using System;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
-using Welririx.Core.Attributes;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
-using System.CodeDom.Compiler;
 namespace Welririx.AssetManagement.IndWaste
 {
 /// <summary>

@@ -1,10 +1,4 @@
 using System;
-using System.Xml.Serialization;
-using System.CodeDom.Compiler;
-using Welririx.Core;
-using Welririx.Core.Data.Paging;
-using Welririx.Core.Business;
-using Welririx.AssetManagement;
 
 namespace Welririx.AssetManagement.IndWaste
 {

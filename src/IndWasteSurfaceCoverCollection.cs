@@ -1,10 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
 using System.Runtime.Serialization;
-using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 namespace Welririx.AssetManagement.IndWaste
 {
 	/// <summary>

@@ -1,9 +1,5 @@
 using System;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.Runtime.CompilerServices;
 using Welririx.Core;
-using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -1,9 +1,5 @@
 using System;
 using System.CodeDom.Compiler;
-using System.ComponentModel;
-using System.Xml.Serialization;
-using System.Xml.Schema;
-using System.Runtime.CompilerServices;
 using Welririx.Core;
 using Welririx.Core.Business;
 using Welririx.Core.Data;

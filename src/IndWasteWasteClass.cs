@@ -1,10 +1,6 @@
 using System;
-using System.Xml.Schema;
-using System.Xml.Serialization;
 using System.Runtime.Serialization;
 using Welririx.Core;
-using Welririx.Core.Data;
-using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement.IndWaste
 {

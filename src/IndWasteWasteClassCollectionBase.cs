@@ -6,7 +6,6 @@ using Welririx.Core.Data;
 using Welririx.Core.Business;
 using Welririx.Core.Attributes;
 
-using Welririx.AssetManagement.IndWaste;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -5,11 +5,6 @@ using System.Runtime.Serialization;
 
 
 using Welririx.Core; 
-using Welririx.Core.Attributes; 
-using Welririx.Core.Data; 
-using Welririx.Core.Business; 
-using System.Diagnostics.CodeAnalysis;
-using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
 {

@@ -9,7 +9,6 @@ using Welririx.Core;
 using Welririx.Core.Attributes;
 using Welririx.Core.Data;
 using Welririx.Core.Business;
-using System.Diagnostics.CodeAnalysis;
 using System.CodeDom.Compiler;
 
 namespace Welririx.AssetManagement.IndWaste
