@@ -233,12 +233,12 @@ namespace Welririx.AssetManagement.IndWaste {
 			if (null != InspTypeKey) {
 				localHolding = ((Welririx.Core.Business.IComponent)InspTypeKey).CheckInDatabase();
 				if (!localHolding.IsSuccess) {
-					localErrors = localErrors.Add(new Welririx.Core.Result(5071001, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "InspTypeKey")));
+					localErrors = localErrors.Add(new Welririx.Core.Result(5071001, Welririx.Core.ResultSeverity.Verbose, LoadLocalString("Component_ErrorInvalidRecord", "InspTypeKey")));
 					localErrors = localErrors.Add(localHolding);
 				}
                 else {
                     if ((IsDirty("INSPTYPEKEY")) && (!((Welririx.Core.Business.IComponent)InspTypeKey).IsEffective) && (((Welririx.Core.Business.IReadOnlyComponent)InspTypeKey).IsLoaded)) {
-                        localErrors = localErrors.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "InspTypeKey")));
+                        localErrors = localErrors.Add(new Welririx.Core.Result(2029, ResultSeverity.Verbose, LoadLocalString("Component_ErrorNotEffective", "InspTypeKey")));
                     }
                     else {
                         InspTypeKey = InspTypeKey;
@@ -248,12 +248,12 @@ namespace Welririx.AssetManagement.IndWaste {
 			if (null != ServiceInspDetailKey) {
 				localHolding = ((Welririx.Core.Business.IComponent)ServiceInspDetailKey).CheckInDatabase();
 				if (!localHolding.IsSuccess) {
-					localErrors = localErrors.Add(new Welririx.Core.Result(5071000, Welririx.Core.ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidRecord", "ServiceInspDetailKey")));
+					localErrors = localErrors.Add(new Welririx.Core.Result(5071000, Welririx.Core.ResultSeverity.Verbose, LoadLocalString("Component_ErrorInvalidRecord", "ServiceInspDetailKey")));
 					localErrors = localErrors.Add(localHolding);
 				}
                 else {
                     if ((IsDirty("INSPDETAILKEY")) && (!((Welririx.Core.Business.IComponent)ServiceInspDetailKey).IsEffective) && (((Welririx.Core.Business.IReadOnlyComponent)ServiceInspDetailKey).IsLoaded)) {
-                        localErrors = localErrors.Add(new Welririx.Core.Result(2029, ResultSeverity.Error, LoadLocalString("Component_ErrorNotEffective", "ServiceInspDetailKey")));
+                        localErrors = localErrors.Add(new Welririx.Core.Result(2029, ResultSeverity.Verbose, LoadLocalString("Component_ErrorNotEffective", "ServiceInspDetailKey")));
                     }
                     else {
                         ServiceInspDetailKey = ServiceInspDetailKey;

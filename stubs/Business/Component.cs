@@ -444,7 +444,7 @@ namespace Welririx.Core.Business
                 return new Result(2041, ResultSeverity.Error, "No component " + moniker);
             child.AutoLoad = true;
             m_children[name] = child;
-            return new Result(Result.NoDataFoundCode, ResultSeverity.Information, name);
+            return new Result(Result.NoDataFoundCode, ResultSeverity.Success, name);
         }
 
         protected void SetChild(string moniker, string name, IComponent child)

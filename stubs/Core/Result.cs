@@ -22,24 +22,10 @@ namespace Welririx.Core
         public string Message { get; set; }
         public Exception Exception { get; set; }
 
+        /// <summary>Every severity but Success is a failure: the code reports its errors under many severities.</summary>
         public bool IsFailure
         {
-            get
-            {
-                switch (Severity)
-                {
-                    case ResultSeverity.Success:
-                    case ResultSeverity.Information:
-                    case ResultSeverity.Debug:
-                    case ResultSeverity.Verbose:
-                    case ResultSeverity.Warning:
-                    case ResultSeverity.WARNING:
-                    case ResultSeverity.ClientFeedback:
-                        return false;
-                    default:
-                        return true;
-                }
-            }
+            get { return Severity != ResultSeverity.Success; }
         }
 
         public override string ToString()

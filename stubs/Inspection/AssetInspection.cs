@@ -267,7 +267,7 @@ namespace Welririx.AssetManagement
             {
                 List<Dictionary<string, object>> rows = SqliteStore.SelectRows(SchemaTable, keys);
                 if (rows.Count == 0)
-                    return new Result(Result.NoDataFoundCode, ResultSeverity.Information, "No asset inspection of inspection " + m_data.INSPKEY);
+                    return new Result(Result.NoDataFoundCode, ResultSeverity.Success, "No asset inspection of inspection " + m_data.INSPKEY);
                 Fill(rows[0]);
                 return Result.Success;
             }
