@@ -27,12 +27,12 @@ namespace Welririx.AssetManagement.IndWaste {
             this.m_sTableName = "IWMNATTCHMTINSPOBS";
             // Primary Key
             // Key Column 1
-            this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
+            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
             // Key Column 2
-            this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
+            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
             // Parent Linkages
             // Parent Linkage 1
-            this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
+            _ = this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
             this.SetDefaultValues();
         }
 
@@ -44,12 +44,12 @@ namespace Welririx.AssetManagement.IndWaste {
             this.m_sTableName = "IWMNATTCHMTINSPOBS";
             // Primary Key
             // Key Column 1
-            this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
+            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "ATTCHMTKEY"));
             // Key Column 2
-            this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
+            _ = this.KeyColumns.Add(new DBRef(this.m_sTableName, "OBSKEY"));
             // Parent Linkages
             // Parent Linkage 1
-            this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
+            _ = this.ParentLinkages.Add(new DBParentLinkage("OBSKEY", "OBSKEY", "IWMNSERVINSPOB"));
             this.SetDefaultValues();
         }
         
@@ -344,7 +344,7 @@ namespace Welririx.AssetManagement.IndWaste {
                 tempVar.ToProdFamAndTable = "Core.Attachments.ATTCHMT";
                 tempVar.ToKey = "ATTCHMTKEY";
                 tempVar.CommonID = "InspectionAttachments";
-                oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16464_11", tempVar);
+                _ = oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16464_11", tempVar);
             }
             if ((oFKRelationships.ContainsKey("FK_IWMNATTCHMTINSPOBS_16463_11") == false)) {
                 CRelation tempVar2 = new CRelation();
@@ -354,7 +354,7 @@ namespace Welririx.AssetManagement.IndWaste {
                 tempVar2.ToProdFamAndTable = "AssetManagement.IndWaste.IWMNSERVINSPOB";
                 tempVar2.ToKey = "OBSKEY";
                 tempVar2.CommonID = "InspectionAttachments";
-                oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16463_11", tempVar2);
+                _ = oFKRelationships.Add("FK_IWMNATTCHMTINSPOBS_16463_11", tempVar2);
             }
             return r;
         }
@@ -385,7 +385,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        tempTable.Columns.Add("ADDBY", tempcolumn);
+                        _ = tempTable.Columns.Add("ADDBY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "ADDDTTM";
                         tempcolumn.CommonID = "AddedDateTime";
@@ -396,7 +396,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "GETDATE()";
                         tempcolumn.HasCheckConstraint = false;
-                        tempTable.Columns.Add("ADDDTTM", tempcolumn);
+                        _ = tempTable.Columns.Add("ADDDTTM", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "ATTCHMTKEY";
                         tempcolumn.CommonID = "Attachment";
@@ -411,8 +411,8 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.FKeyAsCommonID = "Core.Attachments.Attachment";
                         tempcolumn.FKeyColName = "ATTCHMTKEY";
                         tempcolumn.Key = "PRIMARY";
-                        tempTable.PrimaryKeyColl.Add("ATTCHMTKEY");
-                        tempTable.Columns.Add("ATTCHMTKEY", tempcolumn);
+                        _ = tempTable.PrimaryKeyColl.Add("ATTCHMTKEY");
+                        _ = tempTable.Columns.Add("ATTCHMTKEY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "DEFATTCHMT";
                         tempcolumn.CommonID = "IsDefault";
@@ -423,7 +423,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        tempTable.Columns.Add("DEFATTCHMT", tempcolumn);
+                        _ = tempTable.Columns.Add("DEFATTCHMT", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "MODBY";
                         tempcolumn.CommonID = "LastModifiedBy";
@@ -434,7 +434,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        tempTable.Columns.Add("MODBY", tempcolumn);
+                        _ = tempTable.Columns.Add("MODBY", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "MODDTTM";
                         tempcolumn.CommonID = "LastModifiedDateTime";
@@ -445,7 +445,7 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.ShowSearchOrder = ((short)(0));
                         tempcolumn.DefaultValue = "";
                         tempcolumn.HasCheckConstraint = false;
-                        tempTable.Columns.Add("MODDTTM", tempcolumn);
+                        _ = tempTable.Columns.Add("MODDTTM", tempcolumn);
                         tempcolumn = new SchemaColumn();
                         tempcolumn.Name = "OBSKEY";
                         tempcolumn.CommonID = "Observation";
@@ -460,8 +460,8 @@ namespace Welririx.AssetManagement.IndWaste {
                         tempcolumn.FKeyAsCommonID = "AssetManagement.IndWaste.IWMNServiceInspectionObservation";
                         tempcolumn.FKeyColName = "OBSKEY";
                         tempcolumn.Key = "PRIMARY";
-                        tempTable.PrimaryKeyColl.Add("OBSKEY");
-                        tempTable.Columns.Add("OBSKEY", tempcolumn);
+                        _ = tempTable.PrimaryKeyColl.Add("OBSKEY");
+                        _ = tempTable.Columns.Add("OBSKEY", tempcolumn);
                         m_SchemaTable = tempTable;
                     }
                 }

@@ -1278,7 +1278,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1306,7 +1306,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1334,7 +1334,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1362,7 +1362,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1390,7 +1390,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1418,7 +1418,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1446,7 +1446,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1476,7 +1476,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1504,7 +1504,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1532,7 +1532,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1560,7 +1560,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1588,7 +1588,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1616,7 +1616,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1644,7 +1644,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1672,7 +1672,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1700,7 +1700,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1728,7 +1728,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1756,7 +1756,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1784,7 +1784,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1812,7 +1812,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1840,7 +1840,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1868,7 +1868,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1896,7 +1896,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1924,7 +1924,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1952,7 +1952,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -1980,7 +1980,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -2008,7 +2008,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.Int32", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}
@@ -2036,7 +2036,7 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					else
 					{						
-						retVal = new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)));
+						retVal = new Result(ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, "System.String", Convert.ToString(value)), 28011);
 					}					
 					break;
 				}

@@ -15,10 +15,10 @@ namespace Welririx.Core.Business
         /// <summary>The code (and message number) of a value of the wrong type given to a column.</summary>
         public const long ERR_INVALID_COLUMN_VALUE_TYPE = Errors.Component_ErrorInvalidValue;
 
-        private readonly List<DBParentLinkage> m_componentParentLinkages = new List<DBParentLinkage>();
+        private readonly RefList<DBParentLinkage> m_componentParentLinkages = new RefList<DBParentLinkage>();
 
         /// <summary>How the component's table links to its parent tables (the stand-in records them).</summary>
-        public List<DBParentLinkage> ParentLinkages { get { return m_componentParentLinkages; } }
+        public RefList<DBParentLinkage> ParentLinkages { get { return m_componentParentLinkages; } }
 
         /// <summary>
         /// Insert while the component is not in the database yet (not loaded, not added): its key may then still be

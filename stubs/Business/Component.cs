@@ -61,8 +61,8 @@ namespace Welririx.Core.Business
         };
 
         protected string m_sTableName;
-        private List<DBRef> m_keyColumns = new List<DBRef>();
-        private List<DBRef> m_idColumns = new List<DBRef>();
+        private RefList<DBRef> m_keyColumns = new RefList<DBRef>();
+        private RefList<DBRef> m_idColumns = new RefList<DBRef>();
         private readonly Dictionary<string, IComponent> m_children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
         private bool m_loading;
 
@@ -76,9 +76,9 @@ namespace Welririx.Core.Business
 
         #region Identity and state
 
-        public List<DBRef> KeyColumns { get { return m_keyColumns; } }
+        public RefList<DBRef> KeyColumns { get { return m_keyColumns; } }
 
-        public List<DBRef> IDColumns { get { return m_idColumns; } }
+        public RefList<DBRef> IDColumns { get { return m_idColumns; } }
 
         public string TableName { get { return m_sTableName; } }
 

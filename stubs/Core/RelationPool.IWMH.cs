@@ -3,9 +3,9 @@ namespace Welririx.Core.Data
 {
     public partial class RelationPool
     {
-        public void Add(object key, object relation)
+        public int Add(object key, object relation)
         {
-            Add((string)key, (CRelation)relation);
+            return Add((string)key, (CRelation)relation);
         }
     }
 }

@@ -59,6 +59,8 @@ namespace Welririx.Core
         /// <summary>A result whose message is named by its key as well.</summary>
         public Result(long code, string messageKey, ResultSeverity severity, string message) : this(code, severity, message) { }
 
+        public Result(ResultSeverity severity, string message, long code) : this(code, severity, message) { }
+
         public Result(ResultSeverity severity, string message) : this(0, severity, message) { }
 
         /// <summary>A new successful result (code 0).</summary>

@@ -18,14 +18,16 @@ namespace Welririx.Core.Data
         private readonly List<SchemaColumn> m_list = new List<SchemaColumn>();
         private readonly Dictionary<string, SchemaColumn> m_byName = new Dictionary<string, SchemaColumn>(StringComparer.OrdinalIgnoreCase);
 
-        public void Add(string name, SchemaColumn column)
+        /// <summary>Adds a column under its name (once); gives the number of columns then.</summary>
+        public int Add(string name, SchemaColumn column)
         {
             if (m_byName.ContainsKey(name))
-                return;
+                return m_list.Count;
             if (string.IsNullOrEmpty(column.Name))
                 column.Name = name;
             m_byName[name] = column;
             m_list.Add(column);
+            return m_list.Count;
         }
 
         public bool ContainsKey(string name) { return m_byName.ContainsKey(name); }
@@ -47,8 +49,8 @@ namespace Welririx.Core.Data
         public string Moniker { get; set; }
         public TableType TableType { get; set; }
         public SchemaColumnCollection Columns { get; } = new SchemaColumnCollection();
-        public List<string> PrimaryKeyColl { get; } = new List<string>();
-        public List<string> UniqueConstraintColl { get; } = new List<string>();
+        public RefList<string> PrimaryKeyColl { get; } = new RefList<string>();
+        public RefList<string> UniqueConstraintColl { get; } = new RefList<string>();
 
         /// <summary>The column whose common ID is given, or null.</summary>
         public SchemaColumn ColumnByCommonID(string commonID)
@@ -79,6 +81,17 @@ namespace Welririx.Core.Data
         public string FKeyColName { get; set; }
         public string RefTable { get; set; }
         public bool Searchable { get; set; }
+    }
+
+    /// <summary>A list of key columns, parent linkages or column names; Add also gives the index of the item added.</summary>
+    [Serializable]
+    public class RefList<T> : List<T>
+    {
+        public new int Add(T item)
+        {
+            base.Add(item);
+            return Count - 1;
+        }
     }
 
     /// <summary>A column of a table, as a component names its key and ID columns.</summary>
@@ -127,5 +140,11 @@ namespace Welririx.Core.Data
     [Serializable]
     public partial class RelationPool : Dictionary<string, CRelation>
     {
+        /// <summary>Adds a relation under its key; gives the number of relations in the pool then.</summary>
+        public new int Add(string key, CRelation relation)
+        {
+            base.Add(key, relation);
+            return Count;
+        }
     }
 }
