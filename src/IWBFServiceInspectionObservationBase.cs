@@ -450,7 +450,7 @@ namespace Welririx.AssetManagement.IndWaste
             get
             {
                 IComponent oOut = null;
-                Result opRes = GetChild("Welririx.AssetManagement.IndWaste.IWBFInspectionObsAttachmentCollection", "InspectionAttachments", out oOut);
+                Result opRes = GetChild("Welririx.AssetManagement.IndWaste.IWBFInspectionObsAttachmentCollection", "InspectionAttachments", ref oOut);
                 if (opRes[0].Code == 30)
                 {
                     ((IIWBFInspectionObsAttachmentCollectionBase)oOut).Observation = _iWBFServiceInspectionObservationBaseData.OBSKEY;

@@ -202,7 +202,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservationCollection", "ObservationDefinitions", out component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObservationCollection", "ObservationDefinitions", ref component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeObservationCollectionBase)(IIWBFServiceInspectionTypeObservationCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeObservationCollection)component;
@@ -251,7 +251,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", out component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeCompCollection", "ServiceInspectionTypeComp", ref component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeCompCollectionBase)(IIWBFServiceInspectionTypeCompCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeCompCollection)component;
@@ -264,7 +264,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", out component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeIndexCollection", "ServiceInspectionTypeIndexType", ref component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeIndexCollectionBase)(IIWBFServiceInspectionTypeIndexCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeIndexCollection)component;
@@ -277,7 +277,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspectionTypes", out component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionCollection", "ServiceInspectionTypes", ref component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionCollectionBase)(IIWBFServiceInspectionCollection)component).InspectionType = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionCollection)component;
@@ -291,7 +291,7 @@ namespace Welririx.AssetManagement.IndWaste
             {
                 Welririx.Core.Result result;
                 IComponent component = null;
-                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", out component);
+                result = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeDetailCollection", "ServiceInspTypeDetailLinkType", ref component);
                 if (result[0].Code == 30)
                 ((IWBFServiceInspectionTypeDetailCollectionBase)(IIWBFServiceInspectionTypeDetailCollection)component).InspTypeKey = _iWBFServiceInspectionTypeBaseData.INSPTYPEKEY;
                 return (IIWBFServiceInspectionTypeDetailCollection)component;

@@ -281,7 +281,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", out roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionTypeObSeverityCollection", "ObservationDegrees", ref roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionTypeObSeverityCollection ) roComponent).ObservationDefinitionKey = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
@@ -401,7 +401,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				IComponent roComponent = null;
-				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", out roComponent);
+				Result roChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWBFServiceInspectionObservationCollection", "ServiceInspectionObservations", ref roComponent);
 				if (roChildResult[0].Code == 30)
 				{
 			( ( IIWBFServiceInspectionObservationCollection ) roComponent).ObservationDefinition = _iWBFServiceInspectionTypeObservationBaseData.OBKEY;
