@@ -11,30 +11,26 @@ namespace Welririx.AssetManagement
 {
     /// <summary>The asset row: its key, its type and its unit ID (ID). The key 1 is the null record.</summary>
     [Serializable]
-    public class Asset : RowComponent, IAsset
+    public class Asset : TableComponent<Asset.Data>, IAsset
     {
-        private static readonly SchemaTable s_table = RowData.Table("COMP", true, "COMPKEY", "COMPKEY:I", "COMPTYPE:I", "UNITID:V");
-
-        public Asset() : base(s_table)
+        [Serializable]
+        public class Data : TableData<Data>
         {
+            public int COMPKEY;
+            public int COMPTYPE;
+            public string UNITID;
         }
 
-        public Asset(SerializationInfo info, StreamingContext context) : base(s_table, info, context)
-        {
-        }
+        public Asset() { }
 
-        public virtual int AssetKey
-        {
-            get { return GetInt("COMPKEY"); }
-            set { Set("COMPKEY", value); }
-        }
+        public Asset(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected override SchemaTable Describe() { return Table("COMP", true, "COMPKEY"); }
+
+        public virtual int AssetKey { get { return Get<int>("COMPKEY"); } set { Set("COMPKEY", value); } }
 
         /// <summary>The unit ID of the asset.</summary>
-        public virtual string ID
-        {
-            get { return GetString("UNITID"); }
-            set { Set("UNITID", value); }
-        }
+        public virtual string ID { get { return Get<string>("UNITID"); } set { Set("UNITID", value); } }
 
         /// <summary>The type of the asset, linked by COMPTYPE; setting the type's number sets the column when the asset is saved.</summary>
         public virtual IAssetType AssetType
@@ -46,7 +42,7 @@ namespace Welririx.AssetManagement
                 IComponent child = null;
                 Result result = GetChild("Welririx.AssetManagement.AssetType", "AssetType", ref child, true);
                 if (result[0].Code == Result.NoDataFoundCode)
-                    ((IAssetTypeBase)child).AssetType = GetInt("COMPTYPE");
+                    ((IAssetTypeBase)child).AssetType = Get<int>("COMPTYPE");
                 else if (child != null)
                     Set("COMPTYPE", ((IAssetTypeBase)child).AssetType);
                 return (IAssetType)child;
@@ -81,29 +77,24 @@ namespace Welririx.AssetManagement
 
     /// <summary>The type of an asset, keyed by its number (COMPTYPE).</summary>
     [Serializable]
-    public abstract class AssetTypeBase : RowComponent, IAssetTypeBase
+    public abstract class AssetTypeBase : TableComponent<AssetTypeBase.Data>, IAssetTypeBase
     {
-        private static readonly SchemaTable s_table = RowData.Table("COMPTYPE", true, "COMPTYPE", "COMPTYPE:I", "DESCRIPT:V");
-
-        protected AssetTypeBase() : base(s_table)
+        [Serializable]
+        public class Data : TableData<Data>
         {
+            public int COMPTYPE;
+            public string DESCRIPT;
         }
 
-        protected AssetTypeBase(SerializationInfo info, StreamingContext context) : base(s_table, info, context)
-        {
-        }
+        protected AssetTypeBase() { }
 
-        public virtual int AssetType
-        {
-            get { return GetInt("COMPTYPE"); }
-            set { Set("COMPTYPE", value); }
-        }
+        protected AssetTypeBase(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        public virtual string Description
-        {
-            get { return GetString("DESCRIPT"); }
-            set { Set("DESCRIPT", value); }
-        }
+        protected override SchemaTable Describe() { return Table("COMPTYPE", true, "COMPTYPE"); }
+
+        public virtual int AssetType { get { return Get<int>("COMPTYPE"); } set { Set("COMPTYPE", value); } }
+
+        public virtual string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 
     /// <summary>

@@ -1,43 +1,111 @@
-// Stand-in of the asset part (parent product): not the product's code, written from its callers. The parent
-// product's code tables that inspections and inspection types link to by CODE.
+// Stand-in of the asset part (parent product): not the product's code, written from its callers. The base of the
+// parent product's code tables (CODE keyed; the code " " is the null record), and the code tables that inspections
+// and inspection types link to by CODE.
 using System;
+using Welririx.Core;
 using Welririx.Core.Business;
+using Welririx.Core.Data;
 
 namespace Welririx.AssetManagement
 {
+    /// <summary>A code of one of the parent product's code tables, effective from its effective date until its expiry date.</summary>
     [Serializable]
-    public class AssetUnitOfMeasure : RowCode, IAssetUnitOfMeasure
+    public abstract class AssetCode : TableComponent<AssetCode.Data>, IComponentCode
     {
-        public AssetUnitOfMeasure() : base("COMPUNITMEASURE", "AssetUnitOfMeasure") { }
+        [Serializable]
+        public class Data : TableData<Data>
+        {
+            public string CODE;
+            public string DESCRIPT;
+            public DateTime EFFDATE;
+            public DateTime EXPDATE;
+            public string ADDBY;
+            public DateTime ADDDTTM;
+            public string MODBY;
+            public DateTime MODDTTM;
+        }
+
+        private readonly string m_tableName;
+
+        protected AssetCode() { }
+
+        /// <summary>
+        /// A code of the table named, which also keeps who added and last changed each code and when, and which no common
+        /// ID names; its codes are effective until they expire, whatever their effective date.
+        /// </summary>
+        protected AssetCode(string tableName) { m_tableName = tableName; }
+
+        protected override SchemaTable Describe() { return Table(m_tableName, true, "CODE"); }
+
+        /// <summary>A table of codes of the given name and common ID: CODE, DESCRIPT, EFFDATE and EXPDATE.</summary>
+        protected static SchemaTable CodeTable(string name, string commonID, Type type)
+        {
+            SchemaTable table = Table(name, commonID, "AssetManagement", type.FullName, true, "CODE");
+            Column(table, "CODE", "Code", "V");
+            Column(table, "DESCRIPT", "Description", "V");
+            Column(table, "EFFDATE", "EffectiveDate", "T");
+            Column(table, "EXPDATE", "ExpireDate", "T");
+            return table;
+        }
+
+        public string Code { get { return Get<string>("CODE"); } set { Set("CODE", value); } }
+        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
+        public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
+        public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
+        public string ADDBY { get { return Get<string>("ADDBY"); } set { Set("ADDBY", value); } }
+        public DateTime ADDDTTM { get { return Get<DateTime>("ADDDTTM"); } set { Set("ADDDTTM", value); } }
+        public string MODBY { get { return Get<string>("MODBY"); } set { Set("MODBY", value); } }
+        public DateTime MODDTTM { get { return Get<DateTime>("MODDTTM"); } set { Set("MODDTTM", value); } }
+        public string CODE { get { return Code; } set { Code = value; } }
+        public string DESCRIPT { get { return Description; } set { Description = value; } }
+        public DateTime EFFDATE { get { return EffectiveDate; } set { EffectiveDate = value; } }
+        public DateTime EXPDATE { get { return ExpireDate; } set { ExpireDate = value; } }
+
+        /// <summary>Effective from the effective date (if any, and where the table checks it) until the expiry date (if any).</summary>
+        public override bool IsEffective
+        {
+            get
+            {
+                DateTime today = ServerApplication.GetDateToday();
+                DateTime from = m_tableName == null ? EffectiveDate : NullDefault.DateTimeDefault, to = ExpireDate;
+                return (NullDefault.IsEmptyValue(from) || from <= today) && (NullDefault.IsEmptyValue(to) || to >= today);
+            }
+        }
     }
 
     [Serializable]
-    public class AssetSource : RowCode, IAssetSource
+    public class AssetUnitOfMeasure : AssetCode, IAssetUnitOfMeasure
     {
-        public AssetSource() : base("ASSETSOURCE", "AssetSource") { }
+        public AssetUnitOfMeasure() : base("COMPUNITMEASURE") { }
     }
 
     [Serializable]
-    public class AssetResponsibility : RowCode, IAssetResponsibility
+    public class AssetSource : AssetCode, IAssetSource
     {
-        public AssetResponsibility() : base("ASSETRESPONSIBILITY", "AssetResponsibility") { }
+        public AssetSource() : base("ASSETSOURCE") { }
     }
 
     [Serializable]
-    public class AssetProject : RowCode, IAssetProject
+    public class AssetResponsibility : AssetCode, IAssetResponsibility
     {
-        public AssetProject() : base("ASSETPROJECT", "AssetProject") { }
+        public AssetResponsibility() : base("ASSETRESPONSIBILITY") { }
     }
 
     [Serializable]
-    public class AssetProblem : RowCode, IAssetProblem
+    public class AssetProject : AssetCode, IAssetProject
     {
-        public AssetProblem() : base("ASSETPROBLEM", "AssetProblem") { }
+        public AssetProject() : base("ASSETPROJECT") { }
     }
 
     [Serializable]
-    public class AssetPriority : RowCode, IAssetPriority
+    public class AssetProblem : AssetCode, IAssetProblem
     {
-        public AssetPriority() : base("ASSETPRIORITY", "AssetPriority") { }
+        public AssetProblem() : base("ASSETPROBLEM") { }
+    }
+
+    [Serializable]
+    public class AssetPriority : AssetCode, IAssetPriority
+    {
+        public AssetPriority() : base("ASSETPRIORITY") { }
     }
 }

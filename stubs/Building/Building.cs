@@ -1,6 +1,6 @@
 // Stand-in of the asset part (parent product): not the product's code, written from its callers. The floors and
-// rooms of buildings that assets are placed in (tables BLDGFLOR and BLDGROOM, keyed by BLDGDTLKEY; key 1 is the
-// null record).
+// rooms of buildings that assets are placed in (tables BLDGFLOR and BLDGROOM, of the same columns, keyed by BLDGDTLKEY;
+// key 1 is the null record).
 using System;
 using System.Runtime.Serialization;
 using Welririx.Core.Business;
@@ -27,34 +27,33 @@ namespace Welririx.AssetManagement.Building
     }
 
     [Serializable]
-    public class BuildingFloor : RowComponent, IBuildingFloor
+    public class BuildingFloor : TableComponent<BuildingFloor.Data>, IBuildingFloor
     {
-        private static readonly SchemaTable s_table = RowData.Table("BLDGFLOR", true, "BLDGDTLKEY", "BLDGDTLKEY:I", "DESCRIPT:V");
-
-        public BuildingFloor() : base(s_table) { }
-
-        public BuildingFloor(SerializationInfo info, StreamingContext context) : base(s_table, info, context) { }
-
-        public virtual int FloorDetailKey
+        [Serializable]
+        public class Data : TableData<Data>
         {
-            get { return GetInt("BLDGDTLKEY"); }
-            set { Set("BLDGDTLKEY", value); }
+            public int BLDGDTLKEY;
+            public string DESCRIPT;
         }
+
+        public BuildingFloor() { }
+
+        public BuildingFloor(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected override SchemaTable Describe() { return Table("BLDGFLOR", true, "BLDGDTLKEY"); }
+
+        public virtual int FloorDetailKey { get { return Get<int>("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
     }
 
     [Serializable]
-    public class BuildingRoom : RowComponent, IBuildingRoom
+    public class BuildingRoom : TableComponent<BuildingFloor.Data>, IBuildingRoom
     {
-        private static readonly SchemaTable s_table = RowData.Table("BLDGROOM", true, "BLDGDTLKEY", "BLDGDTLKEY:I", "DESCRIPT:V");
+        public BuildingRoom() { }
 
-        public BuildingRoom() : base(s_table) { }
+        public BuildingRoom(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        public BuildingRoom(SerializationInfo info, StreamingContext context) : base(s_table, info, context) { }
+        protected override SchemaTable Describe() { return Table("BLDGROOM", true, "BLDGDTLKEY"); }
 
-        public virtual int RoomDetailKey
-        {
-            get { return GetInt("BLDGDTLKEY"); }
-            set { Set("BLDGDTLKEY", value); }
-        }
+        public virtual int RoomDetailKey { get { return Get<int>("BLDGDTLKEY"); } set { Set("BLDGDTLKEY", value); } }
     }
 }

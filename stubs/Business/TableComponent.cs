@@ -1,6 +1,7 @@
 // Stand-in helper (not the platform's code): the base of the stand-in's own small components (employees, schedules,
-// plans, attachments, the asset inspection, ...). Each is one row of a table described in code; its data store holds
-// one public field per column, read and written by name.
+// plans, attachments, the asset inspection, the asset row and its type, the asset code tables, buildings, budget
+// numbers, manufacturers, addresses, ...). Each is one row of a table described in code; its data store holds one
+// public field per column, read and written by name.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -98,11 +99,13 @@ namespace Welririx.Core.Business
             return (T)m_data.GetValue(column);
         }
 
-        /// <summary>Sets a column, marking it dirty when it changes and null when the value is a null default.</summary>
+        /// <summary>Sets a column (null text as the empty text), marking it dirty when it changes and null when the value is a null default.</summary>
         protected void Set(string column, object value)
         {
             if (CanAutoLoad(column))
                 LoadByKey();
+            if (value == null && m_data.GetValueType(column) == typeof(string))
+                value = NullDefault.StringDefault;
             if (!Equals(m_data.GetValue(column), value))
             {
                 m_data.SetDirty(column);
@@ -128,7 +131,7 @@ namespace Welririx.Core.Business
             if (type == null)
                 return base.SetDataValue(name, value);
             if (value != null && !type.IsInstanceOfType(value))
-                return new Result(2043, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
+                return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
             Set(name, value ?? NullValue(type));
             return Result.Success;
         }
@@ -141,7 +144,7 @@ namespace Welririx.Core.Business
             SchemaTable table = new SchemaTable
             {
                 Name = name,
-                Owner = productFamily.Replace('.', '_'),
+                Owner = productFamily?.Replace('.', '_'),
                 CommonID = commonID,
                 ProductFamily = productFamily,
                 HasNullRec = hasNullRec,
@@ -149,6 +152,15 @@ namespace Welririx.Core.Business
                 TableType = TableType.Standard
             };
             table.PrimaryKeyColl.AddRange(keys);
+            return table;
+        }
+
+        /// <summary>A table that no common ID names, keyed on one column, with a column for each field of the data store (its common ID its name).</summary>
+        protected static SchemaTable Table(string name, bool hasNullRec, string key)
+        {
+            SchemaTable table = Table(name, null, null, null, hasNullRec, key);
+            foreach (FieldInfo field in typeof(TData).GetFields(BindingFlags.Public | BindingFlags.Instance))
+                Column(table, field.Name, field.Name, field.FieldType == typeof(int) ? "I" : field.FieldType == typeof(double) ? "F" : field.FieldType == typeof(DateTime) ? "T" : "V");
             return table;
         }
 

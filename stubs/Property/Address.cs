@@ -2,7 +2,6 @@
 // assets link to (table ADDRESS, keyed by ADDRKEY; key 1 is the null record).
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -14,18 +13,21 @@ namespace Welririx.Property
     }
 
     [Serializable]
-    public class Address : RowComponent, IAddress
+    public class Address : TableComponent<Address.Data>, IAddress
     {
-        private static readonly SchemaTable s_table = RowData.Table("ADDRESS", true, "ADDRKEY", "ADDRKEY:I", "ADDRESS:V");
-
-        public Address() : base(s_table) { }
-
-        public Address(SerializationInfo info, StreamingContext context) : base(s_table, info, context) { }
-
-        public virtual int AddressKey
+        [Serializable]
+        public class Data : TableData<Data>
         {
-            get { return GetInt("ADDRKEY"); }
-            set { Set("ADDRKEY", value); }
+            public int ADDRKEY;
+            public string ADDRESS;
         }
+
+        public Address() { }
+
+        public Address(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected override SchemaTable Describe() { return Table("ADDRESS", true, "ADDRKEY"); }
+
+        public virtual int AddressKey { get { return Get<int>("ADDRKEY"); } set { Set("ADDRKEY", value); } }
     }
 }

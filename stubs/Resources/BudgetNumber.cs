@@ -2,7 +2,6 @@
 // numbers that assets and inspections link to (table BUDGETNUMBER, keyed by BUDGETNUMBERKEY; key 1 is the null record).
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -18,18 +17,22 @@ namespace Welririx.Resources
     }
 
     [Serializable]
-    public class BudgetNumber : RowComponent, IBudgetNumber
+    public class BudgetNumber : TableComponent<BudgetNumber.Data>, IBudgetNumber
     {
-        private static readonly SchemaTable s_table = RowData.Table("BUDGETNUMBER", true, "BUDGETNUMBERKEY", "BUDGETNUMBERKEY:I", "BUDGETNUMBER:V", "DESCRIPT:V");
-
-        public BudgetNumber() : base(s_table) { }
-
-        public BudgetNumber(SerializationInfo info, StreamingContext context) : base(s_table, info, context) { }
-
-        public virtual int BudgetNumberKey
+        [Serializable]
+        public class Data : TableData<Data>
         {
-            get { return GetInt("BUDGETNUMBERKEY"); }
-            set { Set("BUDGETNUMBERKEY", value); }
+            public int BUDGETNUMBERKEY;
+            public string BUDGETNUMBER;
+            public string DESCRIPT;
         }
+
+        public BudgetNumber() { }
+
+        public BudgetNumber(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected override SchemaTable Describe() { return Table("BUDGETNUMBER", true, "BUDGETNUMBERKEY"); }
+
+        public virtual int BudgetNumberKey { get { return Get<int>("BUDGETNUMBERKEY"); } set { Set("BUDGETNUMBERKEY", value); } }
     }
 }

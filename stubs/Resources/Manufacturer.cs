@@ -2,7 +2,6 @@
 // that assets link to (table MFG, keyed by MFGKEY; key 1 is the null record).
 using System;
 using System.Runtime.Serialization;
-using Welririx.AssetManagement;
 using Welririx.Core.Business;
 using Welririx.Core.Data;
 
@@ -18,18 +17,21 @@ namespace Welririx.Resources
     }
 
     [Serializable]
-    public class Manufacturer : RowComponent, IManufacturer
+    public class Manufacturer : TableComponent<Manufacturer.Data>, IManufacturer
     {
-        private static readonly SchemaTable s_table = RowData.Table("MFG", true, "MFGKEY", "MFGKEY:I", "DESCRIPT:V");
-
-        public Manufacturer() : base(s_table) { }
-
-        public Manufacturer(SerializationInfo info, StreamingContext context) : base(s_table, info, context) { }
-
-        public virtual int ManufacturerKey
+        [Serializable]
+        public class Data : TableData<Data>
         {
-            get { return GetInt("MFGKEY"); }
-            set { Set("MFGKEY", value); }
+            public int MFGKEY;
+            public string DESCRIPT;
         }
+
+        public Manufacturer() { }
+
+        public Manufacturer(SerializationInfo info, StreamingContext context) : base(info, context) { }
+
+        protected override SchemaTable Describe() { return Table("MFG", true, "MFGKEY"); }
+
+        public virtual int ManufacturerKey { get { return Get<int>("MFGKEY"); } set { Set("MFGKEY", value); } }
     }
 }
