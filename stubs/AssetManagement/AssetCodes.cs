@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement
 
         /// <summary>
         /// A code of the table named, which also keeps who added and last changed each code and when, and which no common
-        /// ID names; its codes are effective until they expire, whatever their effective date.
+        /// ID names.
         /// </summary>
         protected AssetCode(string tableName) { m_tableName = tableName; }
 
@@ -61,13 +61,13 @@ namespace Welririx.AssetManagement
         public DateTime EFFDATE { get { return EffectiveDate; } set { EffectiveDate = value; } }
         public DateTime EXPDATE { get { return ExpireDate; } set { ExpireDate = value; } }
 
-        /// <summary>Effective from the effective date (if any, and where the table checks it) until the expiry date (if any).</summary>
+        /// <summary>Effective from the effective date (if any) until the expiry date (if any).</summary>
         public override bool IsEffective
         {
             get
             {
                 DateTime today = ServerApplication.GetDateToday();
-                DateTime from = m_tableName == null ? EffectiveDate : NullDefault.DateTimeDefault, to = ExpireDate;
+                DateTime from = EffectiveDate, to = ExpireDate;
                 return (NullDefault.IsEmptyValue(from) || from <= today) && (NullDefault.IsEmptyValue(to) || to >= today);
             }
         }
