@@ -91,11 +91,11 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				DBOperativeCollection oDateElementCollection = new DBOperativeCollection();
 
-				oDateElementCollection.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWSLServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThan, ServerApplication.GetDateToday()));
+				oDateElementCollection.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWSLServiceInspectionType.ExpireDate", ComparisonOperator.GreaterThanEqualTo, ServerApplication.GetDateToday()));
 				oDateElementCollection.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWSLServiceInspectionType.ExpireDate", ComparisonOperator.Is, true));
 				// The two conditions are joined with Or inside one nested group, which is joined
-				// to the rest of the query with And. A type is kept if its expiry date is after
-				// today or if it has no expiry date.
+				// to the rest of the query with And. A type is kept if its expiry date is today or later
+				// or if it has no expiry date.
 				oDBOpCollection.Add(new IDOpNestCollection(oDateElementCollection, Concatinator.Or, Concatinator.And));
 			}
 

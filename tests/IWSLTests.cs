@@ -116,6 +116,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         {
             IWSLServiceInspectionType type = AddType("CCTV", NullDefault.DateTimeDefault);
             AddType("SMOKE", DateTime.Today.AddDays(-1));
+            IWSLServiceInspectionType today = AddType("DYE", DateTime.Today);
             IWSLServiceInspectionTypeObservation crack = AddObservation(type, "CRK", "LOW", "HIGH");
             AddObservation(type, "ROOT");
 
@@ -153,11 +154,12 @@ namespace Welririx.AssetManagement.IndWaste.Tests
 
             IWSLServiceInspectionTypeCollection types = New<IWSLServiceInspectionTypeCollection>();
             Ok(types.GetServiceInspTypes());
-            Assert.Equal(new[] { "CCTV", "SMOKE" }, types.Cast<IWSLServiceInspectionType>().Select(t => t.InspectionType).OrderBy(t => t));
+            Assert.Equal(new[] { "CCTV", "DYE", "SMOKE" }, types.Cast<IWSLServiceInspectionType>().Select(t => t.InspectionType).OrderBy(t => t));
             Hashtable current;
             Ok(types.GetServiceInspTypes(true, out current));
             Assert.Equal("CCTV", current[type.InspectionTypeKey]);
-            Assert.Single(current);
+            Assert.Equal("DYE", current[today.InspectionTypeKey]);
+            Assert.Equal(2, current.Count);
 
             DBOperativeCollection where = new DBOperativeCollection();
             where.Add(new IDOperativeByCommonID("AssetManagement.IndWaste", "IWSLServiceInspectionTypeObSeverity.ObservationDefinitionKey", crack.ObservationDefinitionKey));
