@@ -18,6 +18,13 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             return Result.Success;
         }
 
+        /// <summary>The value computed for the asset handed in (the asset, or its asset row): its key.</summary>
+        public static Result AssetKey(object userInfo, ref object value, object[] args)
+        {
+            value = (double)(args[2] is IBaseAsset asset ? asset.AssetKey : ((IAssetBase)args[2]).AssetKey);
+            return Result.Success;
+        }
+
         public static Result Refuse(object userInfo, ref object value, object[] args)
         {
             return new Result(99, ResultSeverity.Error, "No score for " + args[1]);
@@ -299,7 +306,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
         {
             IndWasteManhole manhole = NewManhole();
             IWMHServiceInspectionType type = NewType("CCTV");
-            AssetInspectionIndex score = NewIndex(type, "Score");
+            AssetInspectionIndex score = NewIndex(type, "AssetKey");
             IWMHServiceInspection inspection = NewInspection(manhole, type);
             Ok(inspection.Add());
 
@@ -308,13 +315,14 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             history.Index = score;
             history.Inspection = inspection.InspectionNumber;
             Ok(history.Add());
-            Assert.Equal(7.0, history.IndexValue);
+            Assert.NotEqual(1, manhole.AssetKey);
+            Assert.Equal((double)manhole.AssetKey, history.IndexValue);
             history.IndexValue = 1.0;
             Ok(history.Update());
             IWMHIndexHistory loaded = New<IWMHIndexHistory>();
             loaded.IndexHistoryKey = history.IndexHistoryKey;
             Ok(loaded.LoadByKey());
-            Assert.Equal(7.0, loaded.IndexValue);
+            Assert.Equal((double)manhole.AssetKey, loaded.IndexValue);
         }
 
         [Fact]

@@ -447,6 +447,13 @@ namespace Welririx.Core.Business
             return new Result(Result.NoDataFoundCode, ResultSeverity.Success, name);
         }
 
+        /// <summary>The component linked under <paramref name="name"/> where one is set or got; else null.</summary>
+        internal IComponent LinkedChild(string name)
+        {
+            IComponent child;
+            return m_children.TryGetValue(name, out child) ? child : null;
+        }
+
         protected void SetChild(string moniker, string name, IComponent child)
         {
             m_children[name] = child;

@@ -105,8 +105,9 @@ namespace Welririx.AssetManagement
     {
         /// <summary>
         /// Adds an index history entry: where its index has an event handler, the handler is called with "Service",
-        /// the inspection number and the asset (of the asset moniker, loaded by the entry's asset key) and the value it
-        /// gives becomes the entry's index value; then the entry is added, in a transaction.
+        /// the inspection number and the asset (of the asset moniker, loaded by the key of the entry's linked asset where
+        /// one is set, else by the entry's asset key) and the value it gives becomes the entry's index value; then the
+        /// entry is added, in a transaction.
         /// </summary>
         public static Result Add(IComponent history, string inspectionMoniker, string assetMoniker)
         {
@@ -126,7 +127,8 @@ namespace Welririx.AssetManagement
                     IComponent asset = ServerApplication.NewComponent(assetMoniker, null, history.UserInfo);
                     if (asset is IBaseAsset baseAsset)
                     {
-                        baseAsset.AssetKey = InspectionRows.IntValue(history, "Asset");
+                        IAssetBase linked = entry.LinkedChild("Asset") as IAssetBase;
+                        baseAsset.AssetKey = linked != null ? linked.AssetKey : InspectionRows.IntValue(history, "Asset");
                         result = asset.LoadByKey();
                     }
                     object value = null;
