@@ -295,7 +295,7 @@ namespace Welririx.AssetManagement.IndWaste
 				R_96.FromKey = "COMPKEY";
 				R_96.ToProdFamAndTable = "AssetManagement.COMP";
 				R_96.ToKey = "COMPKEY";
-				R_96.CommonID = "IWBFLinkComponents";
+				R_96.CommonID = "IWFBLinkComponents";
 				oFKRelationships.Add("FK_IWBFLINKCOMPONENT_COMPKEY1", R_96);
 			}
 			if(!oFKRelationships.ContainsKey("FK_IWBFLINKCOMPONENT_CODE1"))

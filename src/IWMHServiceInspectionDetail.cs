@@ -49,7 +49,7 @@ var componentServiceInspectionDetail = (IIWMHServiceInspectionDetailCollection)S
                         // If Load fails or the component is null, DisplayOrder keeps its current
                         // value and the add still goes ahead; this result is then overwritten by
                         // AddInternal.
-                        result = ((IComponentCollection) componentServiceInspectionDetail).Load();
+                        result = ((IReadOnlyComponent) componentServiceInspectionDetail).Load();
                         if (result.IsSuccess)
                         { DisplayOrder = ((ICollection) componentServiceInspectionDetail).Count + 1; }
                     }

@@ -64,7 +64,7 @@ namespace Welririx.AssetManagement.IndWaste
 			// The inspection type schema is added only after the index schema was generated; each
 			// step runs only while the previous one succeeded.
 			if (result.IsSuccess)
-				result = sl.AddToSchemaByCommonID("AssetManagement.IndWaste", "IWNDServiceInspectionTypeIndex.InspectionType", ref oTableSchema);
+				result = sl.AddToSchemaByCommonID("AssetManagement.IndWaste", "IWNDServiceInspectionTypeIndex.InspectionType", out oTableSchema);
 
 			if (result.IsSuccess)
 	            result = ds.Init(oTableSchema, this.GetProvider());

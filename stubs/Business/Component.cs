@@ -13,6 +13,7 @@ namespace Welririx.Core.Business
         bool IsLoaded { get; }
         bool IsEffective { get; }
         object GetDataValue(string name);
+        Result Load();
     }
 
     public interface ITransactable
@@ -289,6 +290,9 @@ namespace Welririx.Core.Business
                 m_loading = false;
             }
         }
+
+        /// <summary>Loads the component by its keys (a collection: its rows).</summary>
+        Result IReadOnlyComponent.Load() { return LoadByKey(); }
 
         /// <summary>Success where the row of the component's keys is in the database.</summary>
         public virtual Result CheckInDatabase()

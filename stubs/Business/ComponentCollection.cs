@@ -14,7 +14,6 @@ namespace Welririx.Core.Business
     {
         int Count { get; }
         IComponent this[int index] { get; }
-        Result Load();
     }
 
     [Serializable]

@@ -162,6 +162,9 @@ namespace Welririx.Core.Data
 
         public DataProvider Provider { get; }
 
+        /// <summary>The schema that the loader generated last.</summary>
+        internal CDBSchema Last { get; private set; }
+
         /// <summary>A schema on the table of the path's first step; each further step must name a column (through foreign keys).</summary>
         public Result GenerateSchemaByCommonID(string productFamily, string commonID, ref CDBSchema schema)
         {
@@ -174,7 +177,7 @@ namespace Welririx.Core.Data
             if (!result.IsSuccess)
                 return result;
             made.Paths.Add(commonID);
-            schema = made;
+            schema = Last = made;
             return result;
         }
 
@@ -239,6 +242,13 @@ namespace Welririx.Core.Data
         {
             schema = null;
             return loader.GenerateSchemaByCommonID(productFamily, commonID, ref schema);
+        }
+
+        /// <summary>Adds a path to the schema that the loader generated last (a new schema if none).</summary>
+        public static Result AddToSchemaByCommonID(this SchemaLoader loader, string productFamily, string commonID, out CDBSchema schema)
+        {
+            schema = loader.Last;
+            return loader.AddToSchemaByCommonID(productFamily, commonID, ref schema);
         }
 
         public static Result Select_AsSingleTable(this DataSource source, DBOperativeCollection columns, DBOperativeCollection filters, out DataSetPager pager)
