@@ -176,7 +176,7 @@ namespace Welririx.AssetManagement.IndWaste
         ///    Stores values for the columns of the 
         ///    IWSLSAMPLEUNIT table.
         /// </summary>
-        private IWSLInspectionSampleUnitBase.IWSLInspectionSampleUnitBaseData _iWMSInspectionSampleUnitBaseData = new IWSLInspectionSampleUnitBase.IWSLInspectionSampleUnitBaseData();
+        private IWSLInspectionSampleUnitBase.IWSLInspectionSampleUnitBaseData _iWSLInspectionSampleUnitBaseData = new IWSLInspectionSampleUnitBase.IWSLInspectionSampleUnitBaseData();
 
 		/// <summary>
 		/// Class Constructor
@@ -222,30 +222,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("AREAFT")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.AREAFT;
+				return _iWSLInspectionSampleUnitBaseData.AREAFT;
 			}
 			set
 			{
 				if (CanAutoLoad("AREAFT")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.AREAFT != value)
+				if (_iWSLInspectionSampleUnitBaseData.AREAFT != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("AREAFT");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("AREAFT");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("AREAFT");
-					_iWMSInspectionSampleUnitBaseData.AREAFT = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("AREAFT");
+					_iWSLInspectionSampleUnitBaseData.AREAFT = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("AREAFT");
-					_iWMSInspectionSampleUnitBaseData.AREAFT = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("AREAFT");
+					_iWSLInspectionSampleUnitBaseData.AREAFT = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("AREAFT", _iWMSInspectionSampleUnitBaseData.AREAFT); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("AREAFT", _iWSLInspectionSampleUnitBaseData.AREAFT); }
 			}
 		}
 		
@@ -258,30 +258,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("AREAMM")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.AREAMM;
+				return _iWSLInspectionSampleUnitBaseData.AREAMM;
 			}
 			set
 			{
 				if (CanAutoLoad("AREAMM")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.AREAMM != value)
+				if (_iWSLInspectionSampleUnitBaseData.AREAMM != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("AREAMM");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("AREAMM");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("AREAMM");
-					_iWMSInspectionSampleUnitBaseData.AREAMM = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("AREAMM");
+					_iWSLInspectionSampleUnitBaseData.AREAMM = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("AREAMM");
-					_iWMSInspectionSampleUnitBaseData.AREAMM = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("AREAMM");
+					_iWSLInspectionSampleUnitBaseData.AREAMM = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("AREAMM", _iWMSInspectionSampleUnitBaseData.AREAMM); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("AREAMM", _iWSLInspectionSampleUnitBaseData.AREAMM); }
 			}
 		}
 
@@ -297,21 +297,21 @@ namespace Welririx.AssetManagement.IndWaste
 				Result getChildResult = null;
 				IComponent oIWSLServiceInspection = null;
 				
-				if (_iWMSInspectionSampleUnitBaseData.INSPKEY == (int)NullDefault.IntDefault)
+				if (_iWSLInspectionSampleUnitBaseData.INSPKEY == (int)NullDefault.IntDefault)
 				{
-					_iWMSInspectionSampleUnitBaseData.INSPKEY = (int)((int)1);
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
+					_iWSLInspectionSampleUnitBaseData.INSPKEY = (int)((int)1);
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 				}
 				getChildResult = GetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspection", "InspectionKey", ref oIWSLServiceInspection,true);
 				if (getChildResult[0].Code == (long)30)
 				{  //create a new instance and parent key assignment
-					((IIWSLServiceInspectionBase)(IIWSLServiceInspection)oIWSLServiceInspection).InspectionNumber = (int)_iWMSInspectionSampleUnitBaseData.INSPKEY;
+					((IIWSLServiceInspectionBase)(IIWSLServiceInspection)oIWSLServiceInspection).InspectionNumber = (int)_iWSLInspectionSampleUnitBaseData.INSPKEY;
 				}
 				else
 				if (null != oIWSLServiceInspection)
 				{
-					_iWMSInspectionSampleUnitBaseData.INSPKEY = ((IIWSLServiceInspectionBase)(IIWSLServiceInspection)oIWSLServiceInspection).InspectionNumber;   //This line should only get called when the InspectionKey is set to null and the properties had been set in the prior life
-					InternalOnPropertyChanged("INSPKEY", _iWMSInspectionSampleUnitBaseData.INSPKEY);
+					_iWSLInspectionSampleUnitBaseData.INSPKEY = ((IIWSLServiceInspectionBase)(IIWSLServiceInspection)oIWSLServiceInspection).InspectionNumber;   //This line should only get called when the InspectionKey is set to null and the properties had been set in the prior life
+					InternalOnPropertyChanged("INSPKEY", _iWSLInspectionSampleUnitBaseData.INSPKEY);
 				}
 				return (IIWSLServiceInspection)(object)oIWSLServiceInspection;
 			}
@@ -319,9 +319,9 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 				if (CanAutoLoad("INSPKEY")) LoadByKey();
 				bool bPropertyChanged = false;
-				if ((value == null && _iWMSInspectionSampleUnitBaseData.INSPKEY != (int)NullDefault.IntDefault) || (value != null && _iWMSInspectionSampleUnitBaseData.INSPKEY != ((IIWSLServiceInspectionBase)value).InspectionNumber))
+				if ((value == null && _iWSLInspectionSampleUnitBaseData.INSPKEY != (int)NullDefault.IntDefault) || (value != null && _iWSLInspectionSampleUnitBaseData.INSPKEY != ((IIWSLServiceInspectionBase)value).InspectionNumber))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("INSPKEY");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("INSPKEY");
 					bPropertyChanged = true;
 					IsValid = false;
 					if (IsEmptyValue(value))
@@ -333,16 +333,16 @@ namespace Welririx.AssetManagement.IndWaste
 				if (value == null || ((IIWSLServiceInspectionBase)value).InspectionNumber == (int)0)
 				{
 					RemoveChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspection", "InspectionKey");
-					_iWMSInspectionSampleUnitBaseData.INSPKEY = (int)((int)1);
+					_iWSLInspectionSampleUnitBaseData.INSPKEY = (int)((int)1);
 				}
 				else
 				{
 					SetChild("Welririx.AssetManagement.IndWaste.IWSLServiceInspection", "InspectionKey", value);
-					_iWMSInspectionSampleUnitBaseData.INSPKEY = ((IIWSLServiceInspectionBase)value).InspectionNumber;
+					_iWSLInspectionSampleUnitBaseData.INSPKEY = ((IIWSLServiceInspectionBase)value).InspectionNumber;
 				}
 
-				_iWMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
-				if (bPropertyChanged) { InternalOnPropertyChanged("INSPKEY", _iWMSInspectionSampleUnitBaseData.INSPKEY); }
+				_iWSLInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
+				if (bPropertyChanged) { InternalOnPropertyChanged("INSPKEY", _iWSLInspectionSampleUnitBaseData.INSPKEY); }
 			}
 		}
 		
@@ -354,15 +354,15 @@ namespace Welririx.AssetManagement.IndWaste
 		{
 			get
 			{
-				return _iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY;
+				return _iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY;
 			}
 			set
 			{
 				bool bParentNotifierRequired = false;
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
+				if (_iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
 					bPropertyChanged = true;
 				
 					IsValid = false;
@@ -374,17 +374,17 @@ namespace Welririx.AssetManagement.IndWaste
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("CONDSAMPLEUNITKEY");
-					_iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = NullDefault.IntDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("CONDSAMPLEUNITKEY");
+					_iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = NullDefault.IntDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
-					_iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
+					_iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = value;
 				}
 				
 				if (bParentNotifierRequired) { NotifyParent(); }
-				if (bPropertyChanged) { InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY); }
 			}
 		}
 		
@@ -397,30 +397,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("LENGTHFT")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.LENGTHFT;
+				return _iWSLInspectionSampleUnitBaseData.LENGTHFT;
 			}
 			set
 			{
 				if (CanAutoLoad("LENGTHFT")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.LENGTHFT != value)
+				if (_iWSLInspectionSampleUnitBaseData.LENGTHFT != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("LENGTHFT");
-					_iWMSInspectionSampleUnitBaseData.LENGTHFT = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("LENGTHFT");
+					_iWSLInspectionSampleUnitBaseData.LENGTHFT = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
-					_iWMSInspectionSampleUnitBaseData.LENGTHFT = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
+					_iWSLInspectionSampleUnitBaseData.LENGTHFT = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("LENGTHFT", _iWMSInspectionSampleUnitBaseData.LENGTHFT); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("LENGTHFT", _iWSLInspectionSampleUnitBaseData.LENGTHFT); }
 			}
 		}
 		
@@ -433,30 +433,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("LENGTHMM")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.LENGTHMM;
+				return _iWSLInspectionSampleUnitBaseData.LENGTHMM;
 			}
 			set
 			{
 				if (CanAutoLoad("LENGTHMM")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.LENGTHMM != value)
+				if (_iWSLInspectionSampleUnitBaseData.LENGTHMM != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("LENGTHMM");
-					_iWMSInspectionSampleUnitBaseData.LENGTHMM = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("LENGTHMM");
+					_iWSLInspectionSampleUnitBaseData.LENGTHMM = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
-					_iWMSInspectionSampleUnitBaseData.LENGTHMM = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
+					_iWSLInspectionSampleUnitBaseData.LENGTHMM = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("LENGTHMM", _iWMSInspectionSampleUnitBaseData.LENGTHMM); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("LENGTHMM", _iWSLInspectionSampleUnitBaseData.LENGTHMM); }
 			}
 		}
 		
@@ -469,30 +469,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("SAMPLEDESC")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.SAMPLEDESC;
+				return _iWSLInspectionSampleUnitBaseData.SAMPLEDESC;
 			}
 			set
 			{
 				if (CanAutoLoad("SAMPLEDESC")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.SAMPLEDESC != value)
+				if (_iWSLInspectionSampleUnitBaseData.SAMPLEDESC != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("SAMPLEDESC");
-					_iWMSInspectionSampleUnitBaseData.SAMPLEDESC = NullDefault.StringDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("SAMPLEDESC");
+					_iWSLInspectionSampleUnitBaseData.SAMPLEDESC = NullDefault.StringDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
-					_iWMSInspectionSampleUnitBaseData.SAMPLEDESC = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
+					_iWSLInspectionSampleUnitBaseData.SAMPLEDESC = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("SAMPLEDESC", _iWMSInspectionSampleUnitBaseData.SAMPLEDESC); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("SAMPLEDESC", _iWSLInspectionSampleUnitBaseData.SAMPLEDESC); }
 			}
 		}
 		
@@ -505,15 +505,15 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("UNITNUMBER")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.UNITNUMBER;
+				return _iWSLInspectionSampleUnitBaseData.UNITNUMBER;
 			}
 			set
 			{
 				if (CanAutoLoad("UNITNUMBER")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.UNITNUMBER != value)
+				if (_iWSLInspectionSampleUnitBaseData.UNITNUMBER != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
 					bPropertyChanged = true;
 				
 					IsValid = false;
@@ -526,16 +526,16 @@ namespace Welririx.AssetManagement.IndWaste
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("UNITNUMBER");
-					_iWMSInspectionSampleUnitBaseData.UNITNUMBER = NullDefault.StringDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("UNITNUMBER");
+					_iWSLInspectionSampleUnitBaseData.UNITNUMBER = NullDefault.StringDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
-					_iWMSInspectionSampleUnitBaseData.UNITNUMBER = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
+					_iWSLInspectionSampleUnitBaseData.UNITNUMBER = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("UNITNUMBER", _iWMSInspectionSampleUnitBaseData.UNITNUMBER); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("UNITNUMBER", _iWSLInspectionSampleUnitBaseData.UNITNUMBER); }
 			}
 		}
 		
@@ -548,30 +548,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("WIDTHFT")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.WIDTHFT;
+				return _iWSLInspectionSampleUnitBaseData.WIDTHFT;
 			}
 			set
 			{
 				if (CanAutoLoad("WIDTHFT")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.WIDTHFT != value)
+				if (_iWSLInspectionSampleUnitBaseData.WIDTHFT != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("WIDTHFT");
-					_iWMSInspectionSampleUnitBaseData.WIDTHFT = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("WIDTHFT");
+					_iWSLInspectionSampleUnitBaseData.WIDTHFT = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
-					_iWMSInspectionSampleUnitBaseData.WIDTHFT = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
+					_iWSLInspectionSampleUnitBaseData.WIDTHFT = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("WIDTHFT", _iWMSInspectionSampleUnitBaseData.WIDTHFT); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("WIDTHFT", _iWSLInspectionSampleUnitBaseData.WIDTHFT); }
 			}
 		}
 		
@@ -584,30 +584,30 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				if (CanAutoLoad("WIDTHMM")) LoadByKey();
-				return _iWMSInspectionSampleUnitBaseData.WIDTHMM;
+				return _iWSLInspectionSampleUnitBaseData.WIDTHMM;
 			}
 			set
 			{
 				if (CanAutoLoad("WIDTHMM")) LoadByKey();
 				bool bPropertyChanged = false;
-				if (_iWMSInspectionSampleUnitBaseData.WIDTHMM != value)
+				if (_iWSLInspectionSampleUnitBaseData.WIDTHMM != value)
 				{
-					_iWMSInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
+					_iWSLInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
 					bPropertyChanged = true;
 				}
 				
 				if (IsEmptyValue(value))
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNull("WIDTHMM");
-					_iWMSInspectionSampleUnitBaseData.WIDTHMM = NullDefault.DoubleDefault;
+					_iWSLInspectionSampleUnitBaseData.SetNull("WIDTHMM");
+					_iWSLInspectionSampleUnitBaseData.WIDTHMM = NullDefault.DoubleDefault;
 				}
 				else
 				{
-					_iWMSInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
-					_iWMSInspectionSampleUnitBaseData.WIDTHMM = value;
+					_iWSLInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
+					_iWSLInspectionSampleUnitBaseData.WIDTHMM = value;
 				}
 				
-				if (bPropertyChanged) { InternalOnPropertyChanged("WIDTHMM", _iWMSInspectionSampleUnitBaseData.WIDTHMM); }
+				if (bPropertyChanged) { InternalOnPropertyChanged("WIDTHMM", _iWSLInspectionSampleUnitBaseData.WIDTHMM); }
 			}
 		}
 		
@@ -630,7 +630,7 @@ namespace Welririx.AssetManagement.IndWaste
 		{
 			get
 			{
-				return _iWMSInspectionSampleUnitBaseData;
+				return _iWSLInspectionSampleUnitBaseData;
 			}
 		}
 		
@@ -687,58 +687,58 @@ namespace Welririx.AssetManagement.IndWaste
 			{
 			case "ADDBY":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.ADDBY;
+				oValue = _iWSLInspectionSampleUnitBaseData.ADDBY;
 				break;
 			case "ADDDTTM":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.ADDDTTM;
+				oValue = _iWSLInspectionSampleUnitBaseData.ADDDTTM;
 				break;
 			case "AREAFT":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.AREAFT;
+				oValue = _iWSLInspectionSampleUnitBaseData.AREAFT;
 				break;
 			case "AREAMM":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.AREAMM;
+				oValue = _iWSLInspectionSampleUnitBaseData.AREAMM;
 				break;
 			case "CONDSAMPLEUNITKEY":
-				oValue = _iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY;
+				oValue = _iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY;
 				break;
 			case "INSPKEY":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.INSPKEY;
+				oValue = _iWSLInspectionSampleUnitBaseData.INSPKEY;
 				break;
 			case "LENGTHFT":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.LENGTHFT;
+				oValue = _iWSLInspectionSampleUnitBaseData.LENGTHFT;
 				break;
 			case "LENGTHMM":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.LENGTHMM;
+				oValue = _iWSLInspectionSampleUnitBaseData.LENGTHMM;
 				break;
 			case "MODBY":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.MODBY;
+				oValue = _iWSLInspectionSampleUnitBaseData.MODBY;
 				break;
 			case "MODDTTM":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.MODDTTM;
+				oValue = _iWSLInspectionSampleUnitBaseData.MODDTTM;
 				break;
 			case "SAMPLEDESC":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.SAMPLEDESC;
+				oValue = _iWSLInspectionSampleUnitBaseData.SAMPLEDESC;
 				break;
 			case "UNITNUMBER":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.UNITNUMBER;
+				oValue = _iWSLInspectionSampleUnitBaseData.UNITNUMBER;
 				break;
 			case "WIDTHFT":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.WIDTHFT;
+				oValue = _iWSLInspectionSampleUnitBaseData.WIDTHFT;
 				break;
 			case "WIDTHMM":
 				if (CanAutoLoad(name)) LoadByKey(); 
-				oValue = _iWMSInspectionSampleUnitBaseData.WIDTHMM;
+				oValue = _iWSLInspectionSampleUnitBaseData.WIDTHMM;
 				break;
 			default:
 				oValue = base.GetDataValue(name);
@@ -988,19 +988,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is string)
 				{
-					if ((string)value != _iWMSInspectionSampleUnitBaseData.ADDBY)
+					if ((string)value != _iWSLInspectionSampleUnitBaseData.ADDBY)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("ADDBY");
-						_iWMSInspectionSampleUnitBaseData.ADDBY = (string)value;
-						InternalOnPropertyChanged("ADDBY", _iWMSInspectionSampleUnitBaseData.ADDBY);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("ADDBY");
+						_iWSLInspectionSampleUnitBaseData.ADDBY = (string)value;
+						InternalOnPropertyChanged("ADDBY", _iWSLInspectionSampleUnitBaseData.ADDBY);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("ADDBY");
+						_iWSLInspectionSampleUnitBaseData.SetNull("ADDBY");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("ADDBY");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("ADDBY");
 					}
 				}
 				else
@@ -1012,19 +1012,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is DateTime)
 				{
-					if ((DateTime)value != _iWMSInspectionSampleUnitBaseData.ADDDTTM)
+					if ((DateTime)value != _iWSLInspectionSampleUnitBaseData.ADDDTTM)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("ADDDTTM");
-						_iWMSInspectionSampleUnitBaseData.ADDDTTM = (DateTime)value;
-						InternalOnPropertyChanged("ADDDTTM", _iWMSInspectionSampleUnitBaseData.ADDDTTM);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("ADDDTTM");
+						_iWSLInspectionSampleUnitBaseData.ADDDTTM = (DateTime)value;
+						InternalOnPropertyChanged("ADDDTTM", _iWSLInspectionSampleUnitBaseData.ADDDTTM);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("ADDDTTM");
+						_iWSLInspectionSampleUnitBaseData.SetNull("ADDDTTM");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("ADDDTTM");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("ADDDTTM");
 					}
 				}
 				else
@@ -1036,19 +1036,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.AREAFT)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.AREAFT)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("AREAFT");
-						_iWMSInspectionSampleUnitBaseData.AREAFT = (double)value;
-						InternalOnPropertyChanged("AREAFT", _iWMSInspectionSampleUnitBaseData.AREAFT);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("AREAFT");
+						_iWSLInspectionSampleUnitBaseData.AREAFT = (double)value;
+						InternalOnPropertyChanged("AREAFT", _iWSLInspectionSampleUnitBaseData.AREAFT);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("AREAFT");
+						_iWSLInspectionSampleUnitBaseData.SetNull("AREAFT");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("AREAFT");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("AREAFT");
 					}
 				}
 				else
@@ -1060,19 +1060,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.AREAMM)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.AREAMM)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("AREAMM");
-						_iWMSInspectionSampleUnitBaseData.AREAMM = (double)value;
-						InternalOnPropertyChanged("AREAMM", _iWMSInspectionSampleUnitBaseData.AREAMM);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("AREAMM");
+						_iWSLInspectionSampleUnitBaseData.AREAMM = (double)value;
+						InternalOnPropertyChanged("AREAMM", _iWSLInspectionSampleUnitBaseData.AREAMM);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("AREAMM");
+						_iWSLInspectionSampleUnitBaseData.SetNull("AREAMM");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("AREAMM");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("AREAMM");
 					}
 				}
 				else
@@ -1083,22 +1083,22 @@ namespace Welririx.AssetManagement.IndWaste
 			case "CONDSAMPLEUNITKEY":
 				if (value is int)
 				{
-					if ((int)value != _iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY)
+					if ((int)value != _iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
+						_iWSLInspectionSampleUnitBaseData.SetDirty("CONDSAMPLEUNITKEY");
 						IsValid = false;
 						IsLoaded = false;
-						_iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = (int)value;
+						_iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = (int)value;
 						NotifyParent();
-						InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY);
+						InternalOnPropertyChanged("CONDSAMPLEUNITKEY", _iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("CONDSAMPLEUNITKEY");
+						_iWSLInspectionSampleUnitBaseData.SetNull("CONDSAMPLEUNITKEY");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("CONDSAMPLEUNITKEY");
 					}
 				}
 				else
@@ -1110,12 +1110,12 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is int)
 				{
-					if ((int)value != _iWMSInspectionSampleUnitBaseData.INSPKEY)
+					if ((int)value != _iWSLInspectionSampleUnitBaseData.INSPKEY)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("INSPKEY");
+						_iWSLInspectionSampleUnitBaseData.SetDirty("INSPKEY");
 						IsValid = false;
-						_iWMSInspectionSampleUnitBaseData.INSPKEY = (int)value;
-						InternalOnPropertyChanged("INSPKEY", _iWMSInspectionSampleUnitBaseData.INSPKEY);
+						_iWSLInspectionSampleUnitBaseData.INSPKEY = (int)value;
+						InternalOnPropertyChanged("INSPKEY", _iWSLInspectionSampleUnitBaseData.INSPKEY);
 						if (IsEmptyValue(value))
 						{
 							SetDataValue("CONDSAMPLEUNITKEY", NullDefault.IntDefault);
@@ -1123,11 +1123,11 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("INSPKEY");
+						_iWSLInspectionSampleUnitBaseData.SetNull("INSPKEY");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("INSPKEY");
 					}
 				}
 				else
@@ -1139,19 +1139,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.LENGTHFT)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.LENGTHFT)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
-						_iWMSInspectionSampleUnitBaseData.LENGTHFT = (double)value;
-						InternalOnPropertyChanged("LENGTHFT", _iWMSInspectionSampleUnitBaseData.LENGTHFT);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("LENGTHFT");
+						_iWSLInspectionSampleUnitBaseData.LENGTHFT = (double)value;
+						InternalOnPropertyChanged("LENGTHFT", _iWSLInspectionSampleUnitBaseData.LENGTHFT);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("LENGTHFT");
+						_iWSLInspectionSampleUnitBaseData.SetNull("LENGTHFT");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("LENGTHFT");
 					}
 				}
 				else
@@ -1163,19 +1163,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.LENGTHMM)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.LENGTHMM)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
-						_iWMSInspectionSampleUnitBaseData.LENGTHMM = (double)value;
-						InternalOnPropertyChanged("LENGTHMM", _iWMSInspectionSampleUnitBaseData.LENGTHMM);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("LENGTHMM");
+						_iWSLInspectionSampleUnitBaseData.LENGTHMM = (double)value;
+						InternalOnPropertyChanged("LENGTHMM", _iWSLInspectionSampleUnitBaseData.LENGTHMM);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("LENGTHMM");
+						_iWSLInspectionSampleUnitBaseData.SetNull("LENGTHMM");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("LENGTHMM");
 					}
 				}
 				else
@@ -1187,19 +1187,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is string)
 				{
-					if ((string)value != _iWMSInspectionSampleUnitBaseData.MODBY)
+					if ((string)value != _iWSLInspectionSampleUnitBaseData.MODBY)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("MODBY");
-						_iWMSInspectionSampleUnitBaseData.MODBY = (string)value;
-						InternalOnPropertyChanged("MODBY", _iWMSInspectionSampleUnitBaseData.MODBY);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("MODBY");
+						_iWSLInspectionSampleUnitBaseData.MODBY = (string)value;
+						InternalOnPropertyChanged("MODBY", _iWSLInspectionSampleUnitBaseData.MODBY);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("MODBY");
+						_iWSLInspectionSampleUnitBaseData.SetNull("MODBY");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("MODBY");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("MODBY");
 					}
 				}
 				else
@@ -1211,19 +1211,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is DateTime)
 				{
-					if ((DateTime)value != _iWMSInspectionSampleUnitBaseData.MODDTTM)
+					if ((DateTime)value != _iWSLInspectionSampleUnitBaseData.MODDTTM)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("MODDTTM");
-						_iWMSInspectionSampleUnitBaseData.MODDTTM = (DateTime)value;
-						InternalOnPropertyChanged("MODDTTM", _iWMSInspectionSampleUnitBaseData.MODDTTM);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("MODDTTM");
+						_iWSLInspectionSampleUnitBaseData.MODDTTM = (DateTime)value;
+						InternalOnPropertyChanged("MODDTTM", _iWSLInspectionSampleUnitBaseData.MODDTTM);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("MODDTTM");
+						_iWSLInspectionSampleUnitBaseData.SetNull("MODDTTM");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("MODDTTM");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("MODDTTM");
 					}
 				}
 				else
@@ -1235,19 +1235,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is string)
 				{
-					if ((string)value != _iWMSInspectionSampleUnitBaseData.SAMPLEDESC)
+					if ((string)value != _iWSLInspectionSampleUnitBaseData.SAMPLEDESC)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
-						_iWMSInspectionSampleUnitBaseData.SAMPLEDESC = (string)value;
-						InternalOnPropertyChanged("SAMPLEDESC", _iWMSInspectionSampleUnitBaseData.SAMPLEDESC);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("SAMPLEDESC");
+						_iWSLInspectionSampleUnitBaseData.SAMPLEDESC = (string)value;
+						InternalOnPropertyChanged("SAMPLEDESC", _iWSLInspectionSampleUnitBaseData.SAMPLEDESC);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("SAMPLEDESC");
+						_iWSLInspectionSampleUnitBaseData.SetNull("SAMPLEDESC");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("SAMPLEDESC");
 					}
 				}
 				else
@@ -1259,12 +1259,12 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is string)
 				{
-					if ((string)value != _iWMSInspectionSampleUnitBaseData.UNITNUMBER)
+					if ((string)value != _iWSLInspectionSampleUnitBaseData.UNITNUMBER)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
+						_iWSLInspectionSampleUnitBaseData.SetDirty("UNITNUMBER");
 						IsValid = false;
-						_iWMSInspectionSampleUnitBaseData.UNITNUMBER = (string)value;
-						InternalOnPropertyChanged("UNITNUMBER", _iWMSInspectionSampleUnitBaseData.UNITNUMBER);
+						_iWSLInspectionSampleUnitBaseData.UNITNUMBER = (string)value;
+						InternalOnPropertyChanged("UNITNUMBER", _iWSLInspectionSampleUnitBaseData.UNITNUMBER);
 						if (IsEmptyValue(value))
 						{
 							SetDataValue("CONDSAMPLEUNITKEY", NullDefault.IntDefault);
@@ -1272,11 +1272,11 @@ namespace Welririx.AssetManagement.IndWaste
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("UNITNUMBER");
+						_iWSLInspectionSampleUnitBaseData.SetNull("UNITNUMBER");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("UNITNUMBER");
 					}
 				}
 				else
@@ -1288,19 +1288,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.WIDTHFT)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.WIDTHFT)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
-						_iWMSInspectionSampleUnitBaseData.WIDTHFT = (double)value;
-						InternalOnPropertyChanged("WIDTHFT", _iWMSInspectionSampleUnitBaseData.WIDTHFT);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("WIDTHFT");
+						_iWSLInspectionSampleUnitBaseData.WIDTHFT = (double)value;
+						InternalOnPropertyChanged("WIDTHFT", _iWSLInspectionSampleUnitBaseData.WIDTHFT);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("WIDTHFT");
+						_iWSLInspectionSampleUnitBaseData.SetNull("WIDTHFT");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("WIDTHFT");
 					}
 				}
 				else
@@ -1312,19 +1312,19 @@ namespace Welririx.AssetManagement.IndWaste
 				if (CanAutoLoad(name)) LoadByKey(); 
 				if (value is double)
 				{
-					if ((double)value != _iWMSInspectionSampleUnitBaseData.WIDTHMM)
+					if ((double)value != _iWSLInspectionSampleUnitBaseData.WIDTHMM)
 					{
-						_iWMSInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
-						_iWMSInspectionSampleUnitBaseData.WIDTHMM = (double)value;
-						InternalOnPropertyChanged("WIDTHMM", _iWMSInspectionSampleUnitBaseData.WIDTHMM);
+						_iWSLInspectionSampleUnitBaseData.SetDirty("WIDTHMM");
+						_iWSLInspectionSampleUnitBaseData.WIDTHMM = (double)value;
+						InternalOnPropertyChanged("WIDTHMM", _iWSLInspectionSampleUnitBaseData.WIDTHMM);
 					}
 					if (IsEmptyValue(value))
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNull("WIDTHMM");
+						_iWSLInspectionSampleUnitBaseData.SetNull("WIDTHMM");
 					}
 					else
 					{
-						_iWMSInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
+						_iWSLInspectionSampleUnitBaseData.SetNotNull("WIDTHMM");
 					}
 				}
 				else
@@ -1347,20 +1347,20 @@ namespace Welririx.AssetManagement.IndWaste
 		/// </summary>
 		public override void SetDefaultValues()
 		{
-			_iWMSInspectionSampleUnitBaseData.ADDBY = NullDefault.StringDefault;
-			_iWMSInspectionSampleUnitBaseData.ADDDTTM = NullDefault.DateTimeDefault;
-			_iWMSInspectionSampleUnitBaseData.AREAFT = NullDefault.DoubleDefault;
-			_iWMSInspectionSampleUnitBaseData.AREAMM = NullDefault.DoubleDefault;
-			_iWMSInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = NullDefault.IntDefault;
-			_iWMSInspectionSampleUnitBaseData.INSPKEY = NullDefault.IntDefault;
-			_iWMSInspectionSampleUnitBaseData.LENGTHFT = NullDefault.DoubleDefault;
-			_iWMSInspectionSampleUnitBaseData.LENGTHMM = NullDefault.DoubleDefault;
-			_iWMSInspectionSampleUnitBaseData.MODBY = NullDefault.StringDefault;
-			_iWMSInspectionSampleUnitBaseData.MODDTTM = NullDefault.DateTimeDefault;
-			_iWMSInspectionSampleUnitBaseData.SAMPLEDESC = NullDefault.StringDefault;
-			_iWMSInspectionSampleUnitBaseData.UNITNUMBER = NullDefault.StringDefault;
-			_iWMSInspectionSampleUnitBaseData.WIDTHFT = NullDefault.DoubleDefault;
-			_iWMSInspectionSampleUnitBaseData.WIDTHMM = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.ADDBY = NullDefault.StringDefault;
+			_iWSLInspectionSampleUnitBaseData.ADDDTTM = NullDefault.DateTimeDefault;
+			_iWSLInspectionSampleUnitBaseData.AREAFT = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.AREAMM = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.CONDSAMPLEUNITKEY = NullDefault.IntDefault;
+			_iWSLInspectionSampleUnitBaseData.INSPKEY = NullDefault.IntDefault;
+			_iWSLInspectionSampleUnitBaseData.LENGTHFT = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.LENGTHMM = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.MODBY = NullDefault.StringDefault;
+			_iWSLInspectionSampleUnitBaseData.MODDTTM = NullDefault.DateTimeDefault;
+			_iWSLInspectionSampleUnitBaseData.SAMPLEDESC = NullDefault.StringDefault;
+			_iWSLInspectionSampleUnitBaseData.UNITNUMBER = NullDefault.StringDefault;
+			_iWSLInspectionSampleUnitBaseData.WIDTHFT = NullDefault.DoubleDefault;
+			_iWSLInspectionSampleUnitBaseData.WIDTHMM = NullDefault.DoubleDefault;
 			base.SetDefaultValues();
 		}
 		#endregion
