@@ -253,21 +253,6 @@ namespace Welririx.AssetManagement.IndWaste
 		#endregion
 
     #region Overrides - do not modify
-    public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-    {
-      if (!oFKRelationships.ContainsKey("FK_IWMHSAMPLEUNIT_INSP1"))
-      {
-        CRelation m_volatilefk = new CRelation();
-        m_volatilefk.Name = "FK_IWMHSAMPLEUNIT_INSP";
-        m_volatilefk.FromProdFamAndTable = "AssetManagement.IndWaste.IWMHSAMPLEUNIT";
-        m_volatilefk.FromKey = "INSPKEY";
-        m_volatilefk.ToProdFamAndTable = "AssetManagement.IndWaste.IWMHSERVICEINSP";
-        m_volatilefk.ToKey = "INSPKEY";
-        m_volatilefk.CommonID = "SampleUnits";
-        oFKRelationships.Add("FK_IWMHSAMPLEUNIT_INSP1", m_volatilefk);                                                                        
-      }
-      return Result.Success;
-    }
     
     public static Result GetSchemaTable(out SchemaTable oTable)
     {
@@ -470,11 +455,6 @@ namespace Welririx.AssetManagement.IndWaste
       }
       oTable = m_SchemaTable;
       return Result.Success;
-    }
-    
-    public static string GetTableNameOfChildCollection(string sFKCommonID)
-    {
-      return null;
     }
     
     #region Provided by parent class

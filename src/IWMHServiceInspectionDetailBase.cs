@@ -544,15 +544,6 @@ private IWMHServiceInspectionDetailBase.IWMHServiceInspectionDetailBaseData _iWM
 		return oResult;
 	}
 
-	/// <summary>
-	/// Get the table name of a child component collection
-	/// </summary>
-	/// <param name="sFKCommonID">The Fk CommonID</param>
-	public static string GetTableNameOfChildCollection(string sFKCommonID)
-	{
-		return null;
-	}
-
 	public override Result SetDataValue(string name, object value)
 	{
 		Result oReturn = Result.Success;

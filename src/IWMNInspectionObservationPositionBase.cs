@@ -203,14 +203,6 @@ namespace Welririx.AssetManagement.IndWaste {
     }
     #endregion
 
-    #region GetFKRelationships
-    public static Result GetFKRelationships(ref RelationPool oFKRelationships) {
-      Result oResult = Result.Success;
-
-      return oResult;
-    }
-    #endregion
-
     #region Get Schema Table
     public static Result GetSchemaTable(out SchemaTable oTable) {
       Result oResult = Result.Success;
@@ -346,13 +338,6 @@ namespace Welririx.AssetManagement.IndWaste {
       return oResult;
     }
     #endregion
-
-    #region Get Table Name of Child Collection
-    public static string GetTableNameOfChildCollection(string sFKCommonID) {
-      string sTableName = null;
-      return sTableName;
-    }
-    #endregion  
 
     #region Get the Schema Table
     /// <summary>

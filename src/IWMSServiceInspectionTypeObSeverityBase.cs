@@ -483,24 +483,6 @@ namespace Welririx.AssetManagement.IndWaste
         }
 
 
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			Result result = Result.Success;
-			
-			if (!oFKRelationships.ContainsKey("FK_IWMSSERVINSPTYPEOBSEV1"))
-			{
-				CRelation oRelation = new CRelation();
-				oRelation.Name = "FK_IWMSSERVINSPTYPEOBSEV";
-				oRelation.FromProdFamAndTable = "AssetManagement.IndWaste.IWMSSERVINSPTYPEOBSEV";
-				oRelation.FromKey = "OBKEY";
-				oRelation.ToProdFamAndTable = "AssetManagement.IndWaste.IWMSSERVINSPTYPEOB";
-				oRelation.ToKey = "OBKEY";
-				oRelation.CommonID = "ObservationDegrees";
-				oFKRelationships.Add("FK_IWMSSERVINSPTYPEOBSEV1", oRelation);
-			}
-			return result;
-		}
-
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
             Result result = Result.Success;
@@ -644,15 +626,6 @@ namespace Welririx.AssetManagement.IndWaste
 			oTable = m_SchemaTable;
 			return result;
 		}
-
-        public static string GetTableNameOfChildCollection(string sFKCommonID)
-        {
-            if (sFKCommonID.CompareTo("ServiceInspectionObservationSeverity") == 0)
-            {
-                return "AssetManagement.IndWaste.IWMSServiceInspectionObservation";
-            }
-            return null;
-        }
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{

@@ -310,35 +310,6 @@ namespace Welririx.AssetManagement.IndWaste
 			return val;
 		}
 		#endregion //End of method GetDataValue
-		#region Start of method GetFKRelationships
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			Result rt = Result.Success;
-			if (!oFKRelationships.ContainsKey("FK_IWNDATTCHMTINSPOBS_16464_11"))
-			{
-				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
-				relation.Name = "FK_IWNDATTCHMTINSPOBS_16464_1";
-				relation.FromProdFamAndTable = "AssetManagement.IndWaste.IWNDATTCHMTINSPOBS";
-				relation.FromKey = "ATTCHMTKEY";
-				relation.ToProdFamAndTable = "Core.Attachments.ATTCHMT";
-				relation.ToKey = "ATTCHMTKEY";
-				relation.CommonID = "InspectionAttachments";
-				oFKRelationships.Add("FK_IWNDATTCHMTINSPOBS_16464_11", relation);
-			}
-			if (!oFKRelationships.ContainsKey("FK_IWNDATTCHMTINSPOBS_16463_11"))
-			{
-				Welririx.Core.Data.CRelation relation = new Welririx.Core.Data.CRelation();
-				relation.Name = "FK_IWNDATTCHMTINSPOBS_16463_1";
-				relation.FromProdFamAndTable = "AssetManagement.IndWaste.IWNDATTCHMTINSPOBS";
-				relation.FromKey = "OBSKEY";
-				relation.ToProdFamAndTable = "AssetManagement.IndWaste.IWNDSERVINSPOB";
-				relation.ToKey = "OBSKEY";
-				relation.CommonID = "InspectionAttachments";
-				oFKRelationships.Add("FK_IWNDATTCHMTINSPOBS_16463_11", relation);
-			}
-			return rt;
-		}
-		#endregion //End of method GetFKRelationships
 		#region Start of method GetSchemaTable
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -453,12 +424,6 @@ namespace Welririx.AssetManagement.IndWaste
 			return rt;
 		}
 		#endregion //End of method GetSchemaTable
-		#region Start of method GetTableNameOfChildCollection
-		public static String GetTableNameOfChildCollection(String sFKCommonID)
-		{
-			return null;
-		}
-		#endregion //End of method GetTableNameOfChildCollection
 		#region Start of method GetTheSchemaTable
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{

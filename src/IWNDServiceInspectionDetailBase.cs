@@ -261,11 +261,6 @@ namespace Welririx.AssetManagement.IndWaste
 		#endregion
 
 		#region "SchemaInfo" Related Methods
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			Result result = Result.Success;
-			return result;
-		}
 
 		public static Result GetSchemaTable(out SchemaTable oTable)
 		{
@@ -441,13 +436,6 @@ namespace Welririx.AssetManagement.IndWaste
 		}
 		private static object m_SchemaTableSync = new object();
 
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			if (sFKCommonID.CompareTo("ServiceInspTypeDetailLinkDetail") == 0)
-				return "AssetManagement.IndWaste.IWNDServiceInspectionTypeDetail";
-			return null;
-		}
-		
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)
 		{
 			Result result = Result.Success;

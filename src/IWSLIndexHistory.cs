@@ -12,59 +12,6 @@ namespace Welririx.AssetManagement.IndWaste
         public IWSLIndexHistory() : base() { }
         public IWSLIndexHistory(SerializationInfo info, StreamingContext context) : base(info, context) { }
 
-        #region Obsolete methods
-
-        [Obsolete("This method has been deprecated, use the Add method")]
-        public Result CreateIndexHistory()
-        {
-            return this.Add();
-        }
-
-        [Obsolete("This method has been deprecated, use the Update method")]
-        public Result UpdateIndexHistory()
-        {
-            return this.Update();
-        }
-
-        [Obsolete("This method has been deprecated, use the Delete method")]
-        public Result DeleteIndexHistory()
-        {
-            return this.Delete();
-        }
-
-        [ClientVisibility(ClientVisibility.VisibilityLevel.RuleExecution)]
-        public Result AddIndexHistory()
-        {
-            Result result = Result.Success;
-            result += BeginTransaction("AddIndexHistory");
-            if (result.IsSuccess)
-            {
-                result += AddInternal();
-                if (result.IsSuccess)
-                    result += CommitTransaction("AddIndexHistory");
-                else
-                    result += RollBackTransaction("AddIndexHistory");
-            }
-            return result;
-        }        
-		
-		[ClientVisibility(ClientVisibility.VisibilityLevel.RuleExecution)]
-        public Result UpdateIndex()
-        {
-            Result result = Result.Success;
-            result += base.BeginTransaction("UpdateNDXHistory");
-            if (result.IsSuccess)
-            {
-                result += base.UpdateInternal();
-                if (result.IsSuccess)
-                    result += base.CommitTransaction("UpdateNDXHistory");
-                else
-                    result += base.RollBackTransaction("UpdateNDXHistory");
-            }
-            return result;
-        }
-        #endregion
-
         #region Add Methods.
 
         public override Result Add()

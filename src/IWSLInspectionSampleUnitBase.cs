@@ -747,25 +747,6 @@ namespace Welririx.AssetManagement.IndWaste
 			return oValue;
 		}
 		
-		public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-		{
-			Result res = Result.Success;
-			
-			// Is this relation already in the pool?
-			if(!oFKRelationships.ContainsKey("FK_IWSLSAMPLEUNIT_INSP1"))
-			{
-				CRelation oRelation = new CRelation();
-				oRelation.Name = "FK_IWSLSAMPLEUNIT_INSP";
-				oRelation.FromProdFamAndTable = "AssetManagement.IndWaste.IWSLSAMPLEUNIT";
-				oRelation.FromKey = "INSPKEY";
-				oRelation.ToProdFamAndTable = "AssetManagement.IndWaste.IWSLSERVICEINSP";
-				oRelation.ToKey = "INSPKEY";
-				oRelation.CommonID = "SampleUnits";
-				oFKRelationships.Add("FK_IWSLSAMPLEUNIT_INSP1", oRelation);
-			}
-			return res;
-		}
-
 		private static object m_SchemaTableSync = new object();
 		protected static SchemaTable m_SchemaTable;
 		public static Result GetSchemaTable(out SchemaTable oTable)
@@ -958,10 +939,6 @@ namespace Welririx.AssetManagement.IndWaste
 			
 			oTable = m_SchemaTable ;
 			return res;
-		}
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			return null;
 		}
 		
 		protected override Result GetTheSchemaTable(out SchemaTable oTable)

@@ -556,15 +556,6 @@ namespace Welririx.AssetManagement.IndWaste
 		
 		}//end method GetSchemaTable
 		
-		/// <summary>
-		/// This method returns a string name of the associated table for the collection name specified.
-		/// </summary>
-		public static string GetTableNameOfChildCollection(string sFKCommonID)
-		{
-			string tableName = null;
-			return tableName;
-		}//end method GetTableNameOfChildCollection
-
         /// <summary>
         /// Loads a SchemaTable object from the Parent class, and appends the schema of the current class to it.
         /// </summary>

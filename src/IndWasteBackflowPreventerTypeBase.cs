@@ -256,12 +256,6 @@ namespace Welririx.AssetManagement.IndWaste
         }
 
 
-        public static Result GetFKRelationships(ref RelationPool oFKRelationships)
-        {
-            Result result = Result.Success;
-            return result;
-        }
-
 
         protected override Result GetTheSchemaTable(out SchemaTable oTable)
         {
@@ -399,11 +393,6 @@ namespace Welririx.AssetManagement.IndWaste
         static private object m_SchemaTableSync = new object();
 
         protected static SchemaTable m_SchemaTable;
-
-        public static String GetTableNameOfChildCollection(String sFKCommonID)
-        {
-            return null;
-        }
 
         public override Result SetDataValue(String name, object value)
         { 
