@@ -52,14 +52,6 @@ namespace Welririx.AssetManagement
         public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
         public DateTime EffectiveDate { get { return Get<DateTime>("EFFDATE"); } set { Set("EFFDATE", value); } }
         public DateTime ExpireDate { get { return Get<DateTime>("EXPDATE"); } set { Set("EXPDATE", value); } }
-        public string ADDBY { get { return Get<string>("ADDBY"); } set { Set("ADDBY", value); } }
-        public DateTime ADDDTTM { get { return Get<DateTime>("ADDDTTM"); } set { Set("ADDDTTM", value); } }
-        public string MODBY { get { return Get<string>("MODBY"); } set { Set("MODBY", value); } }
-        public DateTime MODDTTM { get { return Get<DateTime>("MODDTTM"); } set { Set("MODDTTM", value); } }
-        public string CODE { get { return Code; } set { Code = value; } }
-        public string DESCRIPT { get { return Description; } set { Description = value; } }
-        public DateTime EFFDATE { get { return EffectiveDate; } set { EffectiveDate = value; } }
-        public DateTime EXPDATE { get { return ExpireDate; } set { ExpireDate = value; } }
 
         /// <summary>Effective from the effective date (if any) until the expiry date (if any).</summary>
         public override bool IsEffective

@@ -19,8 +19,6 @@ namespace Welririx.Core.Business
         object GetValue(string name);
         void SetValue(string name, object value);
         Type GetValueType(string name);
-        ComponentDataMemento CreateMemento();
-        void SetMemento(ComponentDataMemento memento);
     }
 
     public interface IOriginator<T>
@@ -43,14 +41,10 @@ namespace Welririx.Core.Business
     {
         private HashSet<string> m_dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private HashSet<string> m_null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-        private readonly int m_columnCount;
 
         protected ComponentData(int columnCount)
         {
-            m_columnCount = columnCount;
         }
-
-        public int ColumnCount { get { return m_columnCount; } }
 
         public abstract int GetColumnIndex(string name);
 

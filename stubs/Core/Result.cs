@@ -86,8 +86,6 @@ namespace Welririx.Core
             get { return m_entries.Exists(e => e.Code == NoDataFoundCode); }
         }
 
-        public int Count { get { return m_entries.Count; } }
-
         public ResultEntry this[int index]
         {
             get { return m_entries[index]; }

@@ -10,7 +10,6 @@ namespace Welririx.Core.Data
         public const long CORE_OBJECTLINKAGE_ISNOTEFFECTIVE = 2029;
         public const long ComponentErrorInvalidValue = 2043;
         public const long ProdFamAndTableNotRegistered = Result.NoDataFoundCode;
-        public const long NotFound = Result.NoDataFoundCode;
         /// <summary>A query names a product family and common ID that no table or column has.</summary>
         public const long CommonIDNotRegistered = 2050;
     }

@@ -9,8 +9,6 @@ namespace Welririx.Core
     public interface ISpecificEventHandler : IComponent
     {
         int HandlerKey { get; set; }
-        string ClassName { get; set; }
-        string MethodName { get; set; }
     }
 
     [Serializable]
@@ -38,6 +36,5 @@ namespace Welririx.Core
         public int HandlerKey { get { return Get<int>("HANDLERKEY"); } set { Set("HANDLERKEY", value); } }
         public string ClassName { get { return Get<string>("CLASSNAME"); } set { Set("CLASSNAME", value); } }
         public string MethodName { get { return Get<string>("METHODNAME"); } set { Set("METHODNAME", value); } }
-        public string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 }

@@ -18,8 +18,6 @@ namespace Welririx.Core.Data
     public enum ComparisonOperator
     {
         Equal,
-        EqualTo = Equal,
-        EqualExp = Equal,
         NotEqual,
         GreaterThan,
         GreaterThanOrEqual,
@@ -32,8 +30,7 @@ namespace Welririx.Core.Data
         NULL = IsNull,
         Is = IsNull,
         /// <summary>IS NOT NULL where the value is true, IS NULL where it is false.</summary>
-        IsNotNull,
-        IS_NOT_NULL = IsNotNull
+        IsNotNull
     }
 
     /// <summary>How a filter joins the one before it (None: it is the first).</summary>
@@ -113,8 +110,6 @@ namespace Welririx.Core.Data
         }
 
         public int Count { get { return m_items.Count; } }
-
-        public DBOperative this[int index] { get { return m_items[index]; } }
 
         public IEnumerator<DBOperative> GetEnumerator() { return m_items.GetEnumerator(); }
 

@@ -209,7 +209,6 @@ namespace Welririx.AssetManagement
 
         #region Fields
 
-        public int AssetInspectionKey { get { return Get<int>("ASSETINSPKEY"); } set { Set("ASSETINSPKEY", value); } }
         public string CompletedBy { get { return Get<string>("COMPBY"); } set { Set("COMPBY", value); } }
         public DateTime CompletedDateTime { get { return Get<DateTime>("COMPDTTM"); } set { Set("COMPDTTM", value); } }
         public int GroupInspection { get { return Get<int>("GROUPINSPKEY"); } set { Set("GROUPINSPKEY", value); } }

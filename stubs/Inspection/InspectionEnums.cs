@@ -11,7 +11,6 @@ namespace Welririx.AssetManagement
         NotSet = None,
         Undefined = None,
         Empty = None,
-        NO = None,
         NO_OBSERVATION = None,
         /// <summary>Only the first observation of each kind.</summary>
         FirstObservation = 'F'
