@@ -228,7 +228,7 @@ namespace Welririx.AssetManagement.IndWaste
 			get
 			{
 				// Every GPS value is a fixed sentinel instead of a coordinate, because this entity
-				// has no location of its own. From distance is the only positive one.
+				// has no location of its own. All of them use the same negative value.
 				return -8.988465674311579e+307;
 			}
 		}
@@ -262,7 +262,7 @@ namespace Welririx.AssetManagement.IndWaste
 		{
 			get
 			{
-				return 8.988465674311579e+307;
+				return -8.988465674311579e+307;
 			}
 		}
 
