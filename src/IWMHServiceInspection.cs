@@ -333,9 +333,8 @@ namespace Welririx.AssetManagement.IndWaste
 		/// From distance along the Linear; not available for this inspection.
 		/// </summary>
 		public double GPSFromDistance {get{
-			// Unlike the other GPS sentinels, the from-distance is positive, so a check that only
-			// looks for the negative value will read this one as a real distance.
-			return 8.988465674311579e+307;
+			// The from-distance uses the same negative sentinel as the other GPS properties.
+			return -8.988465674311579e+307;
 		}}
 
 		/// <summary>

@@ -128,6 +128,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IWMHServiceInspection inspection = NewInspection(manhole, type);
             Ok(inspection.Add());
             Assert.Equal("CCTV", AssetInspectionOf(inspection, manhole).InspectionType);
+            Assert.Equal(inspection.GPSXCoordinate, inspection.GPSFromDistance);
 
             IWMHServiceInspectionObservation seen = New<IWMHServiceInspectionObservation>();
             seen.InspectionKey = inspection;
