@@ -293,7 +293,7 @@ namespace Welririx.AssetManagement.IndWaste
 		{
 			get
 			{
-				return double.MaxValue / 2;
+				return double.MinValue / 2;
 			}
 		}
 
