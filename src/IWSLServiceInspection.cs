@@ -247,12 +247,12 @@ namespace Welririx.AssetManagement.IndWaste
 
         /// <summary>
         /// None of the GPS values are stored for this record. Each getter returns the same fixed
-        /// large-magnitude value, which is positive only for GPSFromDistance.
+        /// large-magnitude negative value.
         /// </summary>
         public double GPSXCoordinate { get { return -8.988465674311579e+307; } }
         public double GPSYCoordinate { get { return -8.988465674311579e+307; } }
         public double GPSZCoordinate { get { return -8.988465674311579e+307; } }
-        public double GPSFromDistance { get { return 8.988465674311579e+307; } }
+        public double GPSFromDistance { get { return -8.988465674311579e+307; } }
         public double GPSToDistance { get { return -8.988465674311579e+307; } }
         public double GPSOffset { get { return -8.988465674311579e+307; } }
 
