@@ -309,7 +309,7 @@ namespace Welririx.AssetManagement.IndWaste
 
 		public double GPSFromDistance
 		{
-		  get{ return 8.988465674311579e+307; }
+		  get{ return -8.988465674311579e+307; }
 		}
 
 		public double GPSToDistance

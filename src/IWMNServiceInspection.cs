@@ -309,7 +309,7 @@ namespace Welririx.AssetManagement.IndWaste
 		{
 			get
 			{
-				return 8.988465674311579e+307;
+				return -8.988465674311579e+307;
 			}
 		}
 

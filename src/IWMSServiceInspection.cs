@@ -433,9 +433,7 @@ namespace Welririx.AssetManagement.IndWaste
       {
          get
          {
-            // GPSFromDistance is the only GPS property that returns the positive form of the
-            // sentinel.
-            return 8.988465674311579e+307;
+            return -8.988465674311579e+307;
          }
       }
 
