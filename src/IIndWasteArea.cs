@@ -1,7 +1,9 @@
 namespace Welririx.AssetManagement.IndWaste
 {
+	using Welririx.Core.Business;
 
-	public partial interface IIndWasteArea : IIndWasteAreaBase
+	// The asset classes reach the code and the component members of the code table through this interface.
+	public partial interface IIndWasteArea : IIndWasteAreaBase, IComponentCode
 	{
 	}
 }
