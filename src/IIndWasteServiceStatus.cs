@@ -1,8 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using Welririx.Core;
+	using Welririx.Core.Business;
 
-	public partial interface IIndWasteServiceStatus : IIndWasteServiceStatusBase
+	// The asset classes reach the code and the component members of the code table through this interface.
+	public partial interface IIndWasteServiceStatus : IIndWasteServiceStatusBase, IComponentCode
 	{
 	}
 
