@@ -1,8 +1,10 @@
 namespace Welririx.AssetManagement.IndWaste
 {
 	using Welririx.Core;
+	using Welririx.Core.Business;
 
-	public partial interface IIndWasteUnitOfMeasure : IIndWasteUnitOfMeasureBase
+	// The asset classes reach the code and the component members of the code table through this interface.
+	public partial interface IIndWasteUnitOfMeasure : IIndWasteUnitOfMeasureBase, IComponentCode
 	{
 	}
 

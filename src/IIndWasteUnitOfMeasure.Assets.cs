@@ -1,9 +1,0 @@
-namespace Welririx.AssetManagement.IndWaste
-{
-	using Welririx.Core.Business;
-
-	// The asset classes reach the code and the component members of the code table through this interface.
-	public partial interface IIndWasteUnitOfMeasure : IComponentCode
-	{
-	}
-}
