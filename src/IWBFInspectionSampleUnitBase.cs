@@ -1,4 +1,4 @@
-// Written for the project (missing from the first commit) after its sibling IWNDInspectionSampleUnitBase: table
+// Written after its sibling IWNDInspectionSampleUnitBase: table
 // IWBFSAMPLEUNIT (key CONDSAMPLEUNITKEY), the columns its collection base sets.
 using System;
 using System.Runtime.Serialization;

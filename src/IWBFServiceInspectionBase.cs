@@ -1,4 +1,4 @@
-// Written for the project (missing from the first commit) after its sibling IWMHServiceInspectionBase: the generated base
+// Written after its sibling IWMHServiceInspectionBase: the generated base
 // of IWBFServiceInspection, table IWBFSERVICEINSP (key INSPKEY), the same columns as the service inspections of the other kinds.
 using System;
 using Welririx.Core;

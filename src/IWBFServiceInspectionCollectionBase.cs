@@ -1,4 +1,4 @@
-// Written for the project (missing from the first commit) after IWBFServiceInspectionTypeCollectionBase: the service
+// Written after IWBFServiceInspectionTypeCollectionBase: the service
 // inspections of a backflow preventer (IndWasteBackflowPreventer.ServiceInspections sets Asset) or of an inspection type
 // (IWBFServiceInspectionTypeBase.ServiceInspectionTypes sets InspectionType); table and columns of IWBFServiceInspectionBase.
 using System;

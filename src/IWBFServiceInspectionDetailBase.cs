@@ -1,4 +1,4 @@
-// Written for the project (missing from the first commit) after IWBFServiceInspectionDetailCollection(Base): table
+// Written after IWBFServiceInspectionDetailCollection(Base): table
 // IWBFSERVICEINSPDETAIL (key SERVICEINSPDETAILKEY) with the columns its collection base sets.
 using System;
 using Welririx.Core.Business;
