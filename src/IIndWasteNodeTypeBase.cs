@@ -4,7 +4,7 @@ using Welririx.Core.Attributes;
 
 namespace Welririx.AssetManagement.IndWaste
 {
-    // The interface of IndWasteNodeTypeBase, whose first-commit copy is in IndWasteNodeCollection.cs; written as
+    // The interface of IndWasteNodeTypeBase, which IndWasteNodeCollection.cs holds; written as
     // its siblings (IIndWasteManholeCoverTypeBase) are.
     [ComponentCode()]
     public interface IIndWasteNodeTypeBase
