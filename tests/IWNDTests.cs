@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Welririx.AssetManagement.IndWaste.Tests
 {
-    /// <summary>The node inspection jobs (issue 7): define node inspection types, record node service inspections.</summary>
+    /// <summary>The node inspection jobs: define node inspection types, record node service inspections.</summary>
     public class IWNDTests : TestDatabase
     {
         private const string Moniker = "Welririx.AssetManagement.IndWaste.";
