@@ -3,7 +3,7 @@ namespace Welririx.AssetManagement.IndWaste
 	using Welririx.Core.Business;
 
 	// The asset class reaches its service inspections' collection through these interfaces, to set the asset the
-	// collection is of. Written here for the asset part; the IWLS part declares the same (the lead keeps one).
+	// collection is of. The other part of these partial interfaces is in IIWLSServiceInspection.cs.
 	public partial interface IIWLSServiceInspectionCollection : IIWLSServiceInspectionCollectionBase
 	{
 	}
