@@ -29,9 +29,9 @@ namespace Welririx.AssetManagement.IndWaste.Example
             foreach (string[] value in new[] { new[] { "NE", "North-east district" }, new[] { "SW", "South-west district" } })
             {
                 IIndWasteDistrict district = (IIndWasteDistrict)ServerApplication.NewComponent(District, null, null);
-                ((IComponentCode)district).Code = value[0];
-                ((IComponentCode)district).Description = value[1];
-                Report("Add district " + value[0], ((ITransactable)district).Add());
+                district.Code = value[0];
+                district.Description = value[1];
+                Report("Add district " + value[0], district.Add());
             }
 
             // One loaded back by its code.
