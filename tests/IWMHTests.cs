@@ -317,13 +317,13 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             history.Inspection = inspection.InspectionNumber;
             Ok(history.Add());
             Assert.NotEqual(1, manhole.AssetKey);
-            Assert.Equal((double)manhole.AssetKey, history.IndexValue);
+            Assert.Equal(manhole.AssetKey, history.IndexValue);
             history.IndexValue = 1.0;
             Ok(history.Update());
             IWMHIndexHistory loaded = New<IWMHIndexHistory>();
             loaded.IndexHistoryKey = history.IndexHistoryKey;
             Ok(loaded.LoadByKey());
-            Assert.Equal((double)manhole.AssetKey, loaded.IndexValue);
+            Assert.Equal(manhole.AssetKey, loaded.IndexValue);
         }
 
         [Fact]
@@ -332,7 +332,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             IndWasteManhole manhole = NewManhole();
             IWMHServiceInspection inspection = NewInspection(manhole, NewType("CCTV"));
             Ok(inspection.Add());
-            Ok(((IComponent)AssetInspectionOf(inspection, manhole)).Delete());
+            Ok(AssetInspectionOf(inspection, manhole).Delete());
 
             inspection.CompletedDateTime = DateTime.Today;
             Ok(inspection.Update());
