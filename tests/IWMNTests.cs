@@ -216,7 +216,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             Assert.Equal("crack.jpg", ((IWMNInspectionObsAttachment)kept.InspectionAttachments[0]).Attachment.GetDataValue("FILENAME"));
             Assert.Equal("report.pdf", ((IWMNServiceInspectionAttachment)loaded.InspectionAttachments[0]).Attachment.GetDataValue("FILENAME"));
             Assert.Equal("U1", loaded.SampleUnits[0].GetDataValue("UNITNUMBER"));
-            Assert.Equal(detail.ServiceInspDetailKey, ((IWMNServiceInspectionTypeDetailCollection)new IWMNServiceInspectionTypeDetailCollection { InspTypeKey = cctv.InspectionTypeKey })
+            Assert.Equal(detail.ServiceInspDetailKey, new IWMNServiceInspectionTypeDetailCollection { InspTypeKey = cctv.InspectionTypeKey }
                 .Cast<IWMNServiceInspectionTypeDetail>().Single().ServiceInspDetailKey.ServiceInspDetailKey);
             Assert.Equal(3.5, new IWMNIndexHistoryCollection { Inspection = inspection.InspectionNumber }.Cast<IWMNIndexHistory>().Single().IndexValue);
             Assert.Equal("PIPE", new IWMNLinkComponentCollection { Asset = main.AssetKey }.Cast<IWMNLinkComponent>().Single().ComponentType.Code);
