@@ -1,9 +1,14 @@
 // Stand-in for the platform's component base (Welririx.Core.Business): not the platform's code, written from its
 // callers. A component is one row of its table (its own SchemaTable), kept in SQLite through SqliteStore.
 using System;
+using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Reflection;
 using System.Runtime.Serialization;
+using System.Xml;
+using System.Xml.Schema;
+using System.Xml.Serialization;
 using Welririx.Core.Data;
 
 namespace Welririx.Core.Business
@@ -51,7 +56,7 @@ namespace Welririx.Core.Business
     /// the Add/Update/Delete that the generated classes wrap in named transactions, and the linked children.
     /// </summary>
     [Serializable]
-    public abstract partial class Component : IComponent, IStateManager
+    public abstract class Component : IComponent, IStateManager, IDisposable, IXmlSerializable
     {
         private static readonly Dictionary<string, string> s_messages = new Dictionary<string, string>
         {
@@ -61,10 +66,20 @@ namespace Welririx.Core.Business
             { "Component_ErrorRequired", "{0} is required." },
         };
 
+        /// <summary>The message key of each result number, for <see cref="LoadLocalString(string, object[])"/>.</summary>
+        protected static readonly Hashtable ResultTable = new Hashtable
+        {
+            { ResultEnum.Component_ErrorInvalidValue, "Component_ErrorInvalidValue" },
+        };
+
+        /// <summary>The code (and message number) of a value of the wrong type given to a column.</summary>
+        public const long ERR_INVALID_COLUMN_VALUE_TYPE = Errors.Component_ErrorInvalidValue;
+
         protected string m_sTableName;
         private RefList<DBRef> m_keyColumns = new RefList<DBRef>();
         private RefList<DBRef> m_idColumns = new RefList<DBRef>();
         private readonly Dictionary<string, IComponent> m_children = new Dictionary<string, IComponent>(StringComparer.OrdinalIgnoreCase);
+        private readonly RefList<DBParentLinkage> m_componentParentLinkages = new RefList<DBParentLinkage>();
         private bool m_loading;
 
         protected Component()
@@ -81,6 +96,9 @@ namespace Welririx.Core.Business
 
         public RefList<DBRef> IDColumns { get { return m_idColumns; } }
 
+        /// <summary>How the component's table links to its parent tables (the stand-in records them).</summary>
+        public RefList<DBParentLinkage> ParentLinkages { get { return m_componentParentLinkages; } }
+
         public string TableName { get { return m_sTableName; } }
 
         public abstract IComponentData UnderlyingDataStore { get; }
@@ -93,10 +111,44 @@ namespace Welririx.Core.Business
 
         public bool IsValid { get; set; }
 
+        /// <summary>The valid flag under the name the main type observation collection sets it by.</summary>
+        protected bool m_bIsValid
+        {
+            get { return IsValid; }
+            set { IsValid = value; }
+        }
+
+        /// <summary>The loaded flag under the name the main type observation collection sets it by.</summary>
+        protected bool m_bIsLoaded
+        {
+            get { return IsLoaded; }
+            set { IsLoaded = value; }
+        }
+
+        // IWSLComponentTypeBase.SetDataValue marks the component not valid and not loaded through _isValid and _isLoaded.
+        protected bool _isValid { get { return IsValid; } set { IsValid = value; } }
+
+        protected bool _isLoaded { get { return IsLoaded; } set { IsLoaded = value; } }
+
+        /// <summary>
+        /// Insert while the component is not in the database yet (not loaded, not added): its key may then still be
+        /// null, for the add to number it. None once it is loaded or added.
+        /// </summary>
+        public ComponentProcessStatus ComponentStatus
+        {
+            get { return IsLoaded ? ComponentProcessStatus.None : ComponentProcessStatus.Insert; }
+        }
+
         /// <summary>Whether reading a field loads the row first (set on children that the component creates).</summary>
         public bool AutoLoad { get; set; }
 
         public UserInfo UserInfo { get; set; }
+
+        /// <summary>The database that the component works on (the stand-in has one: the file of the setting INDWASTE_DB).</summary>
+        public DataProvider GetProvider()
+        {
+            return new DataProvider(SqliteStore.DatabasePath);
+        }
 
         public bool IsDirty(string name)
         {
@@ -163,6 +215,16 @@ namespace Welririx.Core.Business
         public virtual Result SetDataValue(string name, object value)
         {
             return new Result(28010, ResultSeverity.Error, "The component " + GetType().Name + " has no column " + name + ".");
+        }
+
+        /// <summary>Sets the named property of the component to the value (as SetDataValue hands an enum value to its property).</summary>
+        protected Result SetProperty(string name, object value)
+        {
+            PropertyInfo property = GetType().GetProperty(name, BindingFlags.Public | BindingFlags.Instance);
+            if (property == null || !property.CanWrite)
+                return new Result(28010, ResultSeverity.Error, "The component " + GetType().Name + " has no property " + name + ".");
+            property.SetValue(this, value);
+            return Result.Success;
         }
 
         #endregion
@@ -355,6 +417,25 @@ namespace Welririx.Core.Business
             return DeleteInternal();
         }
 
+        /// <summary>Adds the component in a named transaction, for the parent product's stand-in that adds a kind's rows.</summary>
+        internal Result AddInTransaction(string name)
+        {
+            Result result = BeginTransaction(name);
+            if (!result.IsSuccess)
+                return result;
+            try
+            {
+                result = AddInternal();
+                if (result.IsSuccess)
+                    return CommitTransaction(name);
+                return result + RollBackTransaction(name);
+            }
+            catch (System.Exception ex)
+            {
+                return RollBackTransaction(name) + new Result(2031, ResultSeverity.Error, ex);
+            }
+        }
+
         /// <summary>Checks the required fields and the linked rows, gives a null integer key the next free number, and inserts the row.</summary>
         protected virtual Result AddInternal()
         {
@@ -466,6 +547,61 @@ namespace Welririx.Core.Business
         protected void RemoveChild(string moniker, string name)
         {
             m_children.Remove(name);
+        }
+
+        #endregion
+
+        #region Dispose and XML
+
+        // IWMNIndexHistoryBase names IDisposable and IXmlSerializable among the interfaces of a component, and
+        // implements none of their members: the component base holds them.
+
+        /// <summary>A component holds no unmanaged resource: nothing to release.</summary>
+        public void Dispose()
+        {
+        }
+
+        public XmlSchema GetSchema()
+        {
+            return null;
+        }
+
+        /// <summary>Reads the values of the schema's columns from the elements named after them.</summary>
+        public void ReadXml(XmlReader reader)
+        {
+            SchemaTable table = SchemaTable;
+            bool empty = reader.IsEmptyElement;
+            reader.ReadStartElement();
+            if (empty)
+                return;
+            while (reader.NodeType == XmlNodeType.Element)
+            {
+                string name = reader.LocalName;
+                string text = reader.ReadElementContentAsString();
+                Type type = UnderlyingDataStore.GetValueType(name);
+                if (table.Columns.ContainsKey(name) && type != null)
+                    SetDataValue(name, type == typeof(DateTime)
+                        ? XmlConvert.ToDateTime(text, XmlDateTimeSerializationMode.RoundtripKind)
+                        : Convert.ChangeType(text, type, System.Globalization.CultureInfo.InvariantCulture));
+            }
+            reader.ReadEndElement();
+        }
+
+        /// <summary>Writes each schema column that holds a value as an element named after it.</summary>
+        public void WriteXml(XmlWriter writer)
+        {
+            foreach (SchemaColumn column in SchemaTable.Columns)
+            {
+                object value = UnderlyingDataStore.GetValue(column.Name);
+                if (UnderlyingDataStore.GetValueType(column.Name) == null || NullDefault.IsEmptyValue(value))
+                    continue;
+                writer.WriteStartElement(column.Name);
+                if (value is DateTime date)
+                    writer.WriteString(XmlConvert.ToString(date, XmlDateTimeSerializationMode.RoundtripKind));
+                else
+                    writer.WriteString(Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture));
+                writer.WriteEndElement();
+            }
         }
 
         #endregion
