@@ -4,6 +4,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Data;
 using System.Runtime.Serialization;
 using Welririx.Core.Data;
@@ -17,7 +18,7 @@ namespace Welririx.Core.Business
     }
 
     [Serializable]
-    public abstract partial class ComponentCollection : Component, IComponentCollection
+    public abstract class ComponentCollection : Component, IComponentCollection, ICollection, IListSource
     {
         private readonly List<IComponent> m_items = new List<IComponent>();
 
@@ -112,6 +113,32 @@ namespace Welririx.Core.Business
         public IEnumerator GetEnumerator()
         {
             return Items.GetEnumerator();
+        }
+
+        // ICollection: the inspection classes count a loaded collection through it.
+        public void CopyTo(Array array, int index)
+        {
+            foreach (object item in this)
+                array.SetValue(item, index++);
+        }
+
+        public bool IsSynchronized { get { return false; } }
+
+        public object SyncRoot { get { return this; } }
+
+        // IListSource: IWSLInspectionObservationPositionCollection(Base) and IWSLServiceInspectionTypeCollectionBase name
+        // it among their interfaces and implement none of its members.
+
+        /// <summary>The list is of components, not of lists.</summary>
+        public bool ContainsListCollection { get { return false; } }
+
+        /// <summary>The loaded components, as a list.</summary>
+        public IList GetList()
+        {
+            ArrayList list = new ArrayList();
+            foreach (object item in this)
+                list.Add(item);
+            return list;
         }
 
         public override Result LoadByKey()
