@@ -1,4 +1,5 @@
-// Stand-in for the platform's component data stores (Welririx.Core.Business): not the platform's code, written from its callers.
+// Stand-in for the platform's component data stores (Welririx.Core.Business, Welririx.Core.Data): not the platform's code,
+// written from its callers.
 using System;
 using System.Collections.Generic;
 using System.Reflection;
@@ -21,6 +22,16 @@ namespace Welririx.Core.Business
         Type GetValueType(string name);
     }
 
+    /// <summary>A data store as the workflow sees it: its dirty flags.</summary>
+    public interface IWorkflowComponentData : IComponentData
+    {
+    }
+
+    /// <summary>A data store as a data class: its null flags.</summary>
+    public interface IDataClassBase : IComponentData
+    {
+    }
+
     public interface IOriginator<T>
     {
         T CreateMemento();
@@ -37,7 +48,8 @@ namespace Welririx.Core.Business
     }
 
     [Serializable]
-    public abstract partial class ComponentData<T> : IComponentData, IOriginator<ComponentDataMemento> where T : ComponentData<T>, new()
+    public abstract class ComponentData<T> : IComponentData, IOriginator<ComponentDataMemento>, IWorkflowComponentData,
+        IDataClassBase, Welririx.Core.Data.IDBComponentData where T : ComponentData<T>, new()
     {
         private HashSet<string> m_dirty = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
         private HashSet<string> m_null = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
@@ -111,5 +123,25 @@ namespace Welririx.Core.Business
             m_dirty = new HashSet<string>(memento.Dirty, StringComparer.OrdinalIgnoreCase);
             m_null = new HashSet<string>(memento.Null, StringComparer.OrdinalIgnoreCase);
         }
+    }
+
+    public static class ComponentDataIWMSExtensions
+    {
+        extension(IComponentData data)
+        {
+            /// <summary>Whether values of the data store were changed since it was loaded or saved.</summary>
+            public bool IsCacheDirty => data.HasDirty;
+        }
+    }
+}
+
+namespace Welririx.Core.Data
+{
+    /// <summary>The column flags of a component's data store, as the data-access layer sees it.</summary>
+    public interface IDBComponentData
+    {
+        void SetDirty(string name);
+        void SetNull(string name);
+        void SetNotNull(string name);
     }
 }
