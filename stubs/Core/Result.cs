@@ -15,7 +15,7 @@ namespace Welririx.Core
 
     /// <summary>One code, severity and message of a result.</summary>
     [Serializable]
-    public partial class ResultEntry
+    public class ResultEntry
     {
         public long Code { get; set; }
         public ResultSeverity Severity { get; set; }
@@ -32,6 +32,17 @@ namespace Welririx.Core
         {
             return Code + " " + Severity + ": " + (Message ?? Exception?.Message);
         }
+
+        /// <summary>True where the entry's code is the loading error's number.</summary>
+        public static bool operator ==(ResultEntry entry, Welririx.Core.Data.LoadingError error)
+        {
+            return !ReferenceEquals(entry, null) && entry.Code == (long)error;
+        }
+
+        public static bool operator !=(ResultEntry entry, Welririx.Core.Data.LoadingError error)
+        {
+            return !(entry == error);
+        }
     }
 
     /// <summary>
@@ -39,9 +50,28 @@ namespace Welririx.Core
     /// results combine with + and <see cref="Add"/>, keeping every entry in order.
     /// </summary>
     [Serializable]
-    public partial class Result
+    public class Result
     {
         public const long NoDataFoundCode = 30;
+
+        /// <summary>The code that GetChild gives for a child made just now rather than found (the no-data-found code).</summary>
+        public const long CHILD_DOES_NOT_EXIST = NoDataFoundCode;
+
+        /// <summary>The code that GetChild gives for a child made just now rather than found (the no-data-found code).</summary>
+        public const long NOTFOUND = NoDataFoundCode;
+
+        /// <summary>
+        /// Framework result numbers. The values are those the other components give the same failures: 2031, 2032 and
+        /// 2033 for an exception in Add, Update and Delete, 28011 for a value of the wrong type.
+        /// </summary>
+        public enum UIS : long
+        {
+            FW_DC_ADD_FAILED = 2031,
+            FW_DC_UPDATE_FAILED = 2032,
+            FW_DC_DELETE_FAILED = 2033,
+            FW_DC_BUSINESS_RULE_VALIDATION_ERROR = 28011
+        }
+
         private readonly List<ResultEntry> m_entries = new List<ResultEntry>();
 
         public Result() { }
@@ -62,6 +92,30 @@ namespace Welririx.Core
         public Result(ResultSeverity severity, string message, long code) : this(code, severity, message) { }
 
         public Result(ResultSeverity severity, string message) : this(0, severity, message) { }
+
+        /// <summary>A failing result made from a message code and the message's arguments.</summary>
+        public Result(long code, params object[] args)
+            : this(code, ResultSeverity.Error, code + (args != null && args.Length > 0 ? ": " + string.Join(", ", args) : ""))
+        {
+        }
+
+        /// <summary>
+        /// A result whose message is named by its key and arguments as well (IWSLComponentTypeBase.SetDataValue passes
+        /// the message, then its key and arguments).
+        /// </summary>
+        public Result(long code, ResultSeverity severity, string message, string messageKey, string[] messageArgs)
+            : this(code, severity, message)
+        {
+        }
+
+        /// <summary>
+        /// A result whose severity is given as a number (IWSLServiceInspectionAttachmentBase passes 64 for its
+        /// invalid-record and not-effective errors): 0 is a success, any other number an error.
+        /// </summary>
+        public Result(long code, int severity, string message)
+            : this(code, severity == 0 ? ResultSeverity.Success : ResultSeverity.Error, message)
+        {
+        }
 
         /// <summary>A new successful result (code 0).</summary>
         public static Result Success

@@ -13,6 +13,13 @@ namespace Welririx.Core.Data
         /// <summary>A query names a product family and common ID that no table or column has.</summary>
         public const long CommonIDNotRegistered = 2050;
     }
+
+    /// <summary>What loading a row can end in; the numbers are result codes.</summary>
+    public enum LoadingError : long
+    {
+        /// <summary>No row has the keys: the "no data found" code, which GetChild also gives for a child it makes.</summary>
+        RECORD_DOES_NOT_EXIST = Result.NoDataFoundCode
+    }
 }
 
 namespace Welririx.Core
