@@ -48,9 +48,12 @@ namespace Welririx.Core
         public const long COM_ERRINVALIDDATA = Errors.Component_ErrorInvalidValue;
     }
 
-    public static partial class ResultEnum
+    public static class ResultEnum
     {
         public const long COMPONENT_INVALIDVALUE = Errors.Component_ErrorInvalidValue;
+
+        /// <summary>The number of a value of the wrong type given to a column (IWMSServiceInspectionDetailCollectionBase).</summary>
+        public const long Component_ErrorInvalidValue = Errors.Component_ErrorInvalidValue;
     }
 
     /// <summary>The names of messages, for LoadLocalString.</summary>
@@ -93,6 +96,23 @@ namespace Welririx.Core
         public const long ErrorComponentLoadByKeyForeignKeyNotNull = Result.NoDataFoundCode;
         public const long ErrorComponentInvalidRecord = 2028;
         public const long ErrorComponentNotEffective = 2029;
+    }
+
+    /// <summary>The codes of the platform's component states and errors that the code names.</summary>
+    public static class State
+    {
+        /// <summary>A value of the wrong type given to SetDataValue (the code the generated classes give that error).</summary>
+        public const long ComponentSetDataValueInvalid = 28011;
+    }
+
+    /// <summary>Codes that a result's first entry may carry.</summary>
+    public enum StandardError : long
+    {
+        /// <summary>
+        /// GetChild made the child for the caller, which does not own it yet and gives it its key
+        /// (IWMSServiceInspectionBase compares with it where the other kinds compare with 30).
+        /// </summary>
+        NotOwned = Result.NoDataFoundCode
     }
 }
 
