@@ -39,8 +39,23 @@ namespace Welririx.Core.Data
 
     /// <summary>The physical table of a component: its name, key columns and columns.</summary>
     [Serializable]
-    public partial class SchemaTable
+    public class SchemaTable
     {
+        public SchemaTable()
+        {
+        }
+
+        public SchemaTable(string name, string owner, string commonID, string productFamily, bool hasNullRec, string moniker, TableType tableType)
+        {
+            Name = name;
+            Owner = owner;
+            CommonID = commonID;
+            ProductFamily = productFamily;
+            HasNullRec = hasNullRec;
+            Moniker = moniker;
+            TableType = tableType;
+        }
+
         public string Name { get; set; }
         public string Owner { get; set; }
         public string CommonID { get; set; }
@@ -64,8 +79,33 @@ namespace Welririx.Core.Data
 
     /// <summary>One column of a schema table. DataType: V/C/L text, I/S integer, F real, T date-time.</summary>
     [Serializable]
-    public partial class SchemaColumn
+    public class SchemaColumn
     {
+        public SchemaColumn()
+        {
+        }
+
+        public SchemaColumn(string name, string commonID, string dataType, SchemaTable parentObject, short length,
+            short useSearchOrder, short showSearchOrder, string defaultValue, bool hasCheckConstraint)
+        {
+            Name = name;
+            CommonID = commonID;
+            DataType = dataType;
+            ParentObject = parentObject;
+            Length = length;
+            UseSearchOrder = useSearchOrder;
+            ShowSearchOrder = showSearchOrder;
+            DefaultValue = defaultValue;
+            HasCheckConstraint = hasCheckConstraint;
+        }
+
+        public SchemaColumn(string name, string commonID, string dataType, SchemaTable parentObject, short length,
+            short useSearchOrder, short showSearchOrder, string defaultValue, bool hasCheckConstraint, string key)
+            : this(name, commonID, dataType, parentObject, length, useSearchOrder, showSearchOrder, defaultValue, hasCheckConstraint)
+        {
+            Key = key;
+        }
+
         public string Name { get; set; }
         public string CommonID { get; set; }
         public string DataType { get; set; }
@@ -136,15 +176,34 @@ namespace Welririx.Core.Data
         public string CommonID { get; set; }
     }
 
+    /// <summary>A pool of named foreign-key relations.</summary>
+    public interface ResourcePool
+    {
+        bool ContainsKey(string key);
+        void Add(string key, CRelation relation);
+    }
+
     /// <summary>The foreign-key relations of components, by key.</summary>
     [Serializable]
-    public partial class RelationPool : Dictionary<string, CRelation>
+    public class RelationPool : Dictionary<string, CRelation>, ResourcePool
     {
         /// <summary>Adds a relation under its key; gives the number of relations in the pool then.</summary>
         public new int Add(string key, CRelation relation)
         {
             base.Add(key, relation);
             return Count;
+        }
+
+        /// <summary>Adds a relation under its key, both given as objects (the code also fills the pool through object arguments).</summary>
+        public int Add(object key, object relation)
+        {
+            return Add((string)key, (CRelation)relation);
+        }
+
+        /// <summary>Whether a relation of the given key is in the pool (IWMSServiceInspectionObservationBase asks so).</summary>
+        public bool Contains(string key)
+        {
+            return ContainsKey(key);
         }
     }
 }
