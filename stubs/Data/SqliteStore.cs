@@ -13,7 +13,7 @@ namespace Welririx.Core.Data
     /// The one connection to the database, its named transactions and the SQL that the stand-in runs.
     /// A table is made from a component's own schema table the first time it is used. Values go in as parameters.
     /// </summary>
-    public static partial class SqliteStore
+    public static class SqliteStore
     {
         private const string DateFormat = "yyyy-MM-dd'T'HH:mm:ss.fffffff";
         private static readonly object s_sync = new object();
@@ -288,6 +288,23 @@ namespace Welririx.Core.Data
                     Dictionary<string, object> row = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
                     for (int i = 0; i < reader.FieldCount; i++)
                         row[reader.GetName(i)] = reader.GetValue(i);
+                    rows.Add(row);
+                }
+            }
+            return rows;
+        }
+
+        /// <summary>The rows of a SELECT, each as the values of its columns in order.</summary>
+        public static List<object[]> Query(string sql, IList<object> values)
+        {
+            List<object[]> rows = new List<object[]>();
+            using (SqliteCommand command = Command(sql, values))
+            using (SqliteDataReader reader = command.ExecuteReader())
+            {
+                while (reader.Read())
+                {
+                    object[] row = new object[reader.FieldCount];
+                    reader.GetValues(row);
                     rows.Add(row);
                 }
             }
