@@ -50,7 +50,7 @@ namespace Welririx.Core
             Type type = FindType(moniker);
             if (type == null || type.IsAbstract)
             {
-                s_types.TryRemove(moniker, out type);
+                s_types.TryRemove(moniker, out _);
                 return null;
             }
             IComponent component = Activator.CreateInstance(type) as IComponent;

@@ -279,9 +279,7 @@ namespace Welririx.Core.Data
         /// <summary>Success where every step of the path resolves on the schema's table.</summary>
         public static Result Check(CDBSchema schema, string productFamily, string commonID)
         {
-            string alias;
-            SchemaColumn column;
-            return new QueryBuilder(schema).Resolve(productFamily, commonID, out alias, out column);
+            return new QueryBuilder(schema).Resolve(productFamily, commonID, out _, out _);
         }
 
         private static string Quote(string name)
@@ -495,7 +493,7 @@ namespace Welririx.Core.Data
                 // The table's null record stands for "no value": it is no row of the result.
                 SchemaColumn key = root.Columns[root.PrimaryKeyColl[0]];
                 string parameter = "$p" + m_values.Count;
-                m_values.Add(string.Equals(key?.DataType, "I", StringComparison.OrdinalIgnoreCase) ? (object)1L : " ");
+                m_values.Add(string.Equals(key?.DataType, "I", StringComparison.OrdinalIgnoreCase) ? 1L : " ");
                 string notNullRecord = "t0." + Quote(root.PrimaryKeyColl[0]) + " <> " + parameter;
                 where = where.Length == 0 ? " WHERE " + notNullRecord : " WHERE (" + where.Substring(7) + ") AND " + notNullRecord;
             }

@@ -178,7 +178,7 @@ namespace Welririx.Core.Data
             if (table.HasNullRec && table.PrimaryKeyColl.Count == 1)
             {
                 string key = table.PrimaryKeyColl[0];
-                object nullKey = IsIntegerKey(table) ? (object)1L : " ";
+                object nullKey = IsIntegerKey(table) ? 1L : " ";
                 Dictionary<string, object> keys = new Dictionary<string, object> { { key, nullKey } };
                 if (SelectRows(table, keys).Count == 0)
                     Execute("INSERT INTO " + Quote(table.Name) + " (" + Quote(key) + ") VALUES ($p0)", new object[] { nullKey });

@@ -125,7 +125,7 @@ namespace Welririx.AssetManagement
         {
             if (NullDefault.IsEmptyValue(m_data.GetValue(column)))
             {
-                m_data.SetValue(column, m_data.GetValueType(column) == typeof(int) ? (object)1 : " ");
+                m_data.SetValue(column, m_data.GetValueType(column) == typeof(int) ? 1 : " ");
                 m_data.SetNotNull(column);
             }
             IComponent child = null;
@@ -141,7 +141,7 @@ namespace Welririx.AssetManagement
             if (value == null)
             {
                 RemoveChild(moniker, name);
-                Set(column, m_data.GetValueType(column) == typeof(int) ? (object)1 : " ");
+                Set(column, m_data.GetValueType(column) == typeof(int) ? 1 : " ");
                 return;
             }
             SetChild(moniker, name, value);
