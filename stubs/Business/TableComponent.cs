@@ -131,7 +131,7 @@ namespace Welririx.Core.Business
             if (type == null)
                 return base.SetDataValue(name, value);
             if (value != null && !type.IsInstanceOfType(value))
-                return new Result(28011, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
+                return new Result(Errors.Component_ErrorInvalidValue, ResultSeverity.Error, LoadLocalString("Component_ErrorInvalidValue", name, type.FullName, Convert.ToString(value)));
             Set(name, value ?? NullValue(type));
             return Result.Success;
         }

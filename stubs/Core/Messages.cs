@@ -11,13 +11,13 @@ namespace Welririx.Core
     /// <summary>Result numbers by kind of error.</summary>
     public static class ErrorNumber
     {
-        public const long DataTypeError = 28011;
+        public const long DataTypeError = Errors.Component_ErrorInvalidValue;
     }
 
     /// <summary>IWSLServiceInspectionTypeCollectionBase.SetDataValue: the code of a value of the wrong type.</summary>
     public static class LocalizableErrorCodes
     {
-        public const long InvalidValue = 28011;
+        public const long InvalidValue = Errors.Component_ErrorInvalidValue;
     }
 
     /// <summary>IWSLServiceInspectionTypeCollectionBase.SetDataValue: the key of the message of a value of the wrong type.</summary>
@@ -34,7 +34,7 @@ namespace Welririx.Core
     {
         public static class RESMgr
         {
-            public const long DATABIND = 28011;
+            public const long DATABIND = Errors.Component_ErrorInvalidValue;
         }
 
         public static class Severity
@@ -48,7 +48,7 @@ namespace Welririx.Core
     {
         public static class Generic
         {
-            public const long MC_CORE_GENERIC_INVALID_DATA = 28011;
+            public const long MC_CORE_GENERIC_INVALID_DATA = Errors.Component_ErrorInvalidValue;
         }
     }
 
@@ -76,7 +76,7 @@ namespace Welririx.Core.UserMessages
     /// <summary>The platform's defined messages, by number.</summary>
     public enum DefinedMessages : long
     {
-        Component_ErrorInvalidValue = 28011
+        Component_ErrorInvalidValue = Errors.Component_ErrorInvalidValue
     }
 }
 
@@ -88,6 +88,6 @@ namespace Welririx.Core.Constants
         NoRecordFound = Result.NoDataFoundCode,
         RecordNotInDB = 2028,
         RecordNotEffective = 2029,
-        ErrorInvalidValue = 28011
+        ErrorInvalidValue = Errors.Component_ErrorInvalidValue
     }
 }

@@ -69,7 +69,7 @@ namespace Welririx.Core
             FW_DC_ADD_FAILED = 2031,
             FW_DC_UPDATE_FAILED = 2032,
             FW_DC_DELETE_FAILED = 2033,
-            FW_DC_BUSINESS_RULE_VALIDATION_ERROR = 28011
+            FW_DC_BUSINESS_RULE_VALIDATION_ERROR = Errors.Component_ErrorInvalidValue
         }
 
         private readonly List<ResultEntry> m_entries = new List<ResultEntry>();

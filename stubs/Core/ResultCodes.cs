@@ -102,7 +102,7 @@ namespace Welririx.Core
     public static class State
     {
         /// <summary>A value of the wrong type given to SetDataValue (the code the generated classes give that error).</summary>
-        public const long ComponentSetDataValueInvalid = 28011;
+        public const long ComponentSetDataValueInvalid = Errors.Component_ErrorInvalidValue;
     }
 
     /// <summary>Codes that a result's first entry may carry.</summary>
