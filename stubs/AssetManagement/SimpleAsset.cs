@@ -205,7 +205,7 @@ namespace Welririx.AssetManagement
             }
             catch (Exception ex)
             {
-                return RollBackTransaction(transaction) + new Result(2031, ResultSeverity.Error, ex);
+                return RollBackTransaction(transaction) + new Result(AppResultCode.AM_COMP_ExceptionAdd, ResultSeverity.Error, ex);
             }
         }
 
@@ -234,7 +234,7 @@ namespace Welririx.AssetManagement
             }
             catch (Exception ex)
             {
-                return RollBackTransaction(transaction) + new Result(2032, ResultSeverity.Error, ex);
+                return RollBackTransaction(transaction) + new Result(AppResultCode.AM_COMP_ExceptionUpdate, ResultSeverity.Error, ex);
             }
         }
 
@@ -257,7 +257,7 @@ namespace Welririx.AssetManagement
             }
             catch (Exception ex)
             {
-                return RollBackTransaction(transaction) + new Result(2033, ResultSeverity.Error, ex);
+                return RollBackTransaction(transaction) + new Result(AppResultCode.AM_COMP_ExceptionDelete, ResultSeverity.Error, ex);
             }
         }
 

@@ -432,7 +432,7 @@ namespace Welririx.Core.Business
             }
             catch (System.Exception ex)
             {
-                return RollBackTransaction(name) + new Result(2031, ResultSeverity.Error, ex);
+                return RollBackTransaction(name) + new Result(ComponentErrorCodes.ErrorAddingComponentData, ResultSeverity.Error, ex);
             }
         }
 
