@@ -29,7 +29,6 @@ namespace Welririx.Core.Business
         /// <summary>The full class name of the components that the collection holds.</summary>
         protected abstract string ChildMoniker { get; }
 
-
         /// <summary>The filter: each column of the data store that holds a value other than its null default.</summary>
         protected Dictionary<string, object> Filter()
         {

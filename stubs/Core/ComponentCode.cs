@@ -19,7 +19,7 @@ namespace Welririx.Core
 {
     /// <summary>A code table's component: a code keyed row with its description and effective and expiry dates.</summary>
     [Serializable]
-    public abstract partial class ComponentCode : Component, IComponentCode
+    public abstract class ComponentCode : Component, IComponentCode
     {
         /// <summary>The columns that every code table's data store holds.</summary>
         public interface IComponentCodeData : IComponentData
