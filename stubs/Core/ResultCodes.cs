@@ -13,6 +13,13 @@ namespace Welririx.Core.Data
         /// <summary>A query names a product family and common ID that no table or column has.</summary>
         public const long CommonIDNotRegistered = 2050;
     }
+
+    /// <summary>What loading a row can end in; the numbers are result codes.</summary>
+    public enum LoadingError : long
+    {
+        /// <summary>No row has the keys: the "no data found" code, which GetChild also gives for a child it makes.</summary>
+        RECORD_DOES_NOT_EXIST = Result.NoDataFoundCode
+    }
 }
 
 namespace Welririx.Core
@@ -41,9 +48,12 @@ namespace Welririx.Core
         public const long COM_ERRINVALIDDATA = Errors.Component_ErrorInvalidValue;
     }
 
-    public static partial class ResultEnum
+    public static class ResultEnum
     {
         public const long COMPONENT_INVALIDVALUE = Errors.Component_ErrorInvalidValue;
+
+        /// <summary>The number of a value of the wrong type given to a column (IWMSServiceInspectionDetailCollectionBase).</summary>
+        public const long Component_ErrorInvalidValue = Errors.Component_ErrorInvalidValue;
     }
 
     /// <summary>The names of messages, for LoadLocalString.</summary>
@@ -86,6 +96,23 @@ namespace Welririx.Core
         public const long ErrorComponentLoadByKeyForeignKeyNotNull = Result.NoDataFoundCode;
         public const long ErrorComponentInvalidRecord = 2028;
         public const long ErrorComponentNotEffective = 2029;
+    }
+
+    /// <summary>The codes of the platform's component states and errors that the code names.</summary>
+    public static class State
+    {
+        /// <summary>A value of the wrong type given to SetDataValue (the code the generated classes give that error).</summary>
+        public const long ComponentSetDataValueInvalid = Errors.Component_ErrorInvalidValue;
+    }
+
+    /// <summary>Codes that a result's first entry may carry.</summary>
+    public enum StandardError : long
+    {
+        /// <summary>
+        /// GetChild made the child for the caller, which does not own it yet and gives it its key
+        /// (IWMSServiceInspectionBase compares with it where the other kinds compare with 30).
+        /// </summary>
+        NotOwned = Result.NoDataFoundCode
     }
 }
 
