@@ -110,9 +110,9 @@ namespace Welririx.AssetManagement.IndWaste
 				try
 				{
 	
-					((IAssetTypeBase) this.AssetType).AssetType = AssetType.SolidWasteMiscellaneous;
-					// The asset type is fixed to SolidWasteMiscellaneous before the base add, so
-					// every new row carries that type whatever the caller set.
+					((IAssetTypeBase) this.AssetType).AssetType = 83;
+					// The asset type is fixed to the industrial-waste miscellaneous type before the
+					// base add, so every new row carries that type whatever the caller set.
 					result = base.Add();
 	
 					if (result.IsSuccess)

@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             asset.Ownership = new IndWasteOwnership { Code = "CITY" };
             asset.AverageMonthlyUsageUOM = new IndWasteUnitOfMeasure { Code = "GAL" };
             asset.Weight = 12.5;
-            KeepRecord(asset, AssetType.SolidWasteMiscellaneous, a => a.Weight = 13.0,
+            KeepRecord(asset, 83, a => a.Weight = 13.0,
                 a => Tuple.Create(a.Weight, a.AverageMonthlyUsageUOM.Code), Tuple.Create(13.0, "GAL"));
         }
 

@@ -97,15 +97,10 @@ namespace Welririx.AssetManagement
         public virtual string Description { get { return Get<string>("DESCRIPT"); } set { Set("DESCRIPT", value); } }
     }
 
-    /// <summary>
-    /// The asset type component, with the numbers of the parent product's asset types that the asset classes name.
-    /// The numbers are the stand-in's own, apart from those that the asset classes set themselves (80 to 85).
-    /// </summary>
+    /// <summary>The asset type component.</summary>
     [Serializable]
     public class AssetType : AssetTypeBase, IAssetType
     {
-        public const int SolidWasteMiscellaneous = 87;
-
         public AssetType()
         {
         }
@@ -115,7 +110,10 @@ namespace Welririx.AssetManagement
         }
     }
 
-    /// <summary>The numbers of the asset types that the asset classes name.</summary>
+    /// <summary>
+    /// The numbers of the asset types that the asset classes name. The number is the stand-in's own;
+    /// the asset classes set the others themselves (80 to 85).
+    /// </summary>
     public static class AssetTypes
     {
         public const int BackflowPreventer = 86;
