@@ -267,9 +267,7 @@ namespace Welririx.AssetManagement.IndWaste
                 cRelation.Name = "FK_COMPIWSL_SIC";
                 cRelation.FromProdFamAndTable = "AssetManagement.IndWaste.COMPIWSL";
                 cRelation.FromKey = "SIC";
-                // The SIC column is joined to the area code list, the same target table as the
-                // AREA link.
-                cRelation.ToProdFamAndTable = "AssetManagement.IndWaste.INDWASTEAREA";
+                cRelation.ToProdFamAndTable = "AssetManagement.IndWaste.INDWASTESIC";
                 cRelation.ToKey = "CODE";
                 cRelation.CommonID = "ServiceLines";
                 oFKRelationships.Add("FK_COMPIWSL_SIC1", (CRelation)cRelation);

@@ -608,7 +608,7 @@ namespace Welririx.AssetManagement.IndWaste
         /// <summary>
         /// Access the SIC component associated with this component.
         /// </summary>
-        public virtual IIndWasteArea SIC
+        public virtual IIndWasteSIC SIC
         {
             get
             {
@@ -618,21 +618,21 @@ namespace Welririx.AssetManagement.IndWaste
                 }
                 Welririx.Core.Result _result = null;
                 Welririx.Core.Business.IComponent _ret = null;
-                // The SIC property is resolved through the area lookup type. A null-default code
+                // The SIC property is resolved through the SIC lookup type. A null-default code
                 // becomes a single space on read.
                 if (_indWasteServiceLineBaseData.SIC == Core.Business.NullDefault.StringDefault)
                 {
                     _indWasteServiceLineBaseData.SIC = " ";
                     _indWasteServiceLineBaseData.SetNotNull("SIC");
                 }
-                _result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "SIC", ref _ret, true);
-                if (_result[0].Code == 30) ((Welririx.Core.Business.IComponentCode)((IIndWasteArea) _ret)).Code = _indWasteServiceLineBaseData.SIC;
+                _result = GetChild("Welririx.AssetManagement.IndWaste.IndWasteSIC", "SIC", ref _ret, true);
+                if (_result[0].Code == 30) ((Welririx.Core.Business.IComponentCode)((IIndWasteSIC) _ret)).Code = _indWasteServiceLineBaseData.SIC;
                 else if (_ret != null)
                 {
-                    _indWasteServiceLineBaseData.SIC = ((Welririx.Core.Business.IComponentCode)((IIndWasteArea) _ret)).Code;
+                    _indWasteServiceLineBaseData.SIC = ((Welririx.Core.Business.IComponentCode)((IIndWasteSIC) _ret)).Code;
                     InternalOnPropertyChanged("SIC", _indWasteServiceLineBaseData.SIC);
                 }
-                return (IIndWasteArea) _ret;
+                return (IIndWasteSIC) _ret;
             }
             set
             {
@@ -646,15 +646,15 @@ namespace Welririx.AssetManagement.IndWaste
                     _indWasteServiceLineBaseData.SetDirty("SIC");
                     _valueChanged = true;
                 }
-                // Clearing SIC removes the area child and stores a single space.
+                // Clearing SIC removes the SIC child and stores a single space.
                 if ((value == null) || ( ((Welririx.Core.Business.IComponentCode)value).Code == ""))
                 {
-                    base.RemoveChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "SIC");
+                    base.RemoveChild("Welririx.AssetManagement.IndWaste.IndWasteSIC", "SIC");
                     _indWasteServiceLineBaseData.SIC = " ";
                 }
                 else
                 {
-                    base.SetChild("Welririx.AssetManagement.IndWaste.IndWasteArea", "SIC", (Welririx.Core.Business.IComponent) value);
+                    base.SetChild("Welririx.AssetManagement.IndWaste.IndWasteSIC", "SIC", (Welririx.Core.Business.IComponent) value);
                     _indWasteServiceLineBaseData.SIC =  ((Welririx.Core.Business.IComponentCode)value).Code;
                 }
                 _indWasteServiceLineBaseData.SetNotNull("SIC");

@@ -667,9 +667,8 @@ namespace Welririx.AssetManagement.IndWaste {
                         column.ShowSearchOrder = ((short)(0));
                         column.DefaultValue = " ";
                         column.HasCheckConstraint = false;
-                        // SIC points at the same area code table and CODE column as AREA.
-                        column.FKey = "AssetManagement.IndWaste.INDWASTEAREA";
-                        column.FKeyAsCommonID = "AssetManagement.IndWaste.IndWasteArea";
+                        column.FKey = "AssetManagement.IndWaste.INDWASTESIC";
+                        column.FKeyAsCommonID = "AssetManagement.IndWaste.IndWasteSIC";
                         column.FKeyColName = "CODE";
                         oTable.Columns.Add("SIC", column);
                         column = new Welririx.Core.Data.SchemaColumn();

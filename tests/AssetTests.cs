@@ -113,7 +113,9 @@ namespace Welririx.AssetManagement.IndWaste.Tests
             line.Area = new IndWasteArea { Code = "A1" };
             line.Ownership = new IndWasteOwnership { Code = "CITY" };
             line.Length = 18.0;
-            KeepRecord(line, 85, l => l.Length = 22.0, l => l.Length, 22.0);
+            AddCode(new IndWasteSIC(), "2011");
+            Assert.True(line.SetDataValue("SIC", "2011").IsSuccess);
+            KeepRecord(line, 85, l => l.Length = 22.0, l => Tuple.Create(l.Length, l.SIC.Description), Tuple.Create(22.0, "Code 2011"));
         }
 
         [Fact]
